@@ -1,0 +1,105 @@
+/*
+ * Codes for kinds of drawing object, with -1 for unknown. Members without a value count up from
+ * the one before, and each pinned value skips a gap, so no member has 6, 11, 12, 44, 82 or 83.
+ */
+namespace ksapi;
+
+public enum DrawingObjectTypeEnum
+{
+    // fragment objects
+    ksUnknown = -1,
+    ksAllObj = 0,
+    ksDrLineSeg,
+    ksDrCircle,
+    ksDrArc,
+    ksDrDrawText,
+    ksDrPoint,
+    ksDrHatch = 7,
+    ksDrBezier,
+    ksDrLDimension,
+    ksDrADimension,
+    ksDrDDimension = 13,
+    ksDrRDimension,
+    ksDrRBreakDimension,
+    ksDrRough,
+    ksDrBase,
+    ksDrWPointer,
+    ksDrCut,
+    ksDrLeader,
+    ksDrPosLeader,
+    ksDrBrandLeader,
+    ksDrMarkerLeader,
+    ksDrTolerance,
+    ksDrTable,
+    ksDrContour,
+    ksDrMacro,
+    ksDrLine,
+    ksLayer,
+    /// <summary>
+    /// The explicit 30 equals what counting from ksLayer at 29 gives. A member added above it would
+    /// push ksLayer to 30 and make a silent duplicate.
+    /// </summary>
+    ksDrFragment = 30,
+    ksDrPolyline,
+    ksDrEllipse,
+    ksDrNurbs,
+    ksDrEllipseArc,
+    ksDrRectangle,
+    ksDrRegularPolygon,
+    ksDrEquid,
+    ksDrLBreakDimension,
+    ksDrABreakDimension,
+    ksDrOrdinateDimension,
+    ksDrColorFill,
+    ksDrCentreMarker,
+    ksDrArcDimension,
+    ksDrRaster = 45,
+    ksDrChangeLeader,
+    ksDrRemoteElement,
+    ksDrAxisLine,
+    ksDrOLEObject,
+    ksDrUnitNumber,
+    ksDrBrace,
+    ksDrMarkOnLeader,
+    ksDrMarkOnLine,
+    ksDrMarkInsideForm,
+    ksDrWaveLine,
+    ksDrStraightAxis,
+    ksDrBrokenLine,
+    ksDrCircleAxis,
+    ksDrArcAxis,
+    ksDrCutUnitMarking,
+    ksDrUnitMarking,
+    ksDrMultiTextLeader,
+    ksDrExternalView,
+    ksDrAnnLineSeg,
+    ksDrAnnCircle,
+    ksDrAnnEllipse,
+    ksDrAnnArc,
+    ksDrAnnEllipseArc,
+    ksDrAnnPolyline,
+    ksDrAnnPoint,
+    ksDrAnnText,
+    ksDrMultiLine,
+    ksDrBuildingCutLine,
+    ksDrAttachedLeader,
+    ksDrConditionCrossing,
+    ksReportTable,
+    ksEmbodimentsTable,
+    ksDrSpecialCurve,
+    ksArrayParamTable,
+    ksDrNurbsByPoints,
+    ksDrConicCurve,
+    /// <summary>
+    /// Pinned to 84 after ksDrConicCurve at 81; the run then ends with ksDrCsPoint at 89.
+    /// </summary>
+    ksDrCircularCentres = 84,
+    ksDrLinearCentres,
+    ksDrEllipseArcAxis,
+    ksDrStraightSlot,
+    ksDrArcSlot,
+    ksDrCsPoint,
+
+    // part objects
+    ksView = 123
+}

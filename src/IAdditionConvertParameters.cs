@@ -1,0 +1,333 @@
+/*
+ * Holds the options for importing or exporting a model through a format converter: format and
+ * binary choice, tessellation step, angle and length, units, surface stitching, configuration
+ * choice, document metadata, per-object options, placement and the list of objects to export. Each
+ * simple accessor is one native call keyed by the application reference and the handle _self, and
+ * enums cross as int and are cast back. The list-valued members build or receive a native vector,
+ * convert between it and a managed list, and delete the vector before returning. Configuration
+ * settings can also be saved to and loaded from a file.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace ksapi;
+
+public class IAdditionConvertParameters : IKompasAPIObject
+{
+    internal IAdditionConvertParameters(nint self, IApplication kompasApp) : base(self, kompasApp) {}
+    public IAdditionConvertParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
+    public IAdditionConvertParameters() : base() { }
+    public void SetFormat(ksKOMPASConverterEnum format)
+    {
+        KsApiLink.IAdditionConvertParameters_SetFormat(_kompasApp.GetReference(), _self, (int)format);
+    }
+    /// <summary>
+    /// Any int the native side returns becomes a ksKOMPASConverterEnum through the cast, even one
+    /// with no named member.
+    /// </summary>
+    public ksKOMPASConverterEnum GetFormat()
+    {
+        ksKOMPASConverterEnum format = (ksKOMPASConverterEnum)KsApiLink.IAdditionConvertParameters_GetFormat(_kompasApp.GetReference(), _self);
+        return format;
+    }
+    /// <summary>
+    /// The binary flag and the topology flag are separate bools, each set independently of the
+    /// chosen format.
+    /// </summary>
+    public void SetFormatBinary(bool formatBinary)
+    {
+        KsApiLink.IAdditionConvertParameters_SetFormatBinary(_kompasApp.GetReference(), _self, formatBinary);
+    }
+    public bool IsFormatBinary()
+    {
+        bool isFormatBinary =  KsApiLink.IAdditionConvertParameters_IsFormatBinary(_kompasApp.GetReference(), _self);
+        return isFormatBinary;
+    }
+    public void SetTopologyIncluded(bool topologyIncluded)
+    {
+        KsApiLink.IAdditionConvertParameters_SetTopologyIncluded(_kompasApp.GetReference(), _self, topologyIncluded);
+    }
+    public bool IsTopologyIncluded()
+    {
+        bool isTopology = KsApiLink.IAdditionConvertParameters_IsTopologyIncluded(_kompasApp.GetReference(), _self);
+        return isTopology;
+    }
+    public void SetTextExportForm(ksTextExportFormEnum textExportForm)
+    {
+        KsApiLink.IAdditionConvertParameters_SetTextExportForm(_kompasApp.GetReference(), _self, (int)textExportForm);
+    }
+    public ksTextExportFormEnum GetTextExportForm()
+    {
+        ksTextExportFormEnum textExportForm = (ksTextExportFormEnum)KsApiLink.IAdditionConvertParameters_GetTextExportForm(_kompasApp.GetReference(), _self);
+        return textExportForm;
+    }
+    /// <summary>
+    /// The step type, step, angle and length are set independently; this wrapper does not tie them
+    /// to the chosen step type.
+    /// </summary>
+    public void SetStepType(ksStepTypeEnum stepType)
+    {
+        KsApiLink.IAdditionConvertParameters_SetStepType(_kompasApp.GetReference(), _self, (int)stepType);
+    }
+    public ksStepTypeEnum GetStepType()
+    {
+        ksStepTypeEnum stepType = (ksStepTypeEnum)KsApiLink.IAdditionConvertParameters_GetStepType(_kompasApp.GetReference(), _self);
+        return stepType;
+    }
+    public void SetStep(double step)
+    {
+        KsApiLink.IAdditionConvertParameters_SetStep(_kompasApp.GetReference(), _self, step);
+    }
+    public double GetStep()
+    {
+        double step = KsApiLink.IAdditionConvertParameters_GetStep(_kompasApp.GetReference(), _self);
+        return step;
+    }
+    public void SetAngle(double angle)
+    {
+        KsApiLink.IAdditionConvertParameters_SetAngle(_kompasApp.GetReference(), _self, angle);
+    }
+    public double GetAngle()
+    {
+        double angle = KsApiLink.IAdditionConvertParameters_GetAngle(_kompasApp.GetReference(), _self);
+        return angle;
+    }
+    public void SetLength(double length)
+    {
+        KsApiLink.IAdditionConvertParameters_SetLength(_kompasApp.GetReference(), _self, length);
+    }
+    public double GetLength()
+    {
+        double length = KsApiLink.IAdditionConvertParameters_GetLength(_kompasApp.GetReference(), _self);
+        return length;
+    }
+    /// <summary>
+    /// The cell count is an int forwarded without a lower or upper bound check here.
+    /// </summary>
+    public void SetMaxTesselationCellCount(int maxCount)
+    {
+        KsApiLink.IAdditionConvertParameters_SetMaxTesselationCellCount(_kompasApp.GetReference(), _self, maxCount);
+    }
+    public int GetMaxTesselationCellCount()
+    {
+        int maxTesselationCellCount = KsApiLink.IAdditionConvertParameters_GetMaxTesselationCellCount(_kompasApp.GetReference(), _self);
+        return maxTesselationCellCount;
+    }
+    /// <summary>
+    /// Units travel as int and are cast back, so an undefined native value reaches callers as an
+    /// unnamed enum value.
+    /// </summary>
+    public void SetLengthUnits(ksLengthUnitsEnum units)
+    {
+        KsApiLink.IAdditionConvertParameters_SetLengthUnits(_kompasApp.GetReference(), _self, (int)units);
+    }
+    public ksLengthUnitsEnum GetLengthUnits()
+    {
+        ksLengthUnitsEnum lengthUnits = (ksLengthUnitsEnum)KsApiLink.IAdditionConvertParameters_GetLengthUnits(_kompasApp.GetReference(), _self);
+        return lengthUnits;
+    }
+    public void SetStitchSurfaces(bool stitchSurfaces)
+    {
+        KsApiLink.IAdditionConvertParameters_SetStitchSurfaces(_kompasApp.GetReference(), _self, stitchSurfaces);
+    }
+    public bool IsStitchSurfaces()
+    {
+        bool isStitchSurfaces = KsApiLink.IAdditionConvertParameters_IsStitchSurfaces(_kompasApp.GetReference(), _self);
+        return isStitchSurfaces;
+    }
+    /// <summary>
+    /// Precision is forwarded even while stitching is off, because the two are separate native
+    /// values.
+    /// </summary>
+    public void SetStitchPrecision(double precision)
+    {
+        KsApiLink.IAdditionConvertParameters_SetStitchPrecision(_kompasApp.GetReference(), _self, precision);
+    }
+    public double GetStitchPrecision()
+    {
+        double stitchPrecision = KsApiLink.IAdditionConvertParameters_GetStitchPrecision(_kompasApp.GetReference(), _self);
+        return stitchPrecision;
+    }
+    public void SetNeedCreateComponentsFiles(bool needCreateComponentsFiles)
+    {
+        KsApiLink.IAdditionConvertParameters_SetNeedCreateComponentsFiles(_kompasApp.GetReference(), _self, needCreateComponentsFiles);
+    }
+    public bool IsNeedCreateComponentsFiles()
+    {
+        bool isNeedCreateComponents = KsApiLink.IAdditionConvertParameters_IsNeedCreateComponentsFiles(_kompasApp.GetReference(), _self);
+        return isNeedCreateComponents;
+    }
+    /// <summary>
+    /// Creating component files and saving the result document are two separate flags, each set by
+    /// one native call.
+    /// </summary>
+    public void SetSaveResultDocument(bool saveResultDocument)
+    {
+        KsApiLink.IAdditionConvertParameters_SetSaveResultDocument(_kompasApp.GetReference(), _self, saveResultDocument);
+    }
+    public bool IsSaveResultDocument()
+    {
+        bool isSaveResultDocument = KsApiLink.IAdditionConvertParameters_IsSaveResultDocument(_kompasApp.GetReference(), _self);
+        return isSaveResultDocument;
+    }
+    /// <summary>
+    /// The three setters SetDefaultConfiguration, SetConfigurationIndex and SetConfigurationName
+    /// each make one native call; this class has no getter for the chosen configuration.
+    /// </summary>
+    public void SetDefaultConfiguration()
+    {
+        KsApiLink.IAdditionConvertParameters_SetDefaultConfiguration(_kompasApp.GetReference(), _self);
+    }
+    /// <summary>
+    /// The index is passed as given, with no bounds check here.
+    /// </summary>
+    public void SetConfigurationIndex(int index)
+    {
+        KsApiLink.IAdditionConvertParameters_SetConfigurationIndex(_kompasApp.GetReference(), _self, index);
+    }
+    public void SetConfigurationName(string name)
+    {
+        KsApiLink.IAdditionConvertParameters_SetConfigurationName(_kompasApp.GetReference(), _self, name);
+    }
+    public void SetAuthor(String author)
+    {
+        KsApiLink.IAdditionConvertParameters_SetAuthor(_kompasApp.GetReference(), _self, author);
+    }
+    public string GetAuthor()
+    {
+        string author = KsApiLink.IAdditionConvertParameters_GetAuthor(_kompasApp.GetReference(), _self);
+        return author;
+    }
+    public void SetOrganization(String organization)
+    {
+        KsApiLink.IAdditionConvertParameters_SetOrganization(_kompasApp.GetReference(), _self, organization);
+    }
+    public string GetOrganization()
+    {
+        string organization = KsApiLink.IAdditionConvertParameters_GetOrganization(_kompasApp.GetReference(), _self);
+        return organization;
+    }
+    public void SetComment(String comment)
+    {
+        KsApiLink.IAdditionConvertParameters_SetComment(_kompasApp.GetReference(), _self, comment);
+    }
+    public string GetComment()
+    {
+        string comment = KsApiLink.IAdditionConvertParameters_GetComment(_kompasApp.GetReference(), _self);
+        return comment;
+    }
+    /// <summary>
+    /// The password is stored on the native object and read back from it as a plain string; this
+    /// wrapper adds no handling of its own.
+    /// </summary>
+    public void SetPassword(String password)
+    {
+        KsApiLink.IAdditionConvertParameters_SetPassword(_kompasApp.GetReference(), _self, password);
+    }
+    public string GetPassword()
+    {
+        string password = KsApiLink.IAdditionConvertParameters_GetPassword(_kompasApp.GetReference(), _self);
+        return password;
+    }
+    
+    /// <summary>
+    /// The option enum is sent as an int and the bool as given, so one call sets one option's flag.
+    /// </summary>
+    public void SetObjectsOptions(ksD3ConverterOptionsEnum option, bool value)
+    {
+        KsApiLink.IAdditionConvertParameters_SetObjectsOptions(_kompasApp.GetReference(), _self, (int)option, value);
+    }
+    public bool GetObjectsOptions(ksD3ConverterOptionsEnum option)
+    {
+        bool options = KsApiLink.IAdditionConvertParameters_GetObjectsOptions(_kompasApp.GetReference(), _self, (int)option);
+        return options;
+    }
+    /// <summary>
+    /// Returns a new IPlacement3D wrapper around the native handle on every call, bound to the same
+    /// application.
+    /// </summary>
+    public IPlacement3D GetPlacement()
+    {
+        IPlacement3D placement = new IPlacement3D(KsApiLink.IAdditionConvertParameters_GetPlacement(_kompasApp.GetReference(), _self), _kompasApp);
+        return placement;
+    }
+    public void SetConfigurationFileName(string fileName)
+    {
+        KsApiLink.IAdditionConvertParameters_SetConfigurationFileName(_kompasApp.GetReference(), _self, fileName);
+    }
+    public string GetConfigurationFileName()
+    {
+        string fileName = KsApiLink.IAdditionConvertParameters_GetConfigurationFileName(_kompasApp.GetReference(), _self);
+        return fileName;
+    }
+    /// <summary>
+    /// Save and Load take the file name as given and return the native success flag unchanged; the
+    /// wrapper does not check the path.
+    /// </summary>
+    public bool SaveConfigurationFile(string fileName)
+    {
+        bool isSave = KsApiLink.IAdditionConvertParameters_SaveConfigurationFile(_kompasApp.GetReference(), _self, fileName);
+        return isSave;
+    }
+    public bool LoadConfigurationFile(string fileName)
+    {
+        bool isLoad = KsApiLink.IAdditionConvertParameters_LoadConfigurationFile(_kompasApp.GetReference(), _self, fileName);
+        return isLoad;
+    }
+    public bool Clear()
+    {
+        bool isClear = KsApiLink.IAdditionConvertParameters_Clear(_kompasApp.GetReference(), _self);
+        return isClear;
+    }
+    /// <summary>
+    /// Creates an empty native string vector for the native call to fill, converts its contents
+    /// into configs, and then deletes the vector; the conversion has to come before the delete
+    /// because it reads vecStr. The return value is the native call's count and is not compared
+    /// with configs.Count here. configs is assigned on every normal return, including when the
+    /// count is zero.
+    /// </summary>
+    public int LoadAdditionConfigurationsFromExtenalFile(string fileName, out List<string> configs)
+    {
+        IntPtr vecStr = KsApiLink.StringVector_Create(0);
+        int count = KsApiLink.IAdditionConvertParameters_LoadAdditionConfigurationsFromExtenalFile(_kompasApp.GetReference(), _self, fileName, vecStr);
+        configs = VectorConversion.FromStringVector(vecStr);
+        KsApiLink.StringVector_Delete(vecStr);
+        return count;
+    }
+    /// <summary>
+    /// Receives a native reference vector and turns each entry into an IModelObject wrapper bound
+    /// to the same application before deleting the vector; the delete comes last because
+    /// RefVectorToList reads vecRefs.
+    /// </summary>
+    public List<IModelObject> GetExportObjects()
+    {
+        IntPtr vecRefs = KsApiLink.IAdditionConvertParameters_GetExportObjects(_kompasApp.GetReference(), _self);
+        List<IModelObject> objs = KsObjectsCollection.RefVectorToList<IModelObject>(vecRefs, _kompasApp);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), vecRefs);
+        return objs;
+    }
+    /// <summary>
+    /// Builds a native reference vector from the managed list, hands it to the native setter and
+    /// deletes it right after, so the vector lives only for that call. A null list is passed
+    /// straight to ListToRefVector.
+    /// </summary>
+    public void SetExportObjects(List<IModelObject> exportObjects)
+    {
+        IntPtr vecRefs = KsObjectsCollection.ListToRefVector(exportObjects, _kompasApp);
+        KsApiLink.IAdditionConvertParameters_SetExportObjects(_kompasApp.GetReference(), _self, vecRefs);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), vecRefs);
+    }
+    /// <summary>
+    /// Like the other flags, importing part attributes is a bool round trip to the native object.
+    /// </summary>
+    public void SetImportPartsAttributes(bool importPartsAttributes)
+    {
+        KsApiLink.IAdditionConvertParameters_SetImportPartsAttributes(_kompasApp.GetReference(), _self, importPartsAttributes);
+    }
+    public bool IsImportPartsAttributes()
+    {
+        bool isImportPartsAttributes = KsApiLink.IAdditionConvertParameters_IsImportPartsAttributes(_kompasApp.GetReference(), _self);
+        return isImportPartsAttributes;
+    }
+
+}

@@ -1,0 +1,76 @@
+/*
+ * Wraps a circular building axis: its centre, radius, a mark angle with an on/off flag, and its
+ * base mark node. Every accessor forwards to the native library with the application reference and
+ * the handle _self and keeps no managed copy.
+ */
+using System;
+
+namespace ksapi;
+
+public class ICircleAxis : IBuildingAxis
+{
+    internal ICircleAxis(nint self, IApplication kompasApp) : base(self, kompasApp) {}
+    public ICircleAxis(IAPIObject iAPIObject) : base(iAPIObject) { }
+    public ICircleAxis() : base() { }
+    public void SetXc(double xc)
+    {
+        KsApiLink.ICircleAxis_SetXc(_kompasApp.GetReference(), _self, xc);
+    }
+    public double GetXc()
+    {
+        double xc = KsApiLink.ICircleAxis_GetXc(_kompasApp.GetReference(), _self);
+        return xc;
+    }
+    public void SetYc(double yc)
+    {
+        KsApiLink.ICircleAxis_SetYc(_kompasApp.GetReference(), _self, yc);
+    }
+    public double GetYc()
+    {
+        double yc = KsApiLink.ICircleAxis_GetYc(_kompasApp.GetReference(), _self);
+        return yc;
+    }
+    /// <summary>
+    /// The angle is passed through unchanged, with no range or unit check in this wrapper.
+    /// </summary>
+    public void SetMarkAngle(double angle)
+    {
+        KsApiLink.ICircleAxis_SetMarkAngle(_kompasApp.GetReference(), _self, angle);
+    }
+    public double GetMarkAngle()
+    {
+        double angle = KsApiLink.ICircleAxis_GetMarkAngle(_kompasApp.GetReference(), _self);
+        return angle;
+    }
+    public void SetRadius(double radius)
+    {
+        KsApiLink.ICircleAxis_SetRadius(_kompasApp.GetReference(), _self, radius);
+    }
+    public double GetRadius()
+    {
+        double radius = KsApiLink.ICircleAxis_GetRadius(_kompasApp.GetReference(), _self);
+        return radius;
+    }
+    /// <summary>
+    /// The mark flag and the mark angle are separate native values; setting the angle does not
+    /// switch the mark on here.
+    /// </summary>
+    public void SetMarkOn(bool markOn)
+    {
+        KsApiLink.ICircleAxis_SetMarkOn(_kompasApp.GetReference(), _self, markOn);
+    }
+    public bool IsMarkOn()
+    {
+        bool isMarkOn = KsApiLink.ICircleAxis_IsMarkOn(_kompasApp.GetReference(), _self);
+        return isMarkOn;
+    }
+    /// <summary>
+    /// Returns a new IMarkNode wrapper around the native base node handle on every call, bound to
+    /// the same application.
+    /// </summary>
+    public IMarkNode GetBaseMarkNode()
+    {
+        IMarkNode markNode = new IMarkNode(KsApiLink.ICircleAxis_GetBaseMarkNode(_kompasApp.GetReference(), _self), _kompasApp);
+        return markNode;
+    }
+}

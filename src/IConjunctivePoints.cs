@@ -1,0 +1,39 @@
+/*
+ * Gives index, name and append access to a native collection of joint points. Each handle returned
+ * by the native side is wrapped as an IConjunctivePoint built with this collection's application
+ * object, so direction, axis and matrix calls on the returned point go to the same native session.
+ */
+namespace ksapi
+{
+    using System;
+
+    public class IConjunctivePoints : IModelObjects
+    {
+        internal IConjunctivePoints(nint self, IApplication kompasApp) : base(self, kompasApp)
+        {
+        }
+
+        public IConjunctivePoints(IAPIObject iAPIObject) : base(iAPIObject)
+        {
+        }
+
+        public IConjunctivePoints() : base()
+        {
+        }
+
+        public IConjunctivePoint GetConjunctivePoint(int index)
+        {
+            return new IConjunctivePoint(KsApiLink.IConjunctivePoints_GetConjunctivePoint(_kompasApp.GetReference(), _self, index), _kompasApp);
+        }
+
+        public IConjunctivePoint GetConjunctivePointByName(string name)
+        {
+            return new IConjunctivePoint(KsApiLink.IConjunctivePoints_GetConjunctivePointByName(_kompasApp.GetReference(), _self, name), _kompasApp);
+        }
+
+        public IConjunctivePoint Add()
+        {
+            return new IConjunctivePoint(KsApiLink.IConjunctivePoints_Add(_kompasApp.GetReference(), _self), _kompasApp);
+        }
+    }
+}

@@ -1,0 +1,39 @@
+/*
+ * Gives index, name and append access to a native collection of offset curves. Each handle
+ * returned is wrapped as an IEquidistant3D with this collection's application object, so edges,
+ * distance and angle set on the returned curve reach the same native session.
+ */
+namespace ksapi
+{
+    using System;
+
+    public class IEquidistants3D : IModelObjects
+    {
+        internal IEquidistants3D(nint self, IApplication kompasApp) : base(self, kompasApp)
+        {
+        }
+
+        public IEquidistants3D(IAPIObject iAPIObject) : base(iAPIObject)
+        {
+        }
+
+        public IEquidistants3D() : base()
+        {
+        }
+
+        public IEquidistant3D GetEquidistant3D(int index)
+        {
+            return new IEquidistant3D(KsApiLink.IEquidistants3D_GetEquidistant3D(_kompasApp.GetReference(), _self, index), _kompasApp);
+        }
+
+        public IEquidistant3D GetEquidistant3DByName(string name)
+        {
+            return new IEquidistant3D(KsApiLink.IEquidistants3D_GetEquidistant3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
+        }
+
+        public IEquidistant3D Add()
+        {
+            return new IEquidistant3D(KsApiLink.IEquidistants3D_Add(_kompasApp.GetReference(), _self), _kompasApp);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+namespace ksapi
+{
+	/// <summary>
+	/// Коллекция Проекций кривых
+	/// </summary>
+	public class IProjectionCurves : IModelObjects
+	{
+		internal IProjectionCurves(IntPtr self, IApplication kompasApp) : base(self, kompasApp)
+		{
+		}
+
+		public IProjectionCurves(IAPIObject iAPIObject) : base(iAPIObject)
+		{
+		}
+
+		public IProjectionCurves()
+		{
+		}
+
+		/// <param name="index">Индекс</param>
+		/// <returns name="projectionCurve">Проекция кривой</returns>
+		public IProjectionCurve GetProjectionCurve(int index)
+		{
+			IProjectionCurve projectionCurve	= new IProjectionCurve(KsApiLink.IProjectionCurves_GetProjectionCurve(_kompasApp.GetReference(), _self, index), _kompasApp);
+			return projectionCurve;
+		}
+
+		/// <param name="name">Имя</param>
+		/// <returns name="projectionCurve">Проекция кривой</returns>
+		public IProjectionCurve GetProjectionCurveByName(string name)
+		{
+			IProjectionCurve projectionCurve	= new IProjectionCurve(KsApiLink.IProjectionCurves_GetProjectionCurveByName(_kompasApp.GetReference(), _self, name), _kompasApp);
+			return projectionCurve;
+		}
+
+		public IProjectionCurve Add()
+		{
+			IProjectionCurve projectionCurve	= new IProjectionCurve(KsApiLink.IProjectionCurves_Add(_kompasApp.GetReference(), _self), _kompasApp);
+			return projectionCurve;
+		}
+	}
+}

@@ -1,0 +1,227 @@
+/*
+ * Holds the options for turning a document into raster images and can collect the resulting images
+ * as bytes. Each setter and getter forwards one value to the native object identified by _self
+ * under the application reference, and enum values cross the boundary as int and are cast back on
+ * return. The byte-result members form a group: a flag set with SetReturnResultAsArrayBytes, a
+ * copy-out through GetResultArrayBytes and a reset through ClearResultArray. CalcRasterGabarits
+ * and CalcRasterScale pass a document's native handle to native calculations.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace ksapi;
+
+public class IRasterConvertParameters : IKompasAPIObject
+{
+    internal IRasterConvertParameters(nint self, IApplication kompasApp) : base(self, kompasApp) {}
+    public IRasterConvertParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
+    public IRasterConvertParameters() : base() { }
+    public void SetRasterFormat(ksRasterFormatEnum format)
+    {
+        KsApiLink.IRasterConvertParameters_SetRasterFormat(_kompasApp.GetReference(), _self, (int)format);
+    }
+    /// <summary>
+    /// The int from the native side is cast straight to the enum; C# allows this for any int, so a
+    /// value outside the defined members arrives without error.
+    /// </summary>
+    public ksRasterFormatEnum GetRasterFormat()
+    {
+        ksRasterFormatEnum rasterFormat = (ksRasterFormatEnum)KsApiLink.IRasterConvertParameters_GetRasterFormat(_kompasApp.GetReference(), _self);
+        return rasterFormat;
+    }
+    public void SetColorBPP(ksColorBPPEnum bpp)
+    {
+        KsApiLink.IRasterConvertParameters_SetColorBPP(_kompasApp.GetReference(), _self, (int)bpp);
+    }
+    public ksColorBPPEnum GetColorBPP()
+    {
+        ksColorBPPEnum bpp = (ksColorBPPEnum)KsApiLink.IRasterConvertParameters_GetColorBPP(_kompasApp.GetReference(), _self);
+        return bpp;
+    }
+    public void SetGreyScale(bool greyScale)
+    {
+        KsApiLink.IRasterConvertParameters_SetGreyScale(_kompasApp.GetReference(), _self, greyScale);
+    }
+    public bool IsGreyScale()
+    {
+        bool isGreyScale = KsApiLink.IRasterConvertParameters_IsGreyScale(_kompasApp.GetReference(), _self);
+        return isGreyScale;
+    }
+    /// <summary>
+    /// Resolution is an int and scale is a double, each forwarded without a range check here.
+    /// </summary>
+    public void SetResolution(int resolution)
+    {
+        KsApiLink.IRasterConvertParameters_SetResolution(_kompasApp.GetReference(), _self, resolution);
+    }
+    public int GetResolution()
+    {
+        int resolution = KsApiLink.IRasterConvertParameters_GetResolution(_kompasApp.GetReference(), _self);
+        return resolution;
+    }
+    public void SetScale(double scale)
+    {
+        KsApiLink.IRasterConvertParameters_SetScale(_kompasApp.GetReference(), _self, scale);
+    }
+    public double GetScale()
+    {
+        double scale = KsApiLink.IRasterConvertParameters_GetScale(_kompasApp.GetReference(), _self);
+        return scale;
+    }
+    public void SetColorType(ksObjectColorTypeEnum colorType)
+    {
+        KsApiLink.IRasterConvertParameters_SetColorType(_kompasApp.GetReference(), _self, (int)colorType);
+    }
+    public ksObjectColorTypeEnum GetColorType()
+    {
+        ksObjectColorTypeEnum colorType = (ksObjectColorTypeEnum)KsApiLink.IRasterConvertParameters_GetColorType(_kompasApp.GetReference(), _self);
+        return colorType;
+    }
+    public void SetOnlyThinLine(bool onlyThinLine)
+    {
+        KsApiLink.IRasterConvertParameters_SetOnlyThinLine(_kompasApp.GetReference(), _self, onlyThinLine);
+    }
+    public bool IsOnlyThinLine()
+    {
+        bool isOnlyThinLine = KsApiLink.IRasterConvertParameters_IsOnlyThinLine(_kompasApp.GetReference(), _self);
+        return isOnlyThinLine;
+    }
+    /// <summary>
+    /// The sheets range and the Sheets string are separate values set by separate calls; this
+    /// wrapper does not check them against each other.
+    /// </summary>
+    public void SetSheetsRange(ksSheetsRangeEnum range)
+    {
+        KsApiLink.IRasterConvertParameters_SetSheetsRange(_kompasApp.GetReference(), _self, (int)range);
+    }
+    public ksSheetsRangeEnum GetSheetsRange()
+    {
+        ksSheetsRangeEnum sheetsRange = (ksSheetsRangeEnum)KsApiLink.IRasterConvertParameters_GetSheetsRange(_kompasApp.GetReference(), _self);
+        return sheetsRange;
+    }
+    /// <summary>
+    /// The sheet string is passed through with no parsing in this wrapper.
+    /// </summary>
+    public void SetSheets(String sheets)
+    {
+        KsApiLink.IRasterConvertParameters_SetSheets(_kompasApp.GetReference(), _self, sheets);
+    }
+    public string GetSheets()
+    {
+        string sheets = KsApiLink.IRasterConvertParameters_GetSheets(_kompasApp.GetReference(), _self);
+        return sheets;
+    }
+    public void SetSaveWorkArea(bool save)
+    {
+        KsApiLink.IRasterConvertParameters_SetSaveWorkArea(_kompasApp.GetReference(), _self, save);
+    }
+    public bool IsSaveWorkArea()
+    {
+        bool isSaveWorkArea = KsApiLink.IRasterConvertParameters_IsSaveWorkArea(_kompasApp.GetReference(), _self);
+        return isSaveWorkArea;
+    }
+    public void SetMultiPageOutput(ksMultiPageOutputEnum multiPage)
+    {
+        KsApiLink.IRasterConvertParameters_SetMultiPageOutput(_kompasApp.GetReference(), _self, (int)multiPage);
+    }
+    public ksMultiPageOutputEnum GetMultiPageOutput()
+    {
+        ksMultiPageOutputEnum multiPage = (ksMultiPageOutputEnum)KsApiLink.IRasterConvertParameters_GetMultiPageOutput(_kompasApp.GetReference(), _self);
+        return multiPage;
+    }
+    public void SetUncompressed(bool uncompressed)
+    {
+        KsApiLink.IRasterConvertParameters_SetUncompressed(_kompasApp.GetReference(), _self, uncompressed);
+    }
+    public bool IsUncompressed()
+    {
+        bool isUncompressed = KsApiLink.IRasterConvertParameters_IsUncompressed(_kompasApp.GetReference(), _self);
+        return isUncompressed;
+    }
+
+    public void SetReturnResultAsArrayBytes(bool returnResultBytes)
+    {
+        KsApiLink.IRasterConvertParameters_SetReturnResultAsArrayBytes(_kompasApp.GetReference(), _self, returnResultBytes);
+    }
+    public bool IsReturnResultAsArrayBytes()
+    {
+        bool isReturnBytes = KsApiLink.IRasterConvertParameters_IsReturnResultAsArrayBytes(_kompasApp.GetReference(), _self);
+        return isReturnBytes;
+    }
+    /// <summary>
+    /// Clears only the collected result array; Clear below is a separate native call that returns a
+    /// success flag.
+    /// </summary>
+    public void ClearResultArray()
+    {
+        KsApiLink.IRasterConvertParameters_ClearResultArray(_kompasApp.GetReference(), _self);
+    }
+    /// <summary>
+    /// Converts the native vector into a managed List&lt;byte[]&gt; before deleting it, because the
+    /// conversion has to read vecRes before Uint8VectorVector_Delete releases it. Each list entry
+    /// is one byte array taken from the native result.
+    /// </summary>
+    public List<byte[]> GetResultArrayBytes()
+    {
+        IntPtr vecRes = KsApiLink.IRasterConvertParameters_GetResultArrayBytes(_kompasApp.GetReference(), _self);
+        List<byte[]> bytes = VectorConversion.FromUint8VectorVector(vecRes);
+        KsApiLink.Uint8VectorVector_Delete(vecRes);
+        return bytes;
+    }
+    public bool Clear()
+    {
+        bool isClear = KsApiLink.IRasterConvertParameters_Clear(_kompasApp.GetReference(), _self);
+        return isClear;
+    }
+    /// <summary>
+    /// Passes the document's native handle and lets the native call fill all four out values; the
+    /// returned bool is that call's own result. A null document throws NullReferenceException when
+    /// document._self is read, before any native call is made.
+    /// </summary>
+    public bool CalcRasterGabarits(IKompasDocument document, out double documentWidth, out double documentHeight, out double rasterWidth, out double rasterHeight)
+    {
+        bool calcGabarits = KsApiLink.IRasterConvertParameters_CalcRasterGabarits(_kompasApp.GetReference(), _self, 
+            document._self, out documentWidth, out documentHeight, out rasterWidth, out rasterHeight);
+        return calcGabarits;
+    }
+    /// <summary>
+    /// Sends the document handle with a target width and height and returns the scale the native
+    /// call computes; width and height are not checked here.
+    /// </summary>
+    public double CalcRasterScale(IKompasDocument document, double width, double height)
+    {
+        double scale = KsApiLink.IRasterConvertParameters_CalcRasterScale(_kompasApp.GetReference(), _self, document._self, width, height);
+        return scale;
+    }
+    /// <summary>
+    /// Each remaining flag is a plain bool round trip: the setter writes it and the matching Is
+    /// method reads it back from the native object.
+    /// </summary>
+    public void SetDestroyFont(bool destroyFont)
+    {
+        KsApiLink.IRasterConvertParameters_SetDestroyFont(_kompasApp.GetReference(), _self, destroyFont);
+    }
+    public bool IsDestroyFont()
+    {
+        bool isDestroyFont = KsApiLink.IRasterConvertParameters_IsDestroyFont(_kompasApp.GetReference(), _self);
+        return isDestroyFont;
+    }
+    public void SetTrimToFormat(bool trimToFormat)
+    {
+        KsApiLink.IRasterConvertParameters_SetTrimToFormat(_kompasApp.GetReference(), _self, trimToFormat);
+    }
+    public bool IsTrimToFormat()
+    {
+        bool isTrimToFormat = KsApiLink.IRasterConvertParameters_IsTrimToFormat(_kompasApp.GetReference(), _self);
+        return isTrimToFormat;
+    }
+    public void SetImageAsReference(bool imageAsReference)
+    {
+        KsApiLink.IRasterConvertParameters_SetImageAsReference(_kompasApp.GetReference(), _self, imageAsReference);
+    }
+    public bool IsImageAsReference()
+    {
+        bool IsImageAsReference = KsApiLink.IRasterConvertParameters_IsImageAsReference(_kompasApp.GetReference(), _self);
+        return IsImageAsReference;
+    }
+}

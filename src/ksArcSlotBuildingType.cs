@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksArcSlotBuildingType
+{
+    ksArcSlotByCentre = 1,
+    ksSlotByPoints = 2
+}

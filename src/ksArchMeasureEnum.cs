@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksArchMeasureEnum
+{
+    ksArchMeasureByCoefficient,
+    ksArchMeasureByLength
+}

@@ -1,0 +1,9 @@
+namespace ksapi;
+
+public enum ksArrayObjectUsesEnum
+{
+    ksArrayObjectUnused = 0,
+    ksArrayInitialObject,
+    ksArrayExemplarObject,
+    ksArrayDimensionObject
+}

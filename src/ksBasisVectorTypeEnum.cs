@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksBasisVectorTypeEnum
+{
+    ksTangentVector,
+    ksNormalVector,
+    ksBinormalVector
+}

@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksBendAngleReleaseTypeEnum
+{
+    ksBendAngleBendOnly,
+    ksBendAngleIn,
+    ksBendAngleAllBends
+}

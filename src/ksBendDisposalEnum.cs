@@ -1,0 +1,12 @@
+namespace ksapi;
+
+public enum ksBendDisposalEnum
+{
+    ksBendDisposalAllLength,
+    ksBendDisposalCentre,
+    ksBendDisposalLeft,
+    ksBendDisposalRight,
+    ksBendDisposalTwo,
+    ksBendDisposalLeftAndWidth,
+    ksBendDisposalRightAndWidth
+}

@@ -1,0 +1,11 @@
+namespace ksapi;
+
+public enum ksBendOffsetTypeEnum
+{
+    ksBendOffsetIn,
+    ksBendOffsetOut,
+    ksBendOffsetLineOutside,
+    ksBendOffsetLineInside,
+    ksBendOffsetByTouch,
+    ksBendOffsetByCentre
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksBendSideTypeEnum
+{
+    ksBendSideByAngle,
+    ksBendSideByWidening
+}

@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksBlockPositionTypeEnum
+{
+    ksVertex,
+    ksEdgeCenter,
+    ksFaceCenter
+}

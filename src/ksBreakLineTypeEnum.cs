@@ -1,0 +1,9 @@
+namespace ksapi;
+
+public enum ksBreakLineTypeEnum
+{
+    ksBLNotImage,
+    ksBLStraight,
+    ksBLBreak,
+    ksBLVawe
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksChamferBuildingTypeEnum
+{
+    ksChamferSideAngle = 0,
+    ksChamferTwoSides = 1
+}

@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksCheckBoxVisualStyleEnum
+{
+    ksCheckBoxDefault,
+    ksCheckBoxSwitcher,
+    ksCheckBoxOptional
+}

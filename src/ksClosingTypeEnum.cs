@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksClosingTypeEnum
+{
+    ksClosingAngles,
+    ksClosingBegin,
+    ksClosingEnd
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksCollisionRegimeEnum
+{
+    ksCollisionRegimeSelectedObjects = 0,
+    ksCollisionRegimeBetweenGroups = 1
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksConicSurfaceBuildingTypeEnum
+{
+    ksConicSurfaceBuildBySides = 0,
+    ksConicSurfaceBuildByCurve = 1
+}

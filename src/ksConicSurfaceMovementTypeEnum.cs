@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksConicSurfaceMovementTypeEnum
+{
+    ksConicSectionSelfParallel = 0,
+    ksConicSectionAllongAxis = 1,
+    ksConicSectionByRadial = 2
+}

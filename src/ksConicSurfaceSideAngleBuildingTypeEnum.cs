@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksConicSurfaceSideAngleBuildingTypeEnum
+{
+    ksConicSectionSurfaceSideAngleTangent = 0,
+    ksConicSectionSurfaceSideAngleNormal = 1
+}

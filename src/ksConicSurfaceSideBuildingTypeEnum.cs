@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksConicSurfaceSideBuildingTypeEnum
+{
+    ksConicSectionSurfaceSideByAngle = 0,
+    ksConicSectionSurfaceSideByFace = 1
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksConicTypeEnum
+{
+    ksCNDiameter = 0,
+    ksCNAngle = 1
+}

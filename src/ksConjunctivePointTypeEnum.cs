@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksConjunctivePointTypeEnum
+{
+    ksCPByObject,
+    ksCPManualDirection
+}

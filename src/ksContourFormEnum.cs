@@ -1,0 +1,9 @@
+namespace ksapi;
+
+public enum ksContourFormEnum
+{
+    ksUFormCirle,
+    ksUFormCircle = 0,
+    ksUFormRectangle,
+    ksUFormCRectangle
+}

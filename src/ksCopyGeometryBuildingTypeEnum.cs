@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksCopyGeometryBuildingTypeEnum
+{
+    ksCGBTWithoutGrouping = 0,
+    ksCGBTBodyFaceGrouping = 1
+}

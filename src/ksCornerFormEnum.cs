@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksCornerFormEnum
+{
+    ksCornerFormUnknown = 0,
+    ksCornerFormUniform = 2
+}

@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksCornerTypeEnum
+{
+    ksCTNoProcess = 0,
+    ksCTChamfer,
+    ksCTFillet
+}

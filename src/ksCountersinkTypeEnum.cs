@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksCountersinkTypeEnum
+{
+    ksCTDiameterAngle,
+    ksCTDepthAngle,
+    ksCTDiameterDepth
+}

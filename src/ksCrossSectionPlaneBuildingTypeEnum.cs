@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksCrossSectionPlaneBuildingTypeEnum
+{
+    ksCrossSectionPlaneByModelPlane = 0,
+    ksCrossSectionPlaneByOtherStep = 1
+}

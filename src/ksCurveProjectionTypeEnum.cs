@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksCurveProjectionTypeEnum
+{
+    ksCPNearest = 0,
+    ksCPNearestByDirection = 1
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksCutBuildingTypeEnum
+{
+    ksCutByContour = 0,
+    ksCutByPlane = 1
+}

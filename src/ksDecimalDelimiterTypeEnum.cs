@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksDecimalDelimiterTypeEnum
+{
+    ksDecimalComma = 0,
+    ksDecimalPoint = 1
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksDesignationPointEnum
+{
+    ksDesignationBasePoint = 1,
+    ksDesignationShelfPoint = 2
+}

@@ -1,0 +1,7 @@
+namespace ksapi;
+
+public enum ksDimTextFormatEnum
+{
+    ksDimTextFormatGMS = 0,
+    ksDimTextFormatGDD = 1
+}

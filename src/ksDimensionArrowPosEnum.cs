@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksDimensionArrowPosEnum
+{
+    ksDimArrowInside = 0,
+    ksDimArrowOutside = 1,
+    ksDimArrowAuto = 2
+}

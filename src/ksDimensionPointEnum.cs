@@ -1,0 +1,10 @@
+namespace ksapi;
+
+public enum ksDimensionPointEnum
+{
+    ksDimensionTextPoint,
+    ksDimensionBasePoint,
+    ksDimensionShelfPoint,
+    ksDimensionLinePoint,
+    ksDimensionExtensionLinePoint
+}

@@ -1,0 +1,8 @@
+namespace ksapi;
+
+public enum ksDimensionTextTypeEnum
+{
+    ksDimTAuto,
+    ksDimTManual,
+    ksDTPOnShelf
+}

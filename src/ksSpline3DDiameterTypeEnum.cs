@@ -1,0 +1,9 @@
+namespace ksapi
+{
+    public enum ksSpline3DDiameterTypeEnum
+    {
+        ksSDTByValue = 0,
+        ksSDTByObject = 1,
+        ksSDTByGeneratrixTiltAngle = 2,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ksapi
+{
+    public enum ksStepFactorEnum
+    {
+        ksStepBetweenExtremeCopies = 0,
+        ksStepBetweenAdjacentCopies = 1,
+    }
+}

@@ -1,0 +1,38 @@
+namespace ksapi
+{
+    public enum ksStorageValueType
+    {
+        storageValueEmpty,
+        storageValueInt8,
+        storageValueUint8,
+        storageValueInt16,
+        storageValueUint16,
+        storageValueInt32,
+        storageValueUint32,
+        storageValueLong,
+        storageValueUlong,
+        storageValueInt64,
+        storageValueUint64,
+        storageValueFloat,
+        storageValueDouble,
+        storageValueBool,
+        storageValueString,
+        storageValueDate,
+        storageValueVectorInt8 = 16,
+        storageValueVectorUint8,
+        storageValueVectorInt16,
+        storageValueVectorUint16,
+        storageValueVectorInt32,
+        storageValueVectorUint32,
+        storageValueVectorLong,
+        storageValueVectorUlong,
+        storageValueVectorInt64,
+        storageValueVectorUint64,
+        storageValueVectorFloat,
+        storageValueVectorDouble,
+        storageValueVectorBool,
+        storageValueVectorString,
+        storageValueVectorString2d,
+        storageValueVectorDate,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ksapi
+{
+    public enum ksSurfaceOperationResultEnum
+    {
+        ksSurfaceUnion = 0,
+        ksNewSurface = 1,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ksapi
+{
+    public enum ksTextExportFormEnum
+    {
+        ksTEFTextOnly = 0,
+        ksTEFGeometryOnly = 1,
+    }
+}

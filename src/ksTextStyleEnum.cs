@@ -1,0 +1,36 @@
+namespace ksapi
+{
+    public enum ksTextStyleEnum
+    {
+        ksTSDefault = 0 /* Основной текст чертежа */,
+        ksTSDrawingAnnotation = 1 /* Технические требования чертежа */,
+        ksTSSpecifications = 2 /* Таблица спецификации */,
+        ksTSDimensionText = 3 /* Размерный текст */,
+        ksTSSurfaceFinish = 4 /* Знак шероховатости для эпюра с допуском */,
+        ksTSLeader1 = 5 /* Сноска 1 */,
+        ksTSLeader2 = 6 /* Сноска 2 */,
+        ksTSLeader3 = 7 /* Сноска 3 */,
+        ksTSShapeDeviations = 8 /* Допуск */,
+        ksTSTableHeader = 9 /* Таблица (заголовок) */,
+        ksTSTableCell = 10 /* Таблица (значение) */,
+        ksTSSectionLine = 11 /* Линия разреза */,
+        ksTSDirectionArrow = 12 /* Направление взгляда */,
+        ksTSUnspecifiedSurfaceFinish = 13 /* Знак неуказанной шероховатости */,
+        ksTSModificationSymbol = 14 /* Структурный состав знака неуказанная шероховатость */,
+        ksTSBrace = 15 /* Фигурная скобка */,
+        ksTSUnitNumber = 16 /* Номер единицы */,
+        ksTSMultiTextLeader = 17 /* Обозка на выносной линии при сложном тексте */,
+        ksTSUnitMarking = 18 /* Маркировка на выносной линии сборочной единицы */,
+        ksTSAxisMark = 19 /* Обозначение осей цифровое */,
+        ksTSMarkOnLeader = 20 /* Текст маркировки на выносной линии */,
+        ksTSMarkOnLine = 21 /* Текст обозначения на линии */,
+        ksTSMarkInsideForm = 22 /* Текст маркировки внутри контура */,
+        ksTSBOMTableName = 23 /* Заголовок таблицы с информацией по спецификации */,
+        ksTSBuildingCutLine = 24 /* Разрез строительный */,
+        ksTSRprtTableHeader = 25 /* Заголовок таблицы отчета */,
+        ksTSRprtTableCell = 26 /* Ячейки таблицы отчета */,
+        ksTSRprtTableName = 27 /* Имя таблицы отчета */,
+        ksTSTableName = 28 /* Заголовок встроенной таблицы */,
+        ksTSTextMark = 29 /* Текст маркировки по ГОСТ 2.109-73 */,
+    }
+}

@@ -1,0 +1,8 @@
+namespace ksapi
+{
+    public enum ksTwinSwitcherValueEnum
+    {
+        ksTwinSwitcherPos1 = 1,
+        ksTwinSwitcherPos2 = 2,
+    }
+}

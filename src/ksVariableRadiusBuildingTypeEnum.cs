@@ -1,0 +1,9 @@
+namespace ksapi
+{
+    public enum ksVariableRadiusBuildingTypeEnum
+    {
+        ksVariableRadiusOff = 0,
+        ksVariableRadiusByPoints = 1,
+        ksVariableRadiusByCurve = 2,
+    }
+}

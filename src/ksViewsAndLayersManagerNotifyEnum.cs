@@ -1,0 +1,8 @@
+namespace ksapi
+{
+    public enum ksViewsAndLayersManagerNotifyEnum
+    {
+        vmBeginEdit = 1,
+        vmEndEdit = 2,
+    }
+}

@@ -4,7 +4,6 @@
  * with the application reference and _self. Flags are passed as given and enum options are cast to
  * int. Nothing is stored on the managed side.
  */
-using KsAPILink;
 using System;
 
 namespace ksapi

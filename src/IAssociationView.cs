@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using KompasAPI7Wrapper.lib;
 
 namespace ksapi;
 

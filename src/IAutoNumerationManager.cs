@@ -4,7 +4,6 @@
  * fresh INumericGroup built on the native handle and the shared application, with no check here on
  * that handle.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

@@ -5,7 +5,6 @@
  * KsApiLink with _kompasApp.GetReference() and _self. No size is checked here, so zero or negative
  * values reach the native library as given.
  */
-using ksapi.Constants;
 
 namespace ksapi;
 

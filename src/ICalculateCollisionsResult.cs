@@ -8,9 +8,7 @@
  */
 namespace ksapi;
 
-using KompasAPI7;
 using System;
-using static KompasAPI7.Constants;
 
 /// <summary>Результат проверки наличия коллизий</summary>
 public class ICalculateCollisionsResult : IAPIObject

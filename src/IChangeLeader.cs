@@ -1,5 +1,4 @@
 using System;
-using API7;
 using static ksapi.KsApiLink;
 
 namespace ksapi

@@ -4,7 +4,6 @@
  * result instead of nothing. Each method forwards to KsApiLink with _kompasApp.GetReference() and
  * _self.
  */
-using ksapi.Constants;
 
 namespace ksapi;
 

@@ -10,9 +10,7 @@
  */
 namespace ksapi;
 
-using KompasAPI7;
 using System;
-using static KompasAPI7.Constants;
 
 /// <summary>Параметры проверки наличия коллизий</summary>
 public class ICollision : IModelObject

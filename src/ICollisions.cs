@@ -5,9 +5,7 @@
  */
 namespace ksapi;
 
-using KompasAPI7;
 using System;
-using static KompasAPI7.Constants;
 
 /// <summary>Параметры проверки наличия коллизий</summary>
 public class ICollisions : IModelObjects

@@ -4,7 +4,6 @@
  * same handle. Instances come from IContentDialogParam.Events, which wraps the native events
  * handle through the internal constructor.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

@@ -5,7 +5,6 @@
  * that return the native success flag. Events returns the matching IContentDialogEvents object for
  * attaching handlers. Every value is stored with its own call on the native handle in _self.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

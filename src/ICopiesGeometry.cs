@@ -1,5 +1,3 @@
-using KompasAPI7Wrapper.api7;
-using KompasAPI7Wrapper.lib;
 
 namespace ksapi;
 

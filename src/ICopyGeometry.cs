@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using KompasAPI7Wrapper.api7;
-using KompasAPI7Wrapper.lib;
 
 namespace ksapi;
 

@@ -1,4 +1,3 @@
-using ksapiCSharp;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using ksapiCSharp;
 using System;
 
 namespace ksapi

@@ -6,7 +6,6 @@
  * caller's name and returns the cut's contour as an IDrawingObject.
  */
 using System;
-using ksapi.Exceptions;
 
 namespace ksapi
 {

@@ -3,7 +3,6 @@
  * height direction and height settings keyed by a bool normal flag. Every call forwards to
  * KsApiLink with _kompasApp.GetReference() and _self, and enum values cross as int.
  */
-using ksapi.Constants;
 
 namespace ksapi;
 

@@ -10,9 +10,7 @@
  */
 namespace ksapi;
 
-using KompasAPI7;
 using System;
-using static KompasAPI7.Constants;
 
 /// <summary>Менеджер деформаций</summary>
 public class IDeformationManager : IAPIObject

@@ -6,7 +6,6 @@
  * to one. Nested settings, such as snap and auto-sort parameters, come back as new wrappers around
  * native handles.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

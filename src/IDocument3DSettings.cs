@@ -6,7 +6,6 @@
  * cast to and from int at the boundary. Embodiment report settings are returned as a new
  * ILibItemSettings wrapper.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

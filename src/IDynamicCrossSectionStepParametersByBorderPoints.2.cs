@@ -5,7 +5,6 @@
  * three doubles. Association objects and point parameters come back wrapped in new wrappers
  * sharing this object's _kompasApp.
  */
-using KsAPILink;
 using System;
 
 namespace ksapi

@@ -6,7 +6,6 @@
  * the managed side. Getters and setters read and write the native object directly, and any other
  * wrapper over the same handle sees the same values. Enum values cross the boundary as int.
  */
-using ksapi.Constants;
 
 namespace ksapi;
 

@@ -7,7 +7,6 @@
  */
 using System;
 
-using static ksapi.KompasObject;
 
 namespace ksapi
 {

@@ -5,7 +5,6 @@
  */
 using System;
 
-using static ksapi.KompasObject;
 
 namespace ksapi
 {

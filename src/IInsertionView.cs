@@ -6,7 +6,6 @@
  */
 using System;
 
-using static ksapi.KompasObject;
 
 namespace ksapi
 {

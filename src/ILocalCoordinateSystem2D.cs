@@ -5,7 +5,6 @@
  * returning the native success flag. ILocalCoordinateSystems2D produces instances by passing
  * native handles to the internal constructor.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

@@ -4,7 +4,6 @@
  * handle in a new ILocalCoordinateSystem2D bound to the same application. As a result, two calls
  * for the same item yield two distinct wrapper objects.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

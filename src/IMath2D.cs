@@ -1,8 +1,5 @@
-using API.Helpers.VectorHelper;
 
-using ksapi.Interfaces;
 
-using ksControlLink;
 
 namespace ksapi;
 
@@ -100,7 +97,7 @@ public class IMath2D : IKompasAPIObject
     /// <returns>Экземпляр кривой.</returns>
     public ICurve2D PolyLine(List<double> points, bool closed)
     {
-        var cPoints = points.ToDoubleVector();
+        var cPoints = VectorConversion.ToDoubleVector(points);
         var cCurve = new ICurve2D(
             KsApiLink.IMath2D_PolyLine(_kompasApp.GetReference(), _self, cPoints, closed), _kompasApp);
         KsApiLink.DoubleVector_Delete(cPoints);
@@ -154,7 +151,7 @@ public class IMath2D : IKompasAPIObject
     /// <returns>Экземпляр кривой.</returns>
     public ICurve2D Bezier(bool closed, bool allPoints, List<double> points)
     {
-        var cPoints = points.ToDoubleVector();
+        var cPoints = VectorConversion.ToDoubleVector(points);
         var cCurve = new ICurve2D(KsApiLink.IMath2D_Bezier(_kompasApp.GetReference(), _self, closed,
             allPoints, cPoints), _kompasApp);
         KsApiLink.DoubleVector_Delete(cPoints);
@@ -175,9 +172,9 @@ public class IMath2D : IKompasAPIObject
     /// <returns>Экземпляр кривой.</returns>
     public ICurve2D Nurbs(bool closed, int degree, List<double> points, List<double> weights, List<double> knots)
     {
-        var cPoints = points.ToDoubleVector();
-        var cWeights = weights.ToDoubleVector();
-        var cKnots = knots.ToDoubleVector();
+        var cPoints = VectorConversion.ToDoubleVector(points);
+        var cWeights = VectorConversion.ToDoubleVector(weights);
+        var cKnots = VectorConversion.ToDoubleVector(knots);
         var cCurve = new ICurve2D(KsApiLink.IMath2D_Nurbs(_kompasApp.GetReference(), _self, closed, degree,
             cPoints, cWeights, cKnots), _kompasApp);
         KsApiLink.DoubleVector_Delete(cPoints);
@@ -321,7 +318,7 @@ public class IMath2D : IKompasAPIObject
     public bool CalculateInertiaProperties(List<IKompasAPIObject> objects, IInertiaProperties inertiaParam,
         IInertiaPropertiesCalculateParam calculateParam)
     {
-        var cObjs = objects.ListToRefVector<IKompasAPIObject>(_kompasApp);
+        var cObjs = KsObjectsCollection.ListToRefVector<IKompasAPIObject>(objects, _kompasApp);
         var success = KsApiLink.IMath2D_CalculateInertiaProperties(_kompasApp.GetReference(), _self, cObjs,
             inertiaParam._self, calculateParam._self);
         KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cObjs);
@@ -338,7 +335,7 @@ public class IMath2D : IKompasAPIObject
     public bool CalculateMassInertiaProperties(List<IKompasAPIObject> objects,
         IMassInertiaProperties massInertiaParam, IMassInertiaPropertiesCalculateParam calculateParam)
     {
-        var cObjs = objects.ListToRefVector<IKompasAPIObject>(_kompasApp);
+        var cObjs = KsObjectsCollection.ListToRefVector<IKompasAPIObject>(objects, _kompasApp);
         var success = KsApiLink.IMath2D_CalculateMassInertiaProperties(_kompasApp.GetReference(), _self,
             cObjs, massInertiaParam._self, calculateParam._self);
         KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cObjs);

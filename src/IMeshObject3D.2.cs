@@ -3,7 +3,6 @@
  * reference vector, which is deleted after the call while the bool result is kept. The grid
  * display flag is read and written directly through native calls.
  */
-using KsAPILink;
 using System;
 using System.Collections.Generic;
 

@@ -6,7 +6,6 @@
  * members forward a single value with _kompasApp.GetReference() and _self.
  */
 using System.Collections.Generic;
-using ksapi.Constants;
 
 namespace ksapi;
 

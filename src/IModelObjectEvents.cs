@@ -1,5 +1,3 @@
-using KompasAPI7Wrapper.ksapi;
-using KompasAPI7Wrapper.lib;
 using System.Collections.Generic;
 
 namespace ksapi;

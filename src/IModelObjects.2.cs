@@ -1,4 +1,3 @@
-using kslink;
 using System;
 
 namespace ksapi

@@ -1,4 +1,3 @@
-using KompasAPI7Wrapper.lib;
 
 namespace ksapi;
 

@@ -6,7 +6,6 @@
  * handles are wrapped in new IModelObject instances.
  */
 using System.Collections.Generic;
-using ksapi.Constants;
 
 namespace ksapi;
 

@@ -4,7 +4,6 @@
  * strings for one control. ClearExpressions and UpdateExpressionsControls act without a control
  * argument and report a bool. No managed state is kept between these calls.
  */
-using KsAPILink;
 using System;
 
 namespace ksapi

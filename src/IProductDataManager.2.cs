@@ -7,7 +7,6 @@
  * KsObjectsCollection or VectorConversion and deleted before the method returns, so no vector
  * handle outlives a call.
  */
-using KsAPILink;
 using System.Collections.Generic;
 using System;
 

@@ -4,7 +4,6 @@
  * lists and numeric parameter lists are read from native string and double vectors that are
  * deleted after conversion.
  */
-using KsAPILink;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System;
-using static ksapi.ksConst;
 
 namespace ksapi;
 

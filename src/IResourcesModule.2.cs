@@ -4,7 +4,6 @@
  * managed side checks for duplicate names or ids or enforces an order; every call goes straight to
  * native code.
  */
-using KsAPILink;
 using System;
 
 namespace ksapi

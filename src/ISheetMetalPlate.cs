@@ -6,7 +6,6 @@
  */
 using System;
 
-using KsUtilsCSharp;
 
 namespace ksapi
 {

@@ -3,7 +3,6 @@
  * with Add. Each result is the native handle wrapped in a new ISheetMetalPlate that shares this
  * collection's application.
  */
-using KsUtilsCSharp;
 
 namespace ksapi
 {

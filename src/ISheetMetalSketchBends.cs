@@ -5,7 +5,6 @@
  */
 using System;
 
-using KsUtilsCSharp;
 
 namespace ksapi
 {

@@ -9,7 +9,6 @@
  */
 using System;
 
-using static ksapi.KompasObject;
 
 namespace ksapi
 {

@@ -3,7 +3,6 @@
  * and P. Each value is read or written by one native call on the handle in _self. The setters
  * store one value at a time and do not cross-check any value against the others.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

@@ -6,7 +6,6 @@
  * works only once both are set. Native objects come back wrapped in new IDrawingObject or
  * IDrawingText instances bound to the same application.
  */
-using ksapi.Exceptions;
 
 namespace ksapi
 {

@@ -9,9 +9,7 @@
  */
 namespace ksapi;
 
-using KompasAPI7;
 using System;
-using static KompasAPI7.Constants;
 
 /// <summary>Настройки параметров сетки позиций</summary>
 public class IZoneDivisionSettings : IAPIObject

@@ -5,7 +5,6 @@
  * through out parameters with a bool status. Association objects and point parameters are wrapped
  * in new IModelObject and IKompasAPIObject instances.
  */
-using KsAPILink;
 using System;
 
 namespace ksapi

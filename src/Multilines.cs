@@ -1,4 +1,3 @@
-using KAPI7;
 using System.Collections.Generic;
 
 namespace ksapi {

@@ -1,9 +1,5 @@
-using API.Helpers.VectorHelper;
 
-using ksControlLink;
 
-using ksDrawing;
-using ksapi.Interfaces;
 
 namespace ksapi;
 
@@ -176,7 +172,7 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="objects">Список обрабатываемых объектов.</param>
     public void AddObjects(List<IDrawingObject> objects)
     {
-        var cDoc = objects.ListToRefVector<IDrawingObject>(_kompasApp);
+        var cDoc = KsObjectsCollection.ListToRefVector<IDrawingObject>(objects, _kompasApp);
         KsApiLink.IDrawingObjectEvents_AddObjects(_kompasApp.GetReference(), _self, cDoc);
         KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cDoc);
     }
@@ -187,7 +183,7 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="objects">Список объектов чертежа, обработку событий которых необходимо прекратить.</param>
     public void RemoveObjects(List<IDrawingObject> objects)
     {
-        var cDoc = objects.ListToRefVector<IDrawingObject>(_kompasApp);
+        var cDoc = KsObjectsCollection.ListToRefVector<IDrawingObject>(objects, _kompasApp);
         KsApiLink.IDrawingObjectEvents_RemoveObjects(_kompasApp.GetReference(), _self, cDoc);
         KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cDoc);
     }
@@ -206,7 +202,7 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="types">Тип обрабатываемого объекта.</param>
     public void AddObjectsTypes(List<int> types)
     {
-        var cDoc = types.ToInt32Vector();
+        var cDoc = VectorConversion.ToInt32Vector(types);
         KsApiLink.IDrawingObjectEvents_AddObjectsTypes(_kompasApp.GetReference(), _self, cDoc);
         KsApiLink.Int32Vector_Delete(cDoc);
     }
@@ -217,7 +213,7 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="types">Тип исключаемого из обработки объекта.</param>
     public void RemoveObjectsTypes(List<int> types)
     {
-        var cDoc = types.ToInt32Vector();
+        var cDoc = VectorConversion.ToInt32Vector(types);
         KsApiLink.IDrawingObjectEvents_RemoveObjectsTypes(_kompasApp.GetReference(), _self, cDoc);
         KsApiLink.Int32Vector_Delete(cDoc);
     }

@@ -1,8 +1,5 @@
-using API.Helpers.VectorHelper;
 
-using ksapi.Interfaces;
 
-using ksControlLink;
 
 namespace ksapi;
 
@@ -255,7 +252,7 @@ public class IPrintJob : IKompasAPIObject
     /// <returns></returns>
     public bool AddSheets(string fileName, List<int> sheets, ksSheetsRangeEnum range)
     {
-        var cSheets = sheets.ToInt32Vector();
+        var cSheets = VectorConversion.ToInt32Vector(sheets);
         var success = KsApiLink.IPrintJob_AddSheets(_kompasApp.GetReference(), _self, fileName, cSheets,
             (int)range);
         KsApiLink.Int32Vector_Delete(cSheets);
@@ -305,7 +302,7 @@ public class IPrintJob : IKompasAPIObject
     /// <returns></returns>
     public bool RemoveSheets(List<int> indices)
     {
-        var cIndices = indices.ToInt32Vector();
+        var cIndices = VectorConversion.ToInt32Vector(indices);
         var success = KsApiLink.IPrintJob_RemoveSheets(_kompasApp.GetReference(), _self, cIndices);
         KsApiLink.Int32Vector_Delete(cIndices);
         return success;

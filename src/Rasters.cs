@@ -1,4 +1,3 @@
-using KAPI7;
 
 namespace ksapi {
 	public class IRaster : IDrawingObject

@@ -1,6 +1,4 @@
-using ksapi.Interfaces;
 
-using ksControlLink;
 
 namespace ksapi;
 

@@ -45,13 +45,6 @@ namespace ksapi
         ksListItemEditTolerance = 6
     }
 
-    public enum ksEditListTypeEnum : int
-    {
-        ksEditList = 0,
-        ksCheckList = 1,
-        ksRadioList = 2
-    }
-
     public enum ksEditableStateEnum : int
     {
         ksESUndefined = -1,

@@ -8,6 +8,9 @@ namespace ksapi
         ELT_RECENTLY = 3,		        //  Последние использованные элементы
         ELT_ICONS = 4,			        //  Иконки в строку.  
         ELT_COMBO_PIC = 5,		        //  Комбобокс с картинками.    
-        ELT_USER = 6			        //  Пользовательский элемент.    
+        ELT_USER = 6,			        //  Пользовательский элемент.    
+        ksEditList = 0,
+        ksCheckList = 1,
+        ksRadioList = 2
     };
 }

@@ -13,7 +13,7 @@ namespace ksapi
   /// <summary>
   /// Параметры глухого цилиндрического отверстия
   /// </summary>
-  public class ICountersinkHoleParameters : IKompasAPIObject
+  public partial class ICountersinkHoleParameters : IKompasAPIObject
   {
     internal ICountersinkHoleParameters(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
 
@@ -47,15 +47,6 @@ namespace ksapi
     /// <summary>
     /// Диаметр фаски
     /// </summary>
-    /// <returns>Диаметр фаски</returns>
-    public double GetCountersinkDiameter()
-    {
-      return KsApiLink.ICountersinkHoleParameters_GetCountersinkDiameter(_kompasApp.GetReference(), _self);
-    }
-
-    /// <summary>
-    /// Диаметр фаски
-    /// </summary>
     /// <param name="countersinkDiameter">Диаметр фаски</param>
     public void SetCountersinkDiameter(double countersinkDiameter)
     {
@@ -68,45 +59,18 @@ namespace ksapi
     /// <summary>
     /// Угол фаски
     /// </summary>
-    /// <returns>Угол фаски</returns>
-    public double GetCountersinkAngle()
-    {
-      return KsApiLink.ICountersinkHoleParameters_GetCountersinkAngle(_kompasApp.GetReference(), _self);
-    }
-
-    /// <summary>
-    /// Угол фаски
-    /// </summary>
     /// <param name="countersinkAngle">Угол фаски</param>
     public void SetCountersinkAngle(double countersinkAngle)
     {
       // The angle is forwarded as a raw double with no unit conversion, so 90 is sent as 90.
       KsApiLink.ICountersinkHoleParameters_SetCountersinkAngle(_kompasApp.GetReference(), _self, countersinkAngle);
     }
-
-    /// <summary>
-    /// Глубина фаски
-    /// </summary>
-    /// <returns>Глубина фаски</returns>
-    public double GetCountersinkDepth()
-    {
-      return KsApiLink.ICountersinkHoleParameters_GetCountersinkDepth(_kompasApp.GetReference(), _self);
-    }
-
-    /// <summary>
-    /// Глубина фаски
-    /// </summary>
-    /// <param name="countersinkDepth">Глубина фаски</param>
-    public void SetCountersinkDepth(double countersinkDepth)
-    {
-      KsApiLink.ICountersinkHoleParameters_SetCountersinkDepth(_kompasApp.GetReference(), _self, countersinkDepth);
-    }
   }
 
   /// <summary>
   /// Параметры глухого цилиндрического отверстия с цековкой
   /// </summary>
-  public class ISpotfacingHoleParameters : IKompasAPIObject
+  public partial class ISpotfacingHoleParameters : IKompasAPIObject
   {
     internal ISpotfacingHoleParameters(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
 
@@ -139,15 +103,6 @@ namespace ksapi
     /// <summary>
     /// Глубина цековки
     /// </summary>
-    /// <returns>Глубина цековки</returns>
-    public double GetSpotfacingDepth()
-    {
-      return KsApiLink.ISpotfacingHoleParameters_GetSpotfacingDepth(_kompasApp.GetReference(), _self);
-    }
-
-    /// <summary>
-    /// Глубина цековки
-    /// </summary>
     /// <param name="depth">Глубина цековки</param>
     public void SetSpotfacingDepth(double depth)
     {
@@ -160,7 +115,7 @@ namespace ksapi
   /// <summary>
   /// Параметры глухого цилиндрического отверстия с цековкой и фаской
   /// </summary>
-  public class ICountersinkSpotfacingHoleParameters : IKompasAPIObject
+  public partial class ICountersinkSpotfacingHoleParameters : IKompasAPIObject
   {
     internal ICountersinkSpotfacingHoleParameters(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
 
@@ -181,42 +136,6 @@ namespace ksapi
     }
 
     /// <summary>
-    /// Диаметр цековки
-    /// </summary>
-    /// <param name="diameter">Диаметр цековки</param>
-    public void SetSpotfacingCountersinkDiameter(double diameter)
-    {
-      KsApiLink.ICountersinkSpotfacingHoleParameters_SetSpotfacingCountersinkDiameter(_kompasApp.GetReference(), _self, diameter);
-    }
-
-    /// <summary>
-    /// Глубина цековки
-    /// </summary>
-    /// <returns>Глубина цековки</returns>
-    public double GetSpotfacingDepth()
-    {
-      return KsApiLink.ICountersinkSpotfacingHoleParameters_GetSpotfacingDepth(_kompasApp.GetReference(), _self);
-    }
-
-    /// <summary>
-    /// Глубина цековки
-    /// </summary>
-    /// <param name="depth">Глубина цековки</param>
-    public void SetSpotfacingDepth(double depth)
-    {
-      KsApiLink.ICountersinkSpotfacingHoleParameters_SetSpotfacingDepth(_kompasApp.GetReference(), _self, depth);
-    }
-
-    /// <summary>
-    /// Угол фаски
-    /// </summary>
-    /// <returns>Угол фаски</returns>
-    public double GetCountersinkAngle()
-    {
-      return KsApiLink.ICountersinkSpotfacingHoleParameters_GetCountersinkAngle(_kompasApp.GetReference(), _self);
-    }
-
-    /// <summary>
     /// Угол фаски
     /// </summary>
     /// <param name="angle">Угол фаски</param>
@@ -231,7 +150,7 @@ namespace ksapi
   /// <summary>
   /// Параметры конического отверстия
   /// </summary>
-  public class IConicHoleParameters : IKompasAPIObject
+  public partial class IConicHoleParameters : IKompasAPIObject
   {
     internal IConicHoleParameters(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
 
@@ -251,24 +170,6 @@ namespace ksapi
     }
 
     /// <summary>
-    /// Тип конического отверстия
-    /// </summary>
-    /// <param name="conicType">Тип конического отверстия</param>
-    public void SetConicType(ksConicTypeEnum conicType)
-    {
-      KsApiLink.IConicHoleParameters_SetConicType(_kompasApp.GetReference(), _self, (int)conicType);
-    }
-
-    /// <summary>
-    /// Диаметр сверления
-    /// </summary>
-    /// <returns>Диаметр сверления</returns>
-    public double GetConicDiameter()
-    {
-      return KsApiLink.IConicHoleParameters_GetConicDiameter(_kompasApp.GetReference(), _self);
-    }
-
-    /// <summary>
     /// Диаметр сверления
     /// </summary>
     /// <param name="diameter">Диаметр сверления</param>
@@ -277,15 +178,6 @@ namespace ksapi
       // The drill diameter and the apex angle are independent doubles; setting one does not
       // recompute the other in this wrapper.
       KsApiLink.IConicHoleParameters_SetConicDiameter(_kompasApp.GetReference(), _self, diameter);
-    }
-
-    /// <summary>
-    /// Угол при вершине
-    /// </summary>
-    /// <returns>Угол при вершине</returns>
-    public double GetConicAngle()
-    {
-      return KsApiLink.IConicHoleParameters_GetConicAngle(_kompasApp.GetReference(), _self);
     }
 
     /// <summary>

@@ -8,6 +8,5 @@ namespace ksapi
 {
     public partial class IAPIObject : IDisposable
     {
-        private delegate object WrapperFactory(IntPtr ptr, IApplication app);
     }
 }

@@ -18,10 +18,6 @@ namespace ksapi
     public partial class IAPIObject : IDisposable
     {
         /// <summary>
-        /// Указатель на API-объект.
-        /// </summary>
-        internal IntPtr _self;
-        /// <summary>
         /// Главное приложение системы КОМПАС-3D.
         /// </summary>
         internal readonly IApplication _kompasApp;

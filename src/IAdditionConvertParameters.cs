@@ -12,15 +12,9 @@ using System.Collections.Generic;
 
 namespace ksapi;
 
-public class IAdditionConvertParameters : IKompasAPIObject
+public partial class IAdditionConvertParameters : IKompasAPIObject
 {
-    internal IAdditionConvertParameters(nint self, IApplication kompasApp) : base(self, kompasApp) {}
-    public IAdditionConvertParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
     public IAdditionConvertParameters() : base() { }
-    public void SetFormat(ksKOMPASConverterEnum format)
-    {
-        KsApiLink.IAdditionConvertParameters_SetFormat(_kompasApp.GetReference(), _self, (int)format);
-    }
     /// <summary>
     /// Any int the native side returns becomes a ksKOMPASConverterEnum through the cast, even one
     /// with no named member.
@@ -43,18 +37,10 @@ public class IAdditionConvertParameters : IKompasAPIObject
         bool isFormatBinary =  KsApiLink.IAdditionConvertParameters_IsFormatBinary(_kompasApp.GetReference(), _self);
         return isFormatBinary;
     }
-    public void SetTopologyIncluded(bool topologyIncluded)
-    {
-        KsApiLink.IAdditionConvertParameters_SetTopologyIncluded(_kompasApp.GetReference(), _self, topologyIncluded);
-    }
     public bool IsTopologyIncluded()
     {
         bool isTopology = KsApiLink.IAdditionConvertParameters_IsTopologyIncluded(_kompasApp.GetReference(), _self);
         return isTopology;
-    }
-    public void SetTextExportForm(ksTextExportFormEnum textExportForm)
-    {
-        KsApiLink.IAdditionConvertParameters_SetTextExportForm(_kompasApp.GetReference(), _self, (int)textExportForm);
     }
     public ksTextExportFormEnum GetTextExportForm()
     {
@@ -74,27 +60,15 @@ public class IAdditionConvertParameters : IKompasAPIObject
         ksStepTypeEnum stepType = (ksStepTypeEnum)KsApiLink.IAdditionConvertParameters_GetStepType(_kompasApp.GetReference(), _self);
         return stepType;
     }
-    public void SetStep(double step)
-    {
-        KsApiLink.IAdditionConvertParameters_SetStep(_kompasApp.GetReference(), _self, step);
-    }
     public double GetStep()
     {
         double step = KsApiLink.IAdditionConvertParameters_GetStep(_kompasApp.GetReference(), _self);
         return step;
     }
-    public void SetAngle(double angle)
-    {
-        KsApiLink.IAdditionConvertParameters_SetAngle(_kompasApp.GetReference(), _self, angle);
-    }
     public double GetAngle()
     {
         double angle = KsApiLink.IAdditionConvertParameters_GetAngle(_kompasApp.GetReference(), _self);
         return angle;
-    }
-    public void SetLength(double length)
-    {
-        KsApiLink.IAdditionConvertParameters_SetLength(_kompasApp.GetReference(), _self, length);
     }
     public double GetLength()
     {
@@ -126,10 +100,6 @@ public class IAdditionConvertParameters : IKompasAPIObject
         ksLengthUnitsEnum lengthUnits = (ksLengthUnitsEnum)KsApiLink.IAdditionConvertParameters_GetLengthUnits(_kompasApp.GetReference(), _self);
         return lengthUnits;
     }
-    public void SetStitchSurfaces(bool stitchSurfaces)
-    {
-        KsApiLink.IAdditionConvertParameters_SetStitchSurfaces(_kompasApp.GetReference(), _self, stitchSurfaces);
-    }
     public bool IsStitchSurfaces()
     {
         bool isStitchSurfaces = KsApiLink.IAdditionConvertParameters_IsStitchSurfaces(_kompasApp.GetReference(), _self);
@@ -147,10 +117,6 @@ public class IAdditionConvertParameters : IKompasAPIObject
     {
         double stitchPrecision = KsApiLink.IAdditionConvertParameters_GetStitchPrecision(_kompasApp.GetReference(), _self);
         return stitchPrecision;
-    }
-    public void SetNeedCreateComponentsFiles(bool needCreateComponentsFiles)
-    {
-        KsApiLink.IAdditionConvertParameters_SetNeedCreateComponentsFiles(_kompasApp.GetReference(), _self, needCreateComponentsFiles);
     }
     public bool IsNeedCreateComponentsFiles()
     {
@@ -185,31 +151,15 @@ public class IAdditionConvertParameters : IKompasAPIObject
     {
         KsApiLink.IAdditionConvertParameters_SetConfigurationIndex(_kompasApp.GetReference(), _self, index);
     }
-    public void SetConfigurationName(string name)
-    {
-        KsApiLink.IAdditionConvertParameters_SetConfigurationName(_kompasApp.GetReference(), _self, name);
-    }
-    public void SetAuthor(String author)
-    {
-        KsApiLink.IAdditionConvertParameters_SetAuthor(_kompasApp.GetReference(), _self, author);
-    }
     public string GetAuthor()
     {
         string author = KsApiLink.IAdditionConvertParameters_GetAuthor(_kompasApp.GetReference(), _self);
         return author;
     }
-    public void SetOrganization(String organization)
-    {
-        KsApiLink.IAdditionConvertParameters_SetOrganization(_kompasApp.GetReference(), _self, organization);
-    }
     public string GetOrganization()
     {
         string organization = KsApiLink.IAdditionConvertParameters_GetOrganization(_kompasApp.GetReference(), _self);
         return organization;
-    }
-    public void SetComment(String comment)
-    {
-        KsApiLink.IAdditionConvertParameters_SetComment(_kompasApp.GetReference(), _self, comment);
     }
     public string GetComment()
     {
@@ -250,10 +200,6 @@ public class IAdditionConvertParameters : IKompasAPIObject
     {
         IPlacement3D placement = new IPlacement3D(KsApiLink.IAdditionConvertParameters_GetPlacement(_kompasApp.GetReference(), _self), _kompasApp);
         return placement;
-    }
-    public void SetConfigurationFileName(string fileName)
-    {
-        KsApiLink.IAdditionConvertParameters_SetConfigurationFileName(_kompasApp.GetReference(), _self, fileName);
     }
     public string GetConfigurationFileName()
     {

@@ -9,10 +9,8 @@ using System;
 
 namespace ksapi;
 
-public class IArcAxis : IBuildingAxis
+public partial class IArcAxis : IBuildingAxis
 {
-    internal IArcAxis(nint self, IApplication kompasApp) : base(self, kompasApp) {}
-    public IArcAxis(IAPIObject iAPIObject) : base(iAPIObject) { }
     public IArcAxis() : base() { }
     /// <summary>
     /// Centre coordinates are set one axis at a time, so a caller moving the centre needs both
@@ -23,28 +21,22 @@ public class IArcAxis : IBuildingAxis
         double xc = KsApiLink.IArcAxis_GetXc(_kompasApp.GetReference(), _self);
         return xc;
     }
-    public void SetYc(double yc) { KsApiLink.IArcAxis_SetYc(_kompasApp.GetReference(), _self, yc); }
     public double GetYc() {
         double yc = KsApiLink.IArcAxis_GetYc(_kompasApp.GetReference(), _self);
         return yc;
     }
-
-    public void SetX1(double x1) { KsApiLink.IArcAxis_SetX1(_kompasApp.GetReference(), _self, x1); }
     public double GetX1() { 
         double x1 = KsApiLink.IArcAxis_GetX1(_kompasApp.GetReference(), _self); 
         return x1;
     }
-    public void SetY1(double y1) { KsApiLink.IArcAxis_SetY1(_kompasApp.GetReference(), _self, y1); }
     public double GetY1() {
         double y1 = KsApiLink.IArcAxis_GetY1(_kompasApp.GetReference(), _self);
         return y1;
     }
-    public void SetX2(double x2) { KsApiLink.IArcAxis_SetX2(_kompasApp.GetReference(), _self, x2); }
     public double GetX2() {
         double x2 = KsApiLink.IArcAxis_GetX2(_kompasApp.GetReference(), _self);
         return x2;
     }
-    public void SetY2(double y2) { KsApiLink.IArcAxis_SetY2(_kompasApp.GetReference(), _self, y2); }
     public double GetY2() {
         double y2 = KsApiLink.IArcAxis_GetY2(_kompasApp.GetReference(), _self);
         return y2;
@@ -58,7 +50,6 @@ public class IArcAxis : IBuildingAxis
         double angle1 = KsApiLink.IArcAxis_GetAngle1(_kompasApp.GetReference(), _self);
         return angle1;
     }
-    public void SetAngle2(double angle2) { KsApiLink.IArcAxis_SetAngle2(_kompasApp.GetReference(), _self, angle2); }
     public double GetAngle2() {
         double angle2 = KsApiLink.IArcAxis_GetAngle2(_kompasApp.GetReference(), _self);
         return angle2;
@@ -110,7 +101,6 @@ public class IArcAxis : IBuildingAxis
         double x3 = KsApiLink.IArcAxis_GetX3(_kompasApp.GetReference(), _self);
         return x3;
     }
-    public void SetY3(double y3) { KsApiLink.IArcAxis_SetY3(_kompasApp.GetReference(), _self, y3); }
     public double GetY3()
     { 
         double y3 = KsApiLink.IArcAxis_GetY3(_kompasApp.GetReference(), _self);

@@ -9,13 +9,8 @@ using System.Collections.Generic;
 
 namespace ksapi;
 
-public class IAttrTypeMng : IAPIObject
+public partial class IAttrTypeMng : IAPIObject
 {
-    internal IAttrTypeMng(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    
-    public IAttrTypeMng(IAPIObject iAPIObject) : base(iAPIObject) { }
-    
-    public IAttrTypeMng() : base() { }
     
     public IAttributeType CreateAttrType() 
     {

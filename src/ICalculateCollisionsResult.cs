@@ -11,11 +11,8 @@ namespace ksapi;
 using System;
 
 /// <summary>Результат проверки наличия коллизий</summary>
-public class ICalculateCollisionsResult : IAPIObject
+public partial class ICalculateCollisionsResult : IAPIObject
 {
-    internal ICalculateCollisionsResult(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    public ICalculateCollisionsResult(IAPIObject iAPIObject) : base(iAPIObject) {}
-    public ICalculateCollisionsResult() {}
 
     /// <summary>Возвращает количество коллизий</summary>
     /// <returns>Количество</returns>

@@ -7,10 +7,8 @@ using System;
 
 namespace ksapi;
 
-public class ICircleAxis : IBuildingAxis
+public partial class ICircleAxis : IBuildingAxis
 {
-    internal ICircleAxis(nint self, IApplication kompasApp) : base(self, kompasApp) {}
-    public ICircleAxis(IAPIObject iAPIObject) : base(iAPIObject) { }
     public ICircleAxis() : base() { }
     public void SetXc(double xc)
     {

@@ -13,15 +13,13 @@ namespace ksapi;
 using System;
 
 /// <summary>Параметры проверки наличия коллизий</summary>
-public class ICollision : IModelObject
+public partial class ICollision : IModelObject
 {
 	/// <summary>
 	/// ICollisions uses this constructor to wrap the handles returned by GetCollision,
 	/// GetCollisionByName and Add.
 	/// </summary>
 	internal ICollision(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    public ICollision(IAPIObject iAPIObject) : base(iAPIObject) {}
-    public ICollision() {}
 
     /// <summary>Возвращает режим проверки коллизий</summary>
     /// <returns>Код режима проверки коллизий</returns>

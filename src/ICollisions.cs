@@ -8,11 +8,8 @@ namespace ksapi;
 using System;
 
 /// <summary>Параметры проверки наличия коллизий</summary>
-public class ICollisions : IModelObjects
+public partial class ICollisions : IModelObjects
 {
-    internal ICollisions(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    public ICollisions(IAPIObject iAPIObject) : base(iAPIObject) {}
-    public ICollisions() {}
 
     /// <summary>Возвращает параметры режима проверки коллизий по индексу в списке</summary>
     /// <param name="index">Индекс в списке</param>

@@ -16,13 +16,8 @@ namespace ksapi;
 /// Derives from IStyle, so a curve style can be passed wherever the base style type is accepted;
 /// the members below add only curve-specific settings.
 /// </summary>
-public class ICurveStyle : IStyle
+public partial class ICurveStyle : IStyle
 {
-    internal ICurveStyle(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    
-    public ICurveStyle(IAPIObject iAPIObject) : base(iAPIObject) { }
-    
-    public ICurveStyle() : base() { }
     
     public void SetCurveStyleType(ksCurveStyleTypeEnum curveStyleType) 
     {

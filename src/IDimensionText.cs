@@ -10,13 +10,8 @@ using System;
 
 namespace ksapi;
 
-public class IDimensionText : IAPIObject
+public partial class IDimensionText : IAPIObject
 {
-    internal IDimensionText(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    
-    public IDimensionText(IAPIObject iAPIObject) : base(iAPIObject) { }
-    
-    public IDimensionText() : base() { }
     
     /// <summary>
     /// Style and sign are plain ints here, forwarded unchanged with no enum or range check.

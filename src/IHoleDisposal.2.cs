@@ -4,32 +4,8 @@ namespace ksapi
     /// <summary>
     /// Параметры задания параметров зенковки для отверстия.
     /// </summary>
-    public class ICountersinkHoleParameters : IKompasAPIObject
+    public partial class ICountersinkHoleParameters : IKompasAPIObject
     {
-        internal ICountersinkHoleParameters(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-
-        public ICountersinkHoleParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
-
-        public ICountersinkHoleParameters() : base() { }
-
-
-        /// <summary>
-        /// Получить тип зенковки.
-        /// </summary>
-        /// <returns>Тип зенковки.</returns>
-        public ksCountersinkTypeEnum GetCountersinkType()
-        {
-            return (ksCountersinkTypeEnum)KsApiLink.ICountersinkHoleParameters_GetCountersinkType(_kompasApp.GetReference(), _self);
-        }
-
-        /// <summary>
-        /// Задать тип зенковки.
-        /// </summary>
-        /// <param name="countersinkType">Тип зенковки.</param>
-        public void SetCountersinkType(ksCountersinkTypeEnum countersinkType)
-        {
-            KsApiLink.ICountersinkHoleParameters_SetCountersinkType(_kompasApp.GetReference(), _self, (int)countersinkType);
-        }
 
         /// <summary>
         /// Получить диаметр зенковки.
@@ -41,30 +17,12 @@ namespace ksapi
         }
 
         /// <summary>
-        /// Задать диаметр зенковки.
-        /// </summary>
-        /// <param name="countersinkDiameter">Диаметр зенковки.</param>
-        public void SetCountersinkDiameter(double countersinkDiameter)
-        {
-            KsApiLink.ICountersinkHoleParameters_SetCountersinkDiameter(_kompasApp.GetReference(), _self, countersinkDiameter);
-        }
-
-        /// <summary>
         /// Получить угол зенковки.
         /// </summary>
         /// <returns>Угол зенковки.</returns>
         public double GetCountersinkAngle()
         {
             return KsApiLink.ICountersinkHoleParameters_GetCountersinkAngle(_kompasApp.GetReference(), _self);
-        }
-
-        /// <summary>
-        /// Задать угол зенковки.
-        /// </summary>
-        /// <param name="countersinkAngle">Угол зенковки.</param>
-        public void SetCountersinkAngle(double countersinkAngle)
-        {
-            KsApiLink.ICountersinkHoleParameters_SetCountersinkAngle(_kompasApp.GetReference(), _self, countersinkAngle);
         }
 
         /// <summary>
@@ -89,32 +47,8 @@ namespace ksapi
     /// <summary>
     /// Параметры цекования.
     /// </summary>
-    public class ISpotfacingHoleParameters : IKompasAPIObject
+    public partial class ISpotfacingHoleParameters : IKompasAPIObject
     {
-        internal ISpotfacingHoleParameters(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-
-        public ISpotfacingHoleParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
-
-
-        public ISpotfacingHoleParameters() : base() { }
-
-        /// <summary>
-        /// Получить диаметр цекования.
-        /// </summary>
-        /// <returns>Диаметр цекования.</returns>
-        public double GetSpotfacingDiameter()
-        {
-            return KsApiLink.ISpotfacingHoleParameters_GetSpotfacingDiameter(_kompasApp.GetReference(), _self);
-        }
-
-        /// <summary>
-        /// Задать диаметр цекования.
-        /// </summary>
-        /// <param name="diameter">Диаметр цекования.</param>
-        public void SetSpotfacingDiameter(double diameter)
-        {
-            KsApiLink.ISpotfacingHoleParameters_SetSpotfacingDiameter(_kompasApp.GetReference(), _self, diameter);
-        }
 
         /// <summary>
         /// Получить глубину цекования.
@@ -124,37 +58,13 @@ namespace ksapi
         {
             return KsApiLink.ISpotfacingHoleParameters_GetSpotfacingDepth(_kompasApp.GetReference(), _self);
         }
-
-        /// <summary>
-        /// Задать глубину цекования.
-        /// </summary>
-        /// <param name="depth">Глубина цекования.</param>
-        public void SetSpotfacingDepth(double depth)
-        {
-            KsApiLink.ISpotfacingHoleParameters_SetSpotfacingDepth(_kompasApp.GetReference(), _self, depth);
-        }
     };
 
     /// <summary>
     /// Параметры цекования с зенковкой.
     /// </summary>
-    public class ICountersinkSpotfacingHoleParameters : IKompasAPIObject
+    public partial class ICountersinkSpotfacingHoleParameters : IKompasAPIObject
     {
-        internal ICountersinkSpotfacingHoleParameters(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-
-        public ICountersinkSpotfacingHoleParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
-
-        public ICountersinkSpotfacingHoleParameters() : base() { }
-
-
-        /// <summary>
-        /// Получить диаметр цекования.
-        /// </summary>
-        /// <returns>Диаметр цекования.</returns>
-        public double GetSpotfacingCountersinkDiameter()
-        {
-            return KsApiLink.ICountersinkSpotfacingHoleParameters_GetSpotfacingCountersinkDiameter(_kompasApp.GetReference(), _self);
-        }
 
         /// <summary>
         /// Задать диаметр цекования.
@@ -191,37 +101,13 @@ namespace ksapi
         {
             return KsApiLink.ICountersinkSpotfacingHoleParameters_GetCountersinkAngle(_kompasApp.GetReference(), _self);
         }
-
-        /// <summary>
-        /// Задать угол зенковки.
-        /// </summary>
-        /// <param name="angle">Угол зенковки.</param>
-        public void SetCountersinkAngle(double angle)
-        {
-            KsApiLink.ICountersinkSpotfacingHoleParameters_SetCountersinkAngle(_kompasApp.GetReference(), _self, angle);
-        }
     };
 
     /// <summary>
     /// Параметры конического отверстия.
     /// </summary>
-    public class IConicHoleParameters : IKompasAPIObject
+    public partial class IConicHoleParameters : IKompasAPIObject
     {
-        internal IConicHoleParameters(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-
-        public IConicHoleParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
-
-        public IConicHoleParameters() : base() { }
-
-
-        /// <summary>
-        /// Получить тип конического отверстия.
-        /// </summary>
-        /// <returns>Тип конического отверстия.</returns>
-        public ksConicTypeEnum GetConicType()
-        {
-            return (ksConicTypeEnum)KsApiLink.IConicHoleParameters_GetConicType(_kompasApp.GetReference(), _self);
-        }
 
         /// <summary>
         /// Задать тип конического отверстия.
@@ -242,30 +128,12 @@ namespace ksapi
         }
 
         /// <summary>
-        /// Задать диаметр конического отверстия.
-        /// </summary>
-        /// <param name="diameter">Диаметр конического отверстия.</param>
-        public void SetConicDiameter(double diameter)
-        {
-            KsApiLink.IConicHoleParameters_SetConicDiameter(_kompasApp.GetReference(), _self, diameter);
-        }
-
-        /// <summary>
         /// Получить угол конического отверстия относительно центральной оси.
         /// </summary>
         /// <returns>Угол отверстия.</returns>
         public double GetConicAngle()
         {
             return KsApiLink.IConicHoleParameters_GetConicAngle(_kompasApp.GetReference(), _self);
-        }
-
-        /// <summary>
-        /// Задать угол конического отверстия относительно центральной оси.
-        /// </summary>
-        /// <param name="angle">Угол отверстия.</param>
-        public void SetConicAngle(double angle)
-        {
-            KsApiLink.IConicHoleParameters_SetConicAngle(_kompasApp.GetReference(), _self, angle);
         }
     };
 

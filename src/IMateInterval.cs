@@ -6,10 +6,8 @@ using System;
 
 namespace ksapi;
 
-public class IMateInterval : IKompasAPIObject
+public partial class IMateInterval : IKompasAPIObject
 {
-    internal IMateInterval(nint self, IApplication kompasApp) : base(self, kompasApp) {}
-    public IMateInterval(IAPIObject iAPIObject) : base(iAPIObject) { }
     public IMateInterval() : base() { }
     public void SetUseInterval(bool useInterval)
     {

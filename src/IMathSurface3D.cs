@@ -11,7 +11,7 @@ using System;
 using System.Collections.Generic;
 
 namespace ksapi;
-public class IMathSurface3D : IKompasAPIObject
+public partial class IMathSurface3D : IKompasAPIObject
 {
     /// <summary>
     /// Pairs an existing native handle with the application wrapper; being internal, it can only be
@@ -19,10 +19,6 @@ public class IMathSurface3D : IKompasAPIObject
     /// instead.
     /// </summary>
     internal IMathSurface3D(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-
-    public IMathSurface3D(IAPIObject iAPIObject) : base(iAPIObject) {}
-
-    public IMathSurface3D() {}
 
     /// <summary>
     /// The native call writes two x, y, z triples into the six out parameters, and its bool is
@@ -42,18 +38,6 @@ public class IMathSurface3D : IKompasAPIObject
     {
         return KsApiLink.IMathSurface3D_GetPoint(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
     }
-    public bool GetNormal(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetNormal(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetTangentVectorU(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetTangentVectorU(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetTangentVectorV(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetTangentVectorV(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
     /// <summary>
     /// GetDerivativeU through GetDerivativeUUV all follow one pattern: the same parameter pair goes
     /// to the native function of the same name, and three out components plus its bool come back;
@@ -63,38 +47,6 @@ public class IMathSurface3D : IKompasAPIObject
     {
         return KsApiLink.IMathSurface3D_GetDerivativeU(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
     }
-    public bool GetDerivativeV(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeV(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetDerivativeUU(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeUU(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetDerivativeVV(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeVV(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetDerivativeUV(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeUV(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetDerivativeUUU(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeUUU(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetDerivativeVVV(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeVVV(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetDerivativeUVV(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeUVV(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
-    public bool GetDerivativeUUV(double paramU, double paramV, out double x, out double y, out double z)
-    {
-        return KsApiLink.IMathSurface3D_GetDerivativeUUV(_kompasApp.GetReference(), _self, paramU, paramV, out x, out y, out z);
-    }
     /// <summary>
     /// The four range getters return the native double directly with no success flag, unlike the
     /// bool-returning point and vector queries.
@@ -102,26 +54,6 @@ public class IMathSurface3D : IKompasAPIObject
     public double GetParamUMin()
     {
         return KsApiLink.IMathSurface3D_GetParamUMin(_kompasApp.GetReference(), _self);
-    }
-    public double GetParamUMax()
-    {
-        return KsApiLink.IMathSurface3D_GetParamUMax(_kompasApp.GetReference(), _self);
-    }
-    public double GetParamVMin()
-    {
-        return KsApiLink.IMathSurface3D_GetParamVMin(_kompasApp.GetReference(), _self);
-    }
-    public double GetParamVMax()
-    {
-        return KsApiLink.IMathSurface3D_GetParamVMax(_kompasApp.GetReference(), _self);
-    }
-    public bool IsClosedU()
-    {
-        return KsApiLink.IMathSurface3D_IsClosedU(_kompasApp.GetReference(), _self);
-    }
-    public bool IsClosedV()
-    {
-        return KsApiLink.IMathSurface3D_IsClosedV(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The native int is cast straight to ksMathSurface3DTypeEnum; C# does not check that the
@@ -186,10 +118,6 @@ public class IMathSurface3D : IKompasAPIObject
     {
         return KsApiLink.IMathSurface3D_GetBoundaryCount(_kompasApp.GetReference(), _self);
     }
-    public int GetEdgesCount(int loopIndex)
-    {
-        return KsApiLink.IMathSurface3D_GetEdgesCount(_kompasApp.GetReference(), _self, loopIndex);
-    }
     /// <summary>
     /// Takes a point and a direction vx, vy, vz and reports a single u, v pair through out
     /// parameters plus a bool; PointProjection takes the same seven inputs but returns a list of
@@ -209,42 +137,6 @@ public class IMathSurface3D : IKompasAPIObject
         KsApiLink.DoubleVector_Delete(vParams);
         return ret;
     }
-    public double GetAreaWithAccuracy(ksLengthUnitsEnum unit, double angleTolerance)
-    {
-        return KsApiLink.IMathSurface3D_GetAreaWithAccuracy(_kompasApp.GetReference(), _self, (int)unit, angleTolerance);
-    }
-    public bool IsPlanar()
-    {
-        return KsApiLink.IMathSurface3D_IsPlanar(_kompasApp.GetReference(), _self);
-    }
-    public bool IsCone()
-    {
-        return KsApiLink.IMathSurface3D_IsCone(_kompasApp.GetReference(), _self);
-    }
-    public bool IsCylinder()
-    {
-        return KsApiLink.IMathSurface3D_IsCylinder(_kompasApp.GetReference(), _self);
-    }
-    public bool IsTorus()
-    {
-        return KsApiLink.IMathSurface3D_IsTorus(_kompasApp.GetReference(), _self);
-    }
-    public bool IsSphere()
-    {
-        return KsApiLink.IMathSurface3D_IsSphere(_kompasApp.GetReference(), _self);
-    }
-    public bool IsNurbsSurface()
-    {
-        return KsApiLink.IMathSurface3D_IsNurbsSurface(_kompasApp.GetReference(), _self);
-    }
-    public bool IsRevolved()
-    {
-        return KsApiLink.IMathSurface3D_IsRevolved(_kompasApp.GetReference(), _self);
-    }
-    public bool IsSwept()
-    {
-        return KsApiLink.IMathSurface3D_IsSwept(_kompasApp.GetReference(), _self);
-    }
     /// <summary>
     /// Each call wraps the returned handle in a new IPlacement3D that shares this object's
     /// application wrapper; the handle is not checked before wrapping.
@@ -252,18 +144,6 @@ public class IMathSurface3D : IKompasAPIObject
     public IPlacement3D GetPlacement()
     {
         return new IPlacement3D(KsApiLink.IMathSurface3D_GetPlacement(_kompasApp.GetReference(), _self), _kompasApp);
-    }
-    public double GetRadius()
-    {
-        return KsApiLink.IMathSurface3D_GetRadius(_kompasApp.GetReference(), _self);
-    }
-    public bool GetConeParam(out double height, out double angle, out double radius)
-    {
-        return KsApiLink.IMathSurface3D_GetConeParam(_kompasApp.GetReference(), _self, out height, out angle, out radius);
-    }
-    public bool GetTorusParam(out double radius, out double generatrixRadius)
-    {
-        return KsApiLink.IMathSurface3D_GetTorusParam(_kompasApp.GetReference(), _self, out radius, out generatrixRadius);
     }
     /// <summary>
     /// Uses the same create, fill, convert and delete sequence as GetBoundaryUVNurbs, with four

@@ -17,7 +17,7 @@ namespace ksapi
   /// ksapiClass(ISheetMetalHole) - Адаптер для KsApiLink
   /// ISheetMetalHole - Отверстие на листовом теле.
   /// </summary>
-  public class ISheetMetalHole : IModelObject
+  public partial class ISheetMetalHole : IModelObject
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -163,16 +163,6 @@ namespace ksapi
 	    }
 
     /// <summary>
-    /// ksapiMethod( ISheetMetalHole.SetDepthObject) - Установить объект, определяющий глубину выреза.
-    /// </summary>
-	    public void SetDepthObject(IModelObject depthObject)
-	    {
-		    // As with SetBasePlane, only the argument's _self pointer is passed, and a null
-		    // argument fails on the field access in managed code.
-		    KsApiLink.ISheetMetalHole_SetDepthObject(_kompasApp.GetReference(), _self, depthObject._self);
-	    }
-
-    /// <summary>
     /// ksapiMethod( ISheetMetalHole.GetDepthObject) - Прочесть объект, определяющий глубину выреза.
     /// </summary>
 	    public IModelObject GetDepthObject()
@@ -251,31 +241,13 @@ namespace ksapi
 		    // Only the flag is sent; no sketch or display is refreshed by this wrapper.
 		    KsApiLink.ISheetMetalHole_SetShowAxis(_kompasApp.GetReference(), _self, showAxis);
 	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalHole.IsPerpendicularEdge) - Получить признак того, что выдавливаемое тело строится перпендикулярно ребру листового тела.
-    /// </summary>
-	    public bool IsPerpendicularEdge()
-	    {
-		    // Returned directly from the bridge with no caching.
-		    return KsApiLink.ISheetMetalHole_IsPerpendicularEdge(_kompasApp.GetReference(), _self);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalHole.SetPerpendicularEdge) - Установить признак того, что выдавливаемое тело строится перпендикулярно ребру листового тела.
-    /// </summary>
-	    public void SetPerpendicularEdge(bool perpendicularEdge)
-	    {
-		    // Sets the native flag in a single call; other hole parameters are not touched.
-		    KsApiLink.ISheetMetalHole_SetPerpendicularEdge(_kompasApp.GetReference(), _self, perpendicularEdge);
-	    }
   }
 
   /// <summary>
   /// ksapiClass(ISheetMetalHoles) - Адаптер для KsApiLink
   /// ISheetMetalHoles - Коллекция вырезов.
   /// </summary>
-  public class ISheetMetalHoles : IModelObjects
+  public partial class ISheetMetalHoles : IModelObjects
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -334,7 +306,7 @@ namespace ksapi
   /// ksapiClass(ISheetMetalCut) - Адаптер для KsApiLink
   /// ISheetMetalCut - Вырез на листовом теле.
   /// </summary>
-  public class ISheetMetalCut : IModelObject
+  public partial class ISheetMetalCut : IModelObject
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -474,7 +446,7 @@ namespace ksapi
   /// ksapiClass(ISheetMetalCuts) - Адаптер для KsApiLink
   /// ISheetMetalCuts - Коллекция вырезов на листовом теле.
   /// </summary>
-  public class ISheetMetalCuts : IModelObjects
+  public partial class ISheetMetalCuts : IModelObjects
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -532,7 +504,7 @@ namespace ksapi
   /// ksapiClass(ISheetMetalContainer) - Адаптер для KsApiLink
   /// ISheetMetalContainer - Интерфейс контейнера операций листового тела.
   /// </summary>
-  public class ISheetMetalContainer : IAPIObject
+  public partial class ISheetMetalContainer : IAPIObject
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -604,30 +576,6 @@ namespace ksapi
 	    }
 
     /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalSketchBends) - Возвратить коллекцию листовых гиб на эскизе.
-    /// </summary>
-	    public ISheetMetalSketchBends GetSheetMetalSketchBends()
-	    {
-		    return new ISheetMetalSketchBends(KsApiLink.ISheetMetalContainer_GetSheetMetalSketchBends(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalClosedCorners) - Получить коллекцию замкнутых углов листового тела.
-    /// </summary>
-	    public ISheetMetalClosedCorners GetSheetMetalClosedCorners()
-	    {
-		    return new ISheetMetalClosedCorners(KsApiLink.ISheetMetalContainer_GetSheetMetalClosedCorners(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalPlates) - Возвратить коллекцию пластин листового тела.
-    /// </summary>
-	    public ISheetMetalPlates GetSheetMetalPlates()
-	    {
-		    return new ISheetMetalPlates(KsApiLink.ISheetMetalContainer_GetSheetMetalPlates(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
     /// ksapiMethod( ISheetMetalContainer.GetSheetMetalUndercuts) - Возвратить коллекцию подрезов листового тела.
     /// </summary>
 	    public ISheetMetalLineBends GetSheetMetalUndercuts()
@@ -635,54 +583,6 @@ namespace ksapi
 		    // The undercut collection is wrapped as ISheetMetalLineBends. Its elements are reached
 		    // through that class's members, not through an undercut-specific type.
 		    return new ISheetMetalLineBends(KsApiLink.ISheetMetalContainer_GetSheetMetalUndercuts(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalBendedStraightens) - Возвратить коллекцию спрямленных гиб листового тела.
-    /// </summary>
-	    public ISheetMetalBendedStraightens GetSheetMetalBendedStraightens()
-	    {
-		    return new ISheetMetalBendedStraightens(KsApiLink.ISheetMetalContainer_GetSheetMetalBendedStraightens(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalBendUnfoldParameters) - Возвратить коллекцию определений параметров разгибов гибов листового тела.
-    /// </summary>
-	    public ISheetMetalBendUnfoldParameters GetSheetMetalBendUnfoldParameters()
-	    {
-		    return new ISheetMetalBendUnfoldParameters(KsApiLink.ISheetMetalContainer_GetSheetMetalBendUnfoldParameters(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalPressFormings) - Возвратить коллекцию пресс-формовок листового тела.
-    /// </summary>
-	    public ISheetMetalPressFormings GetSheetMetalPressFormings()
-	    {
-		    return new ISheetMetalPressFormings(KsApiLink.ISheetMetalContainer_GetSheetMetalPressFormings(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalShoulders) - Возвратить коллекцию фасонных отверстий листового тела.
-    /// </summary>
-	    public ISheetMetalShoulders GetSheetMetalShoulders()
-	    {
-		    return new ISheetMetalShoulders(KsApiLink.ISheetMetalContainer_GetSheetMetalShoulders(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalJalousies) - Возвратить коллекцию жалюзи листового тела.
-    /// </summary>
-	    public ISheetMetalJalousies GetSheetMetalJalousies()
-	    {
-		    return new ISheetMetalJalousies(KsApiLink.ISheetMetalContainer_GetSheetMetalJalousies(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalRibs) - Возвратить коллекцию рёбер жесткости листового тела.
-    /// </summary>
-	    public ISheetMetalRibs GetSheetMetalRibs()
-	    {
-		    return new ISheetMetalRibs(KsApiLink.ISheetMetalContainer_GetSheetMetalRibs(_kompasApp.GetReference(), _self), _kompasApp);
 	    }
 
     /// <summary>
@@ -703,14 +603,6 @@ namespace ksapi
 		    // Also wrapped as ISheetMetalBodies. Only the bridge function differs from
 		    // GetSheetMetalRuledShells, so each call reaches a different native collection.
 		    return new ISheetMetalBodies(KsApiLink.ISheetMetalContainer_GetSheetMetalLinearRuledShells(_kompasApp.GetReference(), _self), _kompasApp);
-	    }
-
-    /// <summary>
-    /// ksapiMethod( ISheetMetalContainer.GetSheetMetalPunchs) - Возвратить коллекцию высечек листового тела.
-    /// </summary>
-	    public ISheetMetalPunchs GetSheetMetalPunchs()
-	    {
-		    return new ISheetMetalPunchs(KsApiLink.ISheetMetalContainer_GetSheetMetalPunchs(_kompasApp.GetReference(), _self), _kompasApp);
 	    }
 
     /// <summary>
@@ -738,7 +630,7 @@ namespace ksapi
   /// ksapiClass(ISplitLine) - Адаптер для KsApiLink
   /// ISplitLine - Разделенная линия грани.
   /// </summary>
-  public class ISplitLine : IModelObject
+  public partial class ISplitLine : IModelObject
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -869,7 +761,7 @@ namespace ksapi
   /// ksapiClass(ISplitLines) - Адаптер для KsApiLink
   /// ISplitLines - Коллекция разделенных линий.
   /// </summary>
-  public class ISplitLines : IModelObjects
+  public partial class ISplitLines : IModelObjects
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -925,7 +817,7 @@ namespace ksapi
   /// ksapiClass(ISpiral3D) - Адаптер для KsApiLink
   /// ISpiral3D - Параметры линии спирали.
   /// </summary>
-  public class ISpiral3D : IModelObject
+  public partial class ISpiral3D : IModelObject
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас
@@ -1249,7 +1141,7 @@ namespace ksapi
   /// ksapiClass(ISpirals3D) - Адаптер для KsApiLink
   /// ISpirals3D - Коллекция спиралей детали.
   /// </summary>
-  public class ISpirals3D : IModelObjects
+  public partial class ISpirals3D : IModelObjects
   {
     /// <summary>
     /// ksapiConstructor - Cоздает оболочку на основе существующей ссылки на интерфейс API Компас

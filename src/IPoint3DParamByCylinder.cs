@@ -6,9 +6,8 @@
  */
 namespace ksapi
 {
-    public class IPoint3DParamByCylinder : IKompasAPIObject
+    public partial class IPoint3DParamByCylinder : IKompasAPIObject
     {
-        internal IPoint3DParamByCylinder(nint self, IApplication kompasApp) : base(self, kompasApp) { }
         public IPoint3DParamByCylinder(IAPIObject iAPIObject) : base(iAPIObject) { }
         public IPoint3DParamByCylinder() : base() { }
 

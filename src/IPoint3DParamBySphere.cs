@@ -7,9 +7,8 @@
  */
 namespace ksapi
 {
-    public class IPoint3DParamBySphere : IKompasAPIObject
+    public partial class IPoint3DParamBySphere : IKompasAPIObject
     {
-        internal IPoint3DParamBySphere(nint self, IApplication kompasApp) : base(self, kompasApp) { }
         public IPoint3DParamBySphere(IAPIObject iAPIObject) : base(iAPIObject) { }
         public IPoint3DParamBySphere() : base() { }
 

@@ -11,15 +11,9 @@ using System.Collections.Generic;
 
 namespace ksapi;
 
-public class IRasterConvertParameters : IKompasAPIObject
+public partial class IRasterConvertParameters : IKompasAPIObject
 {
-    internal IRasterConvertParameters(nint self, IApplication kompasApp) : base(self, kompasApp) {}
-    public IRasterConvertParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
     public IRasterConvertParameters() : base() { }
-    public void SetRasterFormat(ksRasterFormatEnum format)
-    {
-        KsApiLink.IRasterConvertParameters_SetRasterFormat(_kompasApp.GetReference(), _self, (int)format);
-    }
     /// <summary>
     /// The int from the native side is cast straight to the enum; C# allows this for any int, so a
     /// value outside the defined members arrives without error.
@@ -29,18 +23,10 @@ public class IRasterConvertParameters : IKompasAPIObject
         ksRasterFormatEnum rasterFormat = (ksRasterFormatEnum)KsApiLink.IRasterConvertParameters_GetRasterFormat(_kompasApp.GetReference(), _self);
         return rasterFormat;
     }
-    public void SetColorBPP(ksColorBPPEnum bpp)
-    {
-        KsApiLink.IRasterConvertParameters_SetColorBPP(_kompasApp.GetReference(), _self, (int)bpp);
-    }
     public ksColorBPPEnum GetColorBPP()
     {
         ksColorBPPEnum bpp = (ksColorBPPEnum)KsApiLink.IRasterConvertParameters_GetColorBPP(_kompasApp.GetReference(), _self);
         return bpp;
-    }
-    public void SetGreyScale(bool greyScale)
-    {
-        KsApiLink.IRasterConvertParameters_SetGreyScale(_kompasApp.GetReference(), _self, greyScale);
     }
     public bool IsGreyScale()
     {
@@ -59,27 +45,15 @@ public class IRasterConvertParameters : IKompasAPIObject
         int resolution = KsApiLink.IRasterConvertParameters_GetResolution(_kompasApp.GetReference(), _self);
         return resolution;
     }
-    public void SetScale(double scale)
-    {
-        KsApiLink.IRasterConvertParameters_SetScale(_kompasApp.GetReference(), _self, scale);
-    }
     public double GetScale()
     {
         double scale = KsApiLink.IRasterConvertParameters_GetScale(_kompasApp.GetReference(), _self);
         return scale;
     }
-    public void SetColorType(ksObjectColorTypeEnum colorType)
-    {
-        KsApiLink.IRasterConvertParameters_SetColorType(_kompasApp.GetReference(), _self, (int)colorType);
-    }
     public ksObjectColorTypeEnum GetColorType()
     {
         ksObjectColorTypeEnum colorType = (ksObjectColorTypeEnum)KsApiLink.IRasterConvertParameters_GetColorType(_kompasApp.GetReference(), _self);
         return colorType;
-    }
-    public void SetOnlyThinLine(bool onlyThinLine)
-    {
-        KsApiLink.IRasterConvertParameters_SetOnlyThinLine(_kompasApp.GetReference(), _self, onlyThinLine);
     }
     public bool IsOnlyThinLine()
     {
@@ -111,37 +85,20 @@ public class IRasterConvertParameters : IKompasAPIObject
         string sheets = KsApiLink.IRasterConvertParameters_GetSheets(_kompasApp.GetReference(), _self);
         return sheets;
     }
-    public void SetSaveWorkArea(bool save)
-    {
-        KsApiLink.IRasterConvertParameters_SetSaveWorkArea(_kompasApp.GetReference(), _self, save);
-    }
     public bool IsSaveWorkArea()
     {
         bool isSaveWorkArea = KsApiLink.IRasterConvertParameters_IsSaveWorkArea(_kompasApp.GetReference(), _self);
         return isSaveWorkArea;
-    }
-    public void SetMultiPageOutput(ksMultiPageOutputEnum multiPage)
-    {
-        KsApiLink.IRasterConvertParameters_SetMultiPageOutput(_kompasApp.GetReference(), _self, (int)multiPage);
     }
     public ksMultiPageOutputEnum GetMultiPageOutput()
     {
         ksMultiPageOutputEnum multiPage = (ksMultiPageOutputEnum)KsApiLink.IRasterConvertParameters_GetMultiPageOutput(_kompasApp.GetReference(), _self);
         return multiPage;
     }
-    public void SetUncompressed(bool uncompressed)
-    {
-        KsApiLink.IRasterConvertParameters_SetUncompressed(_kompasApp.GetReference(), _self, uncompressed);
-    }
     public bool IsUncompressed()
     {
         bool isUncompressed = KsApiLink.IRasterConvertParameters_IsUncompressed(_kompasApp.GetReference(), _self);
         return isUncompressed;
-    }
-
-    public void SetReturnResultAsArrayBytes(bool returnResultBytes)
-    {
-        KsApiLink.IRasterConvertParameters_SetReturnResultAsArrayBytes(_kompasApp.GetReference(), _self, returnResultBytes);
     }
     public bool IsReturnResultAsArrayBytes()
     {
@@ -206,18 +163,10 @@ public class IRasterConvertParameters : IKompasAPIObject
         bool isDestroyFont = KsApiLink.IRasterConvertParameters_IsDestroyFont(_kompasApp.GetReference(), _self);
         return isDestroyFont;
     }
-    public void SetTrimToFormat(bool trimToFormat)
-    {
-        KsApiLink.IRasterConvertParameters_SetTrimToFormat(_kompasApp.GetReference(), _self, trimToFormat);
-    }
     public bool IsTrimToFormat()
     {
         bool isTrimToFormat = KsApiLink.IRasterConvertParameters_IsTrimToFormat(_kompasApp.GetReference(), _self);
         return isTrimToFormat;
-    }
-    public void SetImageAsReference(bool imageAsReference)
-    {
-        KsApiLink.IRasterConvertParameters_SetImageAsReference(_kompasApp.GetReference(), _self, imageAsReference);
     }
     public bool IsImageAsReference()
     {

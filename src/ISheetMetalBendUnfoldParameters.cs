@@ -16,7 +16,7 @@ namespace ksapi
     /// Instances come from the constructors here or from the implicit conversion from IPart at the
     /// end of the class.
     /// </summary>
-    public class ISheetMetalBendUnfoldParameters : IAPIObject
+    public partial class ISheetMetalBendUnfoldParameters : IAPIObject
     {
         internal ISheetMetalBendUnfoldParameters(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 
 namespace ksapi
 {
-    public class ISheetMetalBendedStraighten : IModelObject
+    public partial class ISheetMetalBendedStraighten : IModelObject
     {
         internal ISheetMetalBendedStraighten(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

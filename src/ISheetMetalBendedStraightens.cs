@@ -9,7 +9,7 @@ using System;
 
 namespace ksapi
 {
-    public class ISheetMetalBendedStraightens : IModelObjects
+    public partial class ISheetMetalBendedStraightens : IModelObjects
     {
         internal ISheetMetalBendedStraightens(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

@@ -16,7 +16,7 @@ namespace ksapi
     /// Instances come from ISheetMetalClosedCorners through the internal constructor, or from the
     /// public constructors for an existing API object.
     /// </summary>
-    public class ISheetMetalClosedCorner : IModelObject
+    public partial class ISheetMetalClosedCorner : IModelObject
     {
         internal ISheetMetalClosedCorner(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

@@ -8,7 +8,7 @@ using System;
 
 namespace ksapi
 {
-    public class ISheetMetalClosedCorners : IModelObjects
+    public partial class ISheetMetalClosedCorners : IModelObjects
     {
         internal ISheetMetalClosedCorners(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

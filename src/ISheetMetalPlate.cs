@@ -9,7 +9,7 @@ using System;
 
 namespace ksapi
 {
-    public class ISheetMetalPlate : IModelObject
+    public partial class ISheetMetalPlate : IModelObject
     {
         internal ISheetMetalPlate(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

@@ -6,7 +6,7 @@
 
 namespace ksapi
 {
-    public class ISheetMetalPlates : IModelObjects
+    public partial class ISheetMetalPlates : IModelObjects
     {
         internal ISheetMetalPlates(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

@@ -17,7 +17,7 @@ namespace ksapi
     /// Wraps a native sketch-bend handle. ISheetMetalSketchBends produces instances through its
     /// index, name and Add calls, all of which use the internal constructor below.
     /// </summary>
-    public class ISheetMetalSketchBend : IModelObject
+    public partial class ISheetMetalSketchBend : IModelObject
     {
         /// <summary>
         /// Used by the collection classes in this library to wrap a handle just returned by a

@@ -8,7 +8,7 @@ using System;
 
 namespace ksapi
 {
-    public class ISheetMetalSketchBends : IModelObjects
+    public partial class ISheetMetalSketchBends : IModelObjects
     {
         internal ISheetMetalSketchBends(nint self, IApplication kompasApp) : base(self, kompasApp)
         {

@@ -13,7 +13,7 @@ using System.Collections.Generic;
 using System.Linq;
 namespace ksapi
 {
-    public class ISketch : IModelObject
+    public partial class ISketch : IModelObject
     {
         /// <summary>
         /// Class constructor.

@@ -7,10 +7,8 @@ using System;
 
 namespace ksapi;
 
-public class ISpline3DSmoothingParams : IKompasAPIObject
+public partial class ISpline3DSmoothingParams : IKompasAPIObject
 {
-    internal ISpline3DSmoothingParams(nint self, IApplication kompasApp) : base(self, kompasApp) {}
-    public ISpline3DSmoothingParams(IAPIObject iAPIObject) : base(iAPIObject) { }
     public ISpline3DSmoothingParams() : base() { }
     public bool IsSmoothingOn()
     {
@@ -71,10 +69,6 @@ public class ISpline3DSmoothingParams : IKompasAPIObject
     {
         bool isUseTangent = KsApiLink.ISpline3DSmoothingParams_IsSmoothingVertexUseTangent(_kompasApp.GetReference(), _self, vertexIndex);
         return isUseTangent;
-    }
-    public void SetSmoothingVertexUseTangent(int vertexIndex, bool useTangent)
-    {
-        KsApiLink.ISpline3DSmoothingParams_SetSmoothingVertexUseTangent(_kompasApp.GetReference(), _self, vertexIndex, useTangent);
     }
 
     /// <summary>

@@ -9,10 +9,8 @@ using System;
 
 namespace ksapi;
 
-public class IStraightAxis : IBuildingAxis
+public partial class IStraightAxis : IBuildingAxis
 {
-    internal IStraightAxis(nint self, IApplication kompasApp) : base(self, kompasApp) {}
-    public IStraightAxis(IAPIObject iAPIObject) : base(iAPIObject) { }
     public IStraightAxis() : base() { }
     /// <summary>
     /// Each coordinate setter changes one value per call, so moving the first end point takes two

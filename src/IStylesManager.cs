@@ -7,13 +7,8 @@ using System;
 
 namespace ksapi;
 
-public class IStylesManager : IAPIObject
+public partial class IStylesManager : IAPIObject
 {
-    internal IStylesManager(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    
-    public IStylesManager(IAPIObject iAPIObject) : base(iAPIObject) { }
-    
-    public IStylesManager() : base() { }
     
     public IStyles GetCurvesStyles() 
     {

@@ -10,13 +10,8 @@ using System.Collections.Generic;
 
 namespace ksapi;
 
-public class ITechnicalDemand : IKompasAPIObject
+public partial class ITechnicalDemand : IKompasAPIObject
 {
-    internal ITechnicalDemand(IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-    
-    public ITechnicalDemand(IAPIObject iAPIObject) : base(iAPIObject) { }
-    
-    public ITechnicalDemand() : base() { }
     
     public IText GetText() 
     {

@@ -7,9 +7,8 @@
  */
 namespace ksapi
 {
-    public class IVector3DByCurveParameters : IKompasAPIObject
+    public partial class IVector3DByCurveParameters : IKompasAPIObject
     {
-        internal IVector3DByCurveParameters(nint self, IApplication kompasApp) : base(self, kompasApp) { }
         public IVector3DByCurveParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
         public IVector3DByCurveParameters() : base() { }
 

@@ -5,20 +5,8 @@
  */
 namespace ksapi
 {
-    public class IVector3DByScreenNormalParameters : IKompasAPIObject
+    public partial class IVector3DByScreenNormalParameters : IKompasAPIObject
     {
-        internal IVector3DByScreenNormalParameters(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-        public IVector3DByScreenNormalParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
-        public IVector3DByScreenNormalParameters() : base() { }
-
-        public void SetDirection(bool direction)
-        {
-            KsApiLink.IVector3DByScreenNormalParameters_SetDirection(_kompasApp.GetReference(), _self, direction);
-        }
-        public bool GetDirection()
-        {
-            return KsApiLink.IVector3DByScreenNormalParameters_GetDirection(_kompasApp.GetReference(), _self);
-        }
         /// <summary>
         /// The flag goes to the native object as is and is read back through IsFix, not a GetFix
         /// method.
@@ -26,10 +14,6 @@ namespace ksapi
         public void SetFix(bool fix)
         {
             KsApiLink.IVector3DByScreenNormalParameters_SetFix(_kompasApp.GetReference(), _self, fix);
-        }
-        public bool IsFix()
-        {
-            return KsApiLink.IVector3DByScreenNormalParameters_IsFix(_kompasApp.GetReference(), _self);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace ksapi
     /// <summary>
     /// Вид.
     /// </summary>
-    public class IViewProjection : IKompasAPIObject
+    public partial class IViewProjection : IKompasAPIObject
     {
         /// <summary>
         /// Internal constructor that pairs an already obtained native handle with its application;

@@ -15,7 +15,7 @@ namespace ksapi
     /// <summary>
     /// Менеджер видов.
     /// </summary>
-    public class IViewProjectionManager : IKompasAPIObject
+    public partial class IViewProjectionManager : IKompasAPIObject
     {
         /// <summary>
         /// Internal constructor for wrapping a manager handle already obtained from the native

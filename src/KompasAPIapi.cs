@@ -173,10 +173,8 @@ namespace ksapi
 	/// Point array bound to a face, built on the same pattern as the curve array: forwarded setters
 	/// and getters, with enums passed as int.
 	/// </summary>
-	public class IPointsArrOnSurface : IModelObject		
+	public partial class IPointsArrOnSurface : IModelObject		
 	{
-		internal IPointsArrOnSurface(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IPointsArrOnSurface(IAPIObject iAPIObject) : base(iAPIObject) { }
 		public IPointsArrOnSurface() : base() { }
 
 		public void SetFace(IModelObject face)
@@ -184,18 +182,6 @@ namespace ksapi
 			// face must not be null, because face._self is read before the native call and a null
 			// face throws NullReferenceException.
 			KsApiLink.IPointsArrOnSurface_SetFace(_kompasApp.GetReference(), _self, face._self);
-		}
-		public IModelObject GetFace()
-		{
-			return new ksapi.IModelObject(KsApiLink.IPointsArrOnSurface_GetFace(_kompasApp.GetReference(), _self), _kompasApp);
-		}
-		public void SetBuildingType(ksPointsArrOnSurfaceTypeEnum buildingType)
-		{
-			KsApiLink.IPointsArrOnSurface_SetBuildingType(_kompasApp.GetReference(), _self, (int)buildingType);
-		}
-		public ksPointsArrOnSurfaceTypeEnum GetBuildingType()
-		{
-			return (ksPointsArrOnSurfaceTypeEnum)KsApiLink.IPointsArrOnSurface_GetBuildingType(_kompasApp.GetReference(), _self);
 		}
 		/// <summary>
 		/// The counts for the two directions are stored by separate calls, for example SetUCount(5)
@@ -205,18 +191,6 @@ namespace ksapi
 		{
 			KsApiLink.IPointsArrOnSurface_SetUCount(_kompasApp.GetReference(), _self, uCount);
 		}
-		public int GetUCount()
-		{
-			return KsApiLink.IPointsArrOnSurface_GetUCount(_kompasApp.GetReference(), _self);
-		}
-		public void SetVCount(int vCount)
-		{
-			KsApiLink.IPointsArrOnSurface_SetVCount(_kompasApp.GetReference(), _self, vCount);
-		}
-		public int GetVCount()
-		{
-			return KsApiLink.IPointsArrOnSurface_GetVCount(_kompasApp.GetReference(), _self);
-		}
 		/// <summary>
 		/// Both deflections are passed as raw doubles, with no unit conversion or range check in
 		/// C#.
@@ -225,34 +199,6 @@ namespace ksapi
 		{
 			KsApiLink.IPointsArrOnSurface_SetLinearDeflection(_kompasApp.GetReference(), _self, linearDeflection);
 		}
-		public double GetLinearDeflection()
-		{
-			return KsApiLink.IPointsArrOnSurface_GetLinearDeflection(_kompasApp.GetReference(), _self);
-		}
-		public void SetAngularDeflection(double angularDeflection)
-		{
-			KsApiLink.IPointsArrOnSurface_SetAngularDeflection(_kompasApp.GetReference(), _self, angularDeflection);
-		}
-		public double GetAngularDeflection()
-		{
-			return KsApiLink.IPointsArrOnSurface_GetAngularDeflection(_kompasApp.GetReference(), _self);
-		}
-		public void SetAllowBoundaries(bool allowBoundaries)
-		{
-			KsApiLink.IPointsArrOnSurface_SetAllowBoundaries(_kompasApp.GetReference(), _self, allowBoundaries);
-		}
-		public bool IsAllowBoundaries()
-		{
-			return KsApiLink.IPointsArrOnSurface_IsAllowBoundaries(_kompasApp.GetReference(), _self);
-		}
-		public void SetSymbol(ksAnnotationSymbolEnum symbol)
-		{
-			KsApiLink.IPointsArrOnSurface_SetSymbol(_kompasApp.GetReference(), _self, (int)symbol);
-		}
-		public ksAnnotationSymbolEnum GetSymbol()
-		{
-			return (ksAnnotationSymbolEnum)KsApiLink.IPointsArrOnSurface_GetSymbol(_kompasApp.GetReference(), _self);
-		}
 		public bool Destroy()
 		{
 			// Like the curve version, this returns the native flag and leaves the wrapper's handle
@@ -260,10 +206,8 @@ namespace ksapi
 			return KsApiLink.IPointsArrOnSurface_Destroy(_kompasApp.GetReference(), _self);
 		}
 	}
-	public class IPointsArrsOnSurfaces : IModelObjects		
+	public partial class IPointsArrsOnSurfaces : IModelObjects		
 	{
-		internal IPointsArrsOnSurfaces(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IPointsArrsOnSurfaces(IAPIObject iAPIObject) : base(iAPIObject) { }
 		public IPointsArrsOnSurfaces() : base() { }
 
 		/// <summary>
@@ -278,56 +222,23 @@ namespace ksapi
 			// Always returns a new wrapper, never null, whether or not the name matched.
 			return new ksapi.IPointsArrOnSurface(KsApiLink.IPointsArrsOnSurfaces_GetPointsArrOnSurfaceByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
-		public IPointsArrOnSurface Add()
-		{
-			return new ksapi.IPointsArrOnSurface(KsApiLink.IPointsArrsOnSurfaces_Add(_kompasApp.GetReference(), _self), _kompasApp);
-		}
 	}
 	/// <summary>
 	/// Point array whose source is a file named by a string; this class does no file I/O itself,
 	/// and the path only reaches the native side.
 	/// </summary>
-	public class IPointsArrFromFile : IModelObject		
+	public partial class IPointsArrFromFile : IModelObject		
 	{
-		internal IPointsArrFromFile(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IPointsArrFromFile(IAPIObject iAPIObject) : base(iAPIObject) { }
 		public IPointsArrFromFile() : base() { }
-
-		public void SetPointsType(ksPoint3DTypeEnum pointsType)
-		{
-			KsApiLink.IPointsArrFromFile_SetPointsType(_kompasApp.GetReference(), _self, (int)pointsType);
-		}
-		public ksPoint3DTypeEnum GetPointsType()
-		{
-			return (ksPoint3DTypeEnum)KsApiLink.IPointsArrFromFile_GetPointsType(_kompasApp.GetReference(), _self);
-		}
 		public void SetFileName(string fileName)
 		{
 			// The path string is marshalled as given: C# neither checks that it exists nor
 			// normalises it.
 			KsApiLink.IPointsArrFromFile_SetFileName(_kompasApp.GetReference(), _self, fileName);
 		}
-		public string GetFileName()
-		{
-			return KsApiLink.IPointsArrFromFile_GetFileName(_kompasApp.GetReference(), _self);
-		}
-		public void SetSymbol(ksAnnotationSymbolEnum symbol)
-		{
-			KsApiLink.IPointsArrFromFile_SetSymbol(_kompasApp.GetReference(), _self, (int)symbol);
-		}
-		public ksAnnotationSymbolEnum GetSymbol()
-		{
-			return (ksAnnotationSymbolEnum)KsApiLink.IPointsArrFromFile_GetSymbol(_kompasApp.GetReference(), _self);
-		}
-		public bool Destroy()
-		{
-			return KsApiLink.IPointsArrFromFile_Destroy(_kompasApp.GetReference(), _self);
-		}
 	}
-	public class IPointsArrsFromFiles : IModelObjects		
+	public partial class IPointsArrsFromFiles : IModelObjects		
 	{
-		internal IPointsArrsFromFiles(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IPointsArrsFromFiles(IAPIObject iAPIObject) : base(iAPIObject) { }
 		public IPointsArrsFromFiles() : base() { }
 
 		/// <summary>
@@ -337,14 +248,6 @@ namespace ksapi
 		public IPointsArrFromFile GetPointsArrFromFile(int index)
 		{
 			return new ksapi.IPointsArrFromFile(KsApiLink.IPointsArrsFromFiles_GetPointsArrFromFile(_kompasApp.GetReference(), _self, index), _kompasApp);
-		}
-		public IPointsArrFromFile GetPointsArrFromFileByName(string name)
-		{
-			return new ksapi.IPointsArrFromFile(KsApiLink.IPointsArrsFromFiles_GetPointsArrFromFileByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-		}
-		public IPointsArrFromFile Add()
-		{
-			return new ksapi.IPointsArrFromFile(KsApiLink.IPointsArrsFromFiles_Add(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
 }

@@ -9,10 +9,8 @@ using System.Collections.Generic;
 
 namespace ksapi
 {
-	public class IMathCurve3D : IKompasAPIObject		
+	public partial class IMathCurve3D : IKompasAPIObject		
 	{
-		internal IMathCurve3D(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IMathCurve3D(IAPIObject iAPIObject) : base(iAPIObject) { }
 		public IMathCurve3D() : base() { }
 
 		/// <summary>
@@ -24,14 +22,6 @@ namespace ksapi
 		{
 			return KsApiLink.IMathCurve3D_GetPoint(_kompasApp.GetReference(), _self, t, out x, out y, out z);
 		}
-		public bool GetTangentVector(double t, out double x, out double y, out double z)
-		{
-			return KsApiLink.IMathCurve3D_GetTangentVector(_kompasApp.GetReference(), _self, t, out x, out y, out z);
-		}
-		public bool GetNormal(double t, out double x, out double y, out double z)
-		{
-			return KsApiLink.IMathCurve3D_GetNormal(_kompasApp.GetReference(), _self, t, out x, out y, out z);
-		}
 		/// <summary>
 		/// The first, second and third derivative queries share GetPoint's shape: a parameter t in,
 		/// a status bool out, and three components through out parameters.
@@ -39,30 +29,6 @@ namespace ksapi
 		public bool GetDerivativeT(double t, out double x, out double y, out double z)
 		{
 			return KsApiLink.IMathCurve3D_GetDerivativeT(_kompasApp.GetReference(), _self, t, out x, out y, out z);
-		}
-		public bool GetDerivativeTT(double t, out double x, out double y, out double z)
-		{
-			return KsApiLink.IMathCurve3D_GetDerivativeTT(_kompasApp.GetReference(), _self, t, out x, out y, out z);
-		}
-		public bool GetDerivativeTTT(double t, out double x, out double y, out double z)
-		{
-			return KsApiLink.IMathCurve3D_GetDerivativeTTT(_kompasApp.GetReference(), _self, t, out x, out y, out z);
-		}
-		public double GetParamMin()
-		{
-			return KsApiLink.IMathCurve3D_GetParamMin(_kompasApp.GetReference(), _self);
-		}
-		public double GetParamMax()
-		{
-			return KsApiLink.IMathCurve3D_GetParamMax(_kompasApp.GetReference(), _self);
-		}
-		public bool IsClosed()
-		{
-			return KsApiLink.IMathCurve3D_IsClosed(_kompasApp.GetReference(), _self);
-		}
-		public bool IsPeriodic()
-		{
-			return KsApiLink.IMathCurve3D_IsPeriodic(_kompasApp.GetReference(), _self);
 		}
 		public double GetMetricLength(double startT, double endT)
 		{
@@ -75,14 +41,6 @@ namespace ksapi
 			// The six out values form two corner points, (x1, y1, z1) and (x2, y2, z2), and are
 			// valid together only with the returned status.
 			return KsApiLink.IMathCurve3D_GetGabarit(_kompasApp.GetReference(), _self, out x1, out y1, out z1, out x2, out y2, out z2);
-		}
-		public bool IsDegenerate()
-		{
-			return KsApiLink.IMathCurve3D_IsDegenerate(_kompasApp.GetReference(), _self);
-		}
-		public ksMathCurve3DTypeEnum GetCurveType()
-		{
-			return (ksMathCurve3DTypeEnum)KsApiLink.IMathCurve3D_GetCurveType(_kompasApp.GetReference(), _self);
 		}
 		public double GetLength(ksLengthUnitsEnum units)
 		{
@@ -105,50 +63,6 @@ namespace ksapi
 			var result = VectorConversion.FromFloatVector(resultRaw);
 			KsApiLink.FloatVector_Delete(resultRaw);
 			return result;
-		}
-		public bool GetCentre(out double x, out double y, out double z)
-		{
-			return KsApiLink.IMathCurve3D_GetCentre(_kompasApp.GetReference(), _self, out x, out y, out z);
-		}
-		public bool GetWeightCentre(out double x, out double y, out double z)
-		{
-			return KsApiLink.IMathCurve3D_GetWeightCentre(_kompasApp.GetReference(), _self, out x, out y, out z);
-		}
-		public double GetRadius()
-		{
-			return KsApiLink.IMathCurve3D_GetRadius(_kompasApp.GetReference(), _self);
-		}
-		public bool IsPlanar()
-		{
-			return KsApiLink.IMathCurve3D_IsPlanar(_kompasApp.GetReference(), _self);
-		}
-		public bool IsStraight()
-		{
-			return KsApiLink.IMathCurve3D_IsStraight(_kompasApp.GetReference(), _self);
-		}
-		public bool IsLineSeg()
-		{
-			return KsApiLink.IMathCurve3D_IsLineSeg(_kompasApp.GetReference(), _self);
-		}
-		public bool IsArc()
-		{
-			return KsApiLink.IMathCurve3D_IsArc(_kompasApp.GetReference(), _self);
-		}
-		public bool IsCircle()
-		{
-			return KsApiLink.IMathCurve3D_IsCircle(_kompasApp.GetReference(), _self);
-		}
-		public bool IsEllipse()
-		{
-			return KsApiLink.IMathCurve3D_IsEllipse(_kompasApp.GetReference(), _self);
-		}
-		public bool IsNurbs()
-		{
-			return KsApiLink.IMathCurve3D_IsNurbs(_kompasApp.GetReference(), _self);
-		}
-		public bool IsEllipseArc()
-		{
-			return KsApiLink.IMathCurve3D_IsEllipseArc(_kompasApp.GetReference(), _self);
 		}
 		public bool GetNurbs3DParams(bool closed, out int degree, out double tMin, out double tMax, out List<double> points, out List<double> weights, out List<double> knots)
 		{
@@ -177,29 +91,15 @@ namespace ksapi
 			// A new IPlacement3D wrapper is made on each call, bound to this curve's application.
 			return new IPlacement3D(KsApiLink.IMathCurve3D_GetPlacement(_kompasApp.GetReference(), _self), _kompasApp);
 		}
-		public bool GetEllipseParam(out double majorRadius, out double minorRadius, out double angle)
-		{
-			return KsApiLink.IMathCurve3D_GetEllipseParam(_kompasApp.GetReference(), _self, out majorRadius, out minorRadius, out angle);
-		}
 		public ksMathCurve2DTypeEnum GetBaseCurve2DType()
 		{
 			// This result uses the 2D curve enum, while GetBaseCurveType below uses the 3D one;
 			// the two casts are not interchangeable.
 			return (ksMathCurve2DTypeEnum)KsApiLink.IMathCurve3D_GetBaseCurve2DType(_kompasApp.GetReference(), _self);
 		}
-		public ksMathCurve3DTypeEnum GetBaseCurveType()
-		{
-			return (ksMathCurve3DTypeEnum)KsApiLink.IMathCurve3D_GetBaseCurveType(_kompasApp.GetReference(), _self);
-		}
-		public double GetDistanceToPoint(double x, double y, double z)
-		{
-			return KsApiLink.IMathCurve3D_GetDistanceToPoint(_kompasApp.GetReference(), _self, x, y, z);
-		}
 	}
-	public class IAxis3D : IModelObject		
+	public partial class IAxis3D : IModelObject		
 	{
-		internal IAxis3D(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IAxis3D(IAPIObject iAPIObject) : base(iAPIObject) { }
 		public IAxis3D() : base() { }
 
 		public IMathCurve3D GetMathCurve()
@@ -208,33 +108,13 @@ namespace ksapi
 			// work on an axis; each call builds a new wrapper.
 			return new ksapi.IMathCurve3D(KsApiLink.IAxis3D_GetMathCurve(_kompasApp.GetReference(), _self), _kompasApp);
 		}
-		public void SetShowName(bool showName)
-		{
-			KsApiLink.IAxis3D_SetShowName(_kompasApp.GetReference(), _self, showName);
-		}
-		public bool IsShowName()
-		{
-			return KsApiLink.IAxis3D_IsShowName(_kompasApp.GetReference(), _self);
-		}
 	}
 	/// <summary>
 	/// Derives from IAPIObject rather than IModelObject, so it has no model-object members of its
 	/// own; it gets and sets the axis type and returns a parameters object.
 	/// </summary>
-	public class IAxis3DEx : IAPIObject		
+	public partial class IAxis3DEx : IAPIObject		
 	{
-		internal IAxis3DEx(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IAxis3DEx(IAPIObject iAPIObject) : base(iAPIObject) { }
-		public IAxis3DEx() : base() { }
-
-		public ksAxisTypeEnum GetAxisType()
-		{
-			return (ksAxisTypeEnum)KsApiLink.IAxis3DEx_GetAxisType(_kompasApp.GetReference(), _self);
-		}
-		public void SetAxisType(ksAxisTypeEnum axisType)
-		{
-			KsApiLink.IAxis3DEx_SetAxisType(_kompasApp.GetReference(), _self, (int)axisType);
-		}
 		public IKompasAPIObject GetAxisParameters()
 		{
 			// The parameters come back as a plain IKompasAPIObject; no type-specific wrapper is
@@ -242,20 +122,9 @@ namespace ksapi
 			return new ksapi.IKompasAPIObject(KsApiLink.IAxis3DEx_GetAxisParameters(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
-	public class IAxes3D : IModelObjects		
+	public partial class IAxes3D : IModelObjects		
 	{
-		internal IAxes3D(nint self, IApplication kompasApp) : base(self, kompasApp) { }
-		public IAxes3D(IAPIObject iAPIObject) : base(iAPIObject) { }
 		public IAxes3D() : base() { }
-
-		public IAxis3D GetAxis3D(int index)
-		{
-			return new ksapi.IAxis3D(KsApiLink.IAxes3D_GetAxis3D(_kompasApp.GetReference(), _self, index), _kompasApp);
-		}
-		public IAxis3D GetAxis3DByName(string name)
-		{
-			return new ksapi.IAxis3D(KsApiLink.IAxes3D_GetAxis3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-		}
 		public IAxis3D Add(ksObj3dTypeEnum axfIsStepFactor)
 		{
 			// axfIsStepFactor is sent as its int value, and the result is always a new IAxis3D,

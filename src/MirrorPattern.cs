@@ -246,56 +246,12 @@ namespace ksapi
         }
     }
 
-    public class IVector3DByCurveParameters : IKompasAPIObject
+    public partial class IVector3DByCurveParameters : IKompasAPIObject
     {
         internal IVector3DByCurveParameters(System.IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
-
-        public IVector3DByCurveParameters(IAPIObject iAPIObject) : base(iAPIObject) { }
-
-        public IVector3DByCurveParameters() : base() { }
-
-        public void SetCurve(IModelObject curve)
-        {
-            KsApiLink.IVector3DByCurveParameters_SetCurve(_kompasApp.GetReference(), _self, curve._self);
-        }
-
-        public IModelObject GetCurve()
-        {
-            return new IModelObject(KsApiLink.IVector3DByCurveParameters_GetCurve(_kompasApp.GetReference(), _self), _kompasApp);
-        }
-
-        public void SetOffset(double offset)
-        {
-            KsApiLink.IVector3DByCurveParameters_SetOffset(_kompasApp.GetReference(), _self, offset);
-        }
-
-        public double GetOffset()
-        {
-            return KsApiLink.IVector3DByCurveParameters_GetOffset(_kompasApp.GetReference(), _self);
-        }
-
-        public void SetVectorType(ksBasisVectorTypeEnum vectorType)
-        {
-            KsApiLink.IVector3DByCurveParameters_SetVectorType(_kompasApp.GetReference(), _self, (int)vectorType);
-        }
-
-        public ksBasisVectorTypeEnum GetVectorType()
-        {
-            return (ksBasisVectorTypeEnum)KsApiLink.IVector3DByCurveParameters_GetVectorType(_kompasApp.GetReference(), _self);
-        }
-
-        public void SetDirection(bool direction)
-        {
-            KsApiLink.IVector3DByCurveParameters_SetDirection(_kompasApp.GetReference(), _self, direction);
-        }
-
-        public bool GetDirection()
-        {
-            return KsApiLink.IVector3DByCurveParameters_GetDirection(_kompasApp.GetReference(), _self);
-        }
     }
 
-    public class IVector3DByScreenNormalParameters : IKompasAPIObject
+    public partial class IVector3DByScreenNormalParameters : IKompasAPIObject
     {
         internal IVector3DByScreenNormalParameters(System.IntPtr self, IApplication kompasApp) : base(self, kompasApp) { }
 
@@ -311,11 +267,6 @@ namespace ksapi
         public bool GetDirection()
         {
             return KsApiLink.IVector3DByScreenNormalParameters_GetDirection(_kompasApp.GetReference(), _self);
-        }
-
-        public void SetFix(bool fix)
-        {
-            KsApiLink.IVector3DByScreenNormalParameters_SetFix(_kompasApp.GetReference(), _self, fix);
         }
 
         public bool IsFix()

@@ -18,7 +18,7 @@ namespace ksapi
     /// return void, so reading a value back right after setting it is the only check this class
     /// offers that a write took effect.
     /// </summary>
-    public class IEllipse : IDrawingObject
+    public partial class IEllipse : IDrawingObject
     {
         /// <summary>
         /// IEllipses.GetEllipse and IEllipses.Add use this constructor to wrap a pointer returned
@@ -232,7 +232,7 @@ namespace ksapi
     /// is kept, so two calls to GetEllipse(0) build two distinct IEllipse objects, and reference
     /// equality between them is false.
     /// </summary>
-    public class IEllipses : IDrawingObjects
+    public partial class IEllipses : IDrawingObjects
     {
         /// <summary>
         /// Collections are built around a native pointer and an application object, in the same way
@@ -288,7 +288,7 @@ namespace ksapi
     /// IEllipse: each accessor calls its own IEllipseArc_ native function, so a change to one
     /// class's calls does not carry over to the other.
     /// </summary>
-    public class IEllipseArc : IDrawingObject
+    public partial class IEllipseArc : IDrawingObject
     {
         /// <summary>
         /// IEllipseArcs.GetEllipseArc and IEllipseArcs.Add use this constructor to wrap returned
@@ -517,7 +517,7 @@ namespace ksapi
     /// Follows the same pattern as IEllipses: GetEllipseArc and Add each build a new IEllipseArc
     /// around the returned pointer, using this collection's application object.
     /// </summary>
-    public class IEllipseArcs : IDrawingObjects
+    public partial class IEllipseArcs : IDrawingObjects
     {
         internal IEllipseArcs(System.IntPtr self, IApplication kompasApp) : base(self, kompasApp)
         {
@@ -567,7 +567,7 @@ namespace ksapi
     /// through GetCorner/SetCorner, and a copy of its contour points. The corner type crosses the
     /// native boundary as Int32 and is cast to and from ksCornerTypeEnum in the wrapper.
     /// </summary>
-    public class IRectangle : IDrawingObject
+    public partial class IRectangle : IDrawingObject
     {
         /// <summary>
         /// IRectangles.GetRectangle and IRectangles.Add use this constructor to wrap pointers
@@ -756,7 +756,7 @@ namespace ksapi
     /// Gives access to rectangles by index, or creates new ones with Add. Each call wraps the
     /// returned pointer in a new IRectangle.
     /// </summary>
-    public class IRectangles : IDrawingObjects
+    public partial class IRectangles : IDrawingObjects
     {
         /// <summary>
         /// Wraps a native collection pointer together with its application object.
@@ -809,7 +809,7 @@ namespace ksapi
     /// GetContourSegmentsPoints follow the same steps as in IRectangle but call the
     /// IRegularPolygon_ native functions.
     /// </summary>
-    public class IRegularPolygon : IDrawingObject
+    public partial class IRegularPolygon : IDrawingObject
     {
         /// <summary>
         /// IRegularPolygons.GetRegularPolygon and IRegularPolygons.Add use this constructor to wrap
@@ -1016,7 +1016,7 @@ namespace ksapi
     /// Gives access to regular polygons by index, or creates new ones with Add. Each call builds a
     /// new wrapper.
     /// </summary>
-    public class IRegularPolygons : IDrawingObjects
+    public partial class IRegularPolygons : IDrawingObjects
     {
         /// <summary>
         /// Wraps a native collection pointer together with its application object.
@@ -1070,7 +1070,7 @@ namespace ksapi
     /// exchanged as a raw handle, so reading it back gives a plain IDrawingObject wrapper, not the
     /// specific shape class.
     /// </summary>
-    public class IEquidistant : IDrawingObject
+    public partial class IEquidistant : IDrawingObject
     {
         /// <summary>
         /// IEquidistants.GetEquidistant and IEquidistants.Add use this constructor to wrap returned
@@ -1225,7 +1225,7 @@ namespace ksapi
     /// Gives access to offset curves by index, or creates new ones with Add. Each call wraps the
     /// returned pointer in a new IEquidistant.
     /// </summary>
-    public class IEquidistants : IDrawingObjects
+    public partial class IEquidistants : IDrawingObjects
     {
         /// <summary>
         /// Wraps a native collection pointer together with its application object.
@@ -1276,7 +1276,7 @@ namespace ksapi
     /// Handles a hatch's origin point and its automatic direction flag. Each accessor is a single
     /// native call, so the order in which the pairs are called does not matter to this wrapper.
     /// </summary>
-    public class IHatch : IDrawingObject
+    public partial class IHatch : IDrawingObject
     {
         /// <summary>
         /// IHatches.GetHatch and IHatches.Add use this constructor to wrap returned pointers.
@@ -1366,7 +1366,7 @@ namespace ksapi
     /// Gives access to hatches by index, or creates new ones with Add. Each call builds a new
     /// wrapper.
     /// </summary>
-    public class IHatches : IDrawingObjects
+    public partial class IHatches : IDrawingObjects
     {
         /// <summary>
         /// Wraps a native collection pointer together with its application object.
@@ -1418,7 +1418,7 @@ namespace ksapi
     /// edited one at a time. Colors are sent as Int32 casts of KsColor, but GetColor1 and GetColor2
     /// return the raw Int32. Bulk transfer uses four native vectors, one per gradation field.
     /// </summary>
-    public class IColouring : IDrawingObject
+    public partial class IColouring : IDrawingObject
     {
         /// <summary>
         /// IColourings.GetColouring and IColourings.Add use this constructor to wrap returned
@@ -1830,7 +1830,7 @@ namespace ksapi
     /// Gives access to fills by index, or creates new ones with Add. Each call builds a new
     /// IColouring wrapper.
     /// </summary>
-    public class IColourings : IDrawingObjects
+    public partial class IColourings : IDrawingObjects
     {
         /// <summary>
         /// Wraps a native collection pointer together with its application object.
@@ -1884,7 +1884,7 @@ namespace ksapi
     /// doubles passed in or out. GetPoint and SetPoint report success as a bool, while the other
     /// setters return nothing.
     /// </summary>
-    public class IConicCurve : IDrawingObject
+    public partial class IConicCurve : IDrawingObject
     {
         /// <summary>
         /// IConicCurves.GetConicCurve, GetConicCurveByName and Add use this constructor to wrap
@@ -2022,7 +2022,7 @@ namespace ksapi
     /// Adds lookup by name to the usual index lookup and Add. Every method builds a new IConicCurve
     /// around the returned pointer.
     /// </summary>
-    public class IConicCurves : IDrawingObjects
+    public partial class IConicCurves : IDrawingObjects
     {
         /// <summary>
         /// Wraps a native collection pointer together with its application object.
@@ -2085,7 +2085,7 @@ namespace ksapi
     /// Handles a numbered position mark: its insertion point, an automatic-numbering flag, a
     /// comment string, and five text parts each returned as an IText wrapper.
     /// </summary>
-    public class IMark : IDrawingObject
+    public partial class IMark : IDrawingObject
     {
         /// <summary>
         /// IMarks.GetMark, GetMarkByName and Add use this constructor to wrap returned pointers.
@@ -2246,7 +2246,7 @@ namespace ksapi
     /// Gives access to marks by index or by name. Unlike the other collections here, Add needs a
     /// type argument. Each method builds a new IMark around the returned pointer.
     /// </summary>
-    public class IMarks : IDrawingObjects
+    public partial class IMarks : IDrawingObjects
     {
         /// <summary>
         /// Wraps a native collection pointer together with its application object.

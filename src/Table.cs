@@ -6,19 +6,8 @@ namespace ksapi
     /// <summary>
     /// Интерфейс описывает ячейку таблицы.
     /// </summary>
-    public class ITableCell : IKompasAPIObject
+    public partial class ITableCell : IKompasAPIObject
     {
-        internal ITableCell(IntPtr self, IApplication kompasApp) : base(self, kompasApp)
-        {
-        }
-
-        public ITableCell(IAPIObject iAPIObject) : base(iAPIObject)
-        {
-        }
-
-        public ITableCell()
-        {
-        }
 
         /// <summary>
         /// Метод возвращает строковое содержимое ячейки таблицы.
@@ -29,26 +18,6 @@ namespace ksapi
         public IKompasAPIObject GetText()
         {
             return new IKompasAPIObject(KsApiLink.ITableCell_GetText(_kompasApp.GetReference(), _self), _kompasApp);
-        }
-
-        /// <summary>
-        /// Метод возвращает идентификатор ячейки таблицы.
-        /// </summary>
-        /// 
-        /// <returns>Идентификатор ячейки таблицы.</returns>
-        public int GetCellId()
-        {
-            return KsApiLink.ITableCell_GetCellId(_kompasApp.GetReference(), _self);
-        }
-
-        /// <summary>
-        /// Метод возвращает номер строки ячейки таблицы.
-        /// </summary>
-        /// 
-        /// <returns>Номер строки ячейки таблицы.</returns>
-        public int GetRow()
-        {
-            return KsApiLink.ITableCell_GetRow(_kompasApp.GetReference(), _self);
         }
 
         /// <summary>
@@ -65,29 +34,8 @@ namespace ksapi
     /// <summary>
     /// Интерфейс описывает таблицу.
     /// </summary>
-    public class ITable : IAPIObject
+    public partial class ITable : IAPIObject
     {
-        internal ITable(IntPtr self, IApplication kompasApp) : base(self, kompasApp)
-        {
-        }
-
-        public ITable(IAPIObject iAPIObject) : base(iAPIObject)
-        {
-        }
-
-        public ITable() : base(IntPtr.Zero)
-        {
-        }
-
-        /// <summary>
-        /// Метод возвращает количество строк в таблице.
-        /// </summary>
-        /// 
-        /// <returns>Количество строк в таблице.</returns>
-        public int GetRowsCount()
-        {
-            return KsApiLink.ITable_GetRowsCount(_kompasApp.GetReference(), _self);
-        }
 
         /// <summary>
         /// Метод возвращает количество столбцов в таблице.
@@ -179,15 +127,6 @@ namespace ksapi
         }
 
         /// <summary>
-        /// Метод очистки всех строк в таблице.
-        /// </summary>
-        /// <returns>True – метод выполнен успешно, false – выполнение метода привело к ошибке.</returns>
-        public bool Clear()
-        {
-            return KsApiLink.ITable_Clear(_kompasApp.GetReference(), _self);
-        }
-
-        /// <summary>
         /// Метод получения диапазона для задания стиля операций над таблицей.
         /// </summary>
         /// 
@@ -201,11 +140,6 @@ namespace ksapi
         public ITableRange GetRange(int beginRow, int beginColumn, int endRow, int endColumn)
         {
             return new ITableRange(KsApiLink.ITable_GetRange(_kompasApp.GetReference(), _self, beginRow, beginColumn, endRow, endColumn), _kompasApp);
-        }
-
-        public static implicit operator ITable(IDrawingTable param)
-        {
-            return param.To<ITable>();
         }
     }
 }

@@ -462,11 +462,8 @@ namespace ksapi{
     /// Holds a body-selection mode plus an explicit list of model objects. Each is stored by its
     /// own native call.
     /// </summary>
-    public class IChooseBodies : IAPIObject
+    public partial class IChooseBodies : IAPIObject
     {
-        internal IChooseBodies(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public IChooseBodies(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public IChooseBodies() : base(){ }
         
             /// <summary>
             /// The selection mode crosses as an int, and GetChooseBodiesType casts it back without
@@ -518,11 +515,8 @@ namespace ksapi{
     /// and parts are written and read by separate native calls, so setting one list leaves the
     /// other unchanged on the managed side.
     /// </summary>
-    public class IChooseObjects : IAPIObject
+    public partial class IChooseObjects : IAPIObject
     {
-        internal IChooseObjects(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public IChooseObjects(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public IChooseObjects() : base(){ }
         
             /// <summary>
             /// The selection type and the parts type are two independent ints on the native side.
@@ -597,11 +591,8 @@ namespace ksapi{
     /// Exposes four string properties of a source part, each read and written by its own native
     /// call. No trimming or length check happens on the managed side.
     /// </summary>
-    public class ISourcePartParams : IAPIObject
+    public partial class ISourcePartParams : IAPIObject
     {
-        internal ISourcePartParams(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public ISourcePartParams(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public ISourcePartParams() : base(){ }
         
             public string GetSourceName()
             {
@@ -706,11 +697,8 @@ namespace ksapi{
     /// Holds library, command and object-id settings plus an opaque byte payload. Each value is
     /// stored through its own native call.
     /// </summary>
-    public class IUserParameters : IAPIObject
+    public partial class IUserParameters : IAPIObject
     {
-        internal IUserParameters(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public IUserParameters(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public IUserParameters() : base(){ }
         
             public string GetLibraryFileName()
             {
@@ -786,11 +774,8 @@ namespace ksapi{
     /// Describes a thread by standard, diameter and pitch, with further read-only values taken from
     /// the native object.
     /// </summary>
-    public class IThreadsParameters : IAPIObject
+    public partial class IThreadsParameters : IAPIObject
     {
-        internal IThreadsParameters(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public IThreadsParameters(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public IThreadsParameters() : base(){ }
         
             /// <summary>
             /// Sets the standard, diameter and pitch in one call and returns the native success
@@ -866,11 +851,8 @@ namespace ksapi{
     /// Wraps a single closed-shell flag. The four implicit operators let extrusion, rotated, loft
     /// and evolution objects be converted to this view by calling To on them.
     /// </summary>
-    public class IShellSurface : IAPIObject
+    public partial class IShellSurface : IAPIObject
     {
-        internal IShellSurface(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public IShellSurface(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public IShellSurface() : base(){ }
         
             public void SetClosedShell(bool closedShell)
             {
@@ -915,11 +897,8 @@ namespace ksapi{
     /// Holds mesh settings (facet size, sag, angle and a params flag), rebuilds the mesh on request
     /// and returns mesh data as managed lists.
     /// </summary>
-    public class ITessellation : IAPIObject
+    public partial class ITessellation : IAPIObject
     {
-        internal ITessellation(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public ITessellation(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public ITessellation() : base(){ }
         
             /// <summary>
             /// Facet size, sag and angle are separate native properties. The setters do not check
@@ -1011,11 +990,8 @@ namespace ksapi{
     /// Holds a sheet-metal undercut's distance type, distance value and add-material flag. Each is
     /// stored by its own native call.
     /// </summary>
-    public class ISheetMetalUndercut : IAPIObject
+    public partial class ISheetMetalUndercut : IAPIObject
     {
-        internal ISheetMetalUndercut(nint self, IApplication kompasApp) : base(self, kompasApp){ }
-            public ISheetMetalUndercut(IAPIObject iAPIObject) : base(iAPIObject){ }
-            public ISheetMetalUndercut() : base(){ }
         
             /// <summary>
             /// The distance type crosses as an int and is cast back unchecked in GetDistanceType.

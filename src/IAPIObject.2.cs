@@ -8,5 +8,6 @@ namespace ksapi
 {
     public partial class IAPIObject : IDisposable
     {
+        private delegate object WrapperFactory(IntPtr ptr, IApplication app);
     }
 }

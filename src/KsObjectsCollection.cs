@@ -16,7 +16,7 @@ namespace ksapi
         /// </summary>
         /// <typeparam name="T"> Тип возвращаемого объекта </typeparam>
         /// <returns> Список объектов </returns>
-        public static List<T> RefVectorToList<T>(IntPtr data, IApplication app) where T : class
+        public static List<T> RefVectorToList<T>(this IntPtr data, IApplication app) where T : class
         {
             // The list can be shorter than the native count: a reference whose wrapper comes back
             // null is dropped, so list positions need not match native indexes.

@@ -283,7 +283,7 @@ namespace ksapi
         }
 
         // String
-        internal static List<string> FromStringVector(IntPtr vectorPtr)
+        internal static List<string> FromStringVector(this IntPtr vectorPtr)
         {
             var managedList = new List<string>();
             ulong count = KsApiLink.StringVector_Count(vectorPtr);

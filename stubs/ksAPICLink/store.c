@@ -172,7 +172,7 @@ void ks_remove(void *self)
 }
 
 /* Opens a file named by a wchar_t path, converted to UTF-8. */
-static FILE *wfopen(const wchar_t *path, const char *mode)
+FILE *ks_fopen(const wchar_t *path, const char *mode)
 {
     if (!path) return NULL;
     size_t n = wcslen(path), k = 0;
@@ -209,7 +209,7 @@ static void write_obj(FILE *f, obj *o)
 
 bool ks_save(void *self, const wchar_t *path)
 {
-    FILE *f = wfopen(path, "w");
+    FILE *f = ks_fopen(path, "w");
     if (!f) return false;
     write_obj(f, self);
     return fclose(f) == 0;
@@ -242,7 +242,7 @@ static obj *read_obj(FILE *f, obj *parent)
 
 void *ks_load(const wchar_t *path, void *parent)
 {
-    FILE *f = wfopen(path, "r");
+    FILE *f = ks_fopen(path, "r");
     if (!f) return NULL;
     char word[8];
     obj *o = fscanf(f, "%7s", word) == 1 && strcmp(word, "obj") == 0 ? read_obj(f, NULL) : NULL;

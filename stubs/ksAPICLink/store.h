@@ -19,6 +19,7 @@
  *   ks_remove(self)               detach from parent
  *   ks_save(self, path)           write self with its values and children to a text file
  *   ks_load(path, parent)         read such a file back as a new item of parent, NULL if unreadable
+ *   ks_fopen(path, mode)          fopen of a wchar_t path (NULL path gives NULL)
  *   ks_root()                     the store's root, under which the started applications stand
  *   ks_vec_new/ks_vec_add/ks_vec_get/ks_vec_count/ks_vec_free   native vectors of 8-byte slots
  * Handle values are not written by ks_save.
@@ -28,6 +29,7 @@
 
 #include <stdbool.h>
 #include <stdint.h>
+#include <stdio.h>
 #include <wchar.h>
 
 wchar_t *String_Alloc(uint64_t count);
@@ -55,6 +57,7 @@ void *ks_child_at(void *self, const char *type, int64_t i);
 void *ks_child_by_str(void *self, const char *type, const char *name, const wchar_t *v);
 void ks_remove(void *self);
 
+FILE *ks_fopen(const wchar_t *path, const char *mode);
 bool ks_save(void *self, const wchar_t *path);
 void *ks_load(const wchar_t *path, void *parent);
 

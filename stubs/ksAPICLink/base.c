@@ -30,8 +30,12 @@ void *GetKompas(void)
 /* The application goes on running after a caller disconnects; only Quit ends it. */
 void DisconnectFromKompas(void *kompasApp) { (void)kompasApp; }
 
-/* Objects stay in the store until they are dropped (Close, Quit), so a release changes nothing. */
+/* Objects stay in the store until they are dropped (Close, Quit), so a reference count changes nothing. */
+void IAPIObject_AddRef(void *app, void *self) { (void)app; (void)self; }
 void IAPIObject_Release(void *app, void *self) { (void)app; (void)self; }
+
+/* A store object carries every interface: a cast hands back the same object. */
+void *IAPIObject_QueryInterface(void *app, void *self, const char *iid) { (void)app; (void)iid; return self; }
 
 /* Application */
 void IApplication_Quit(void *app) { ks_remove(app); }

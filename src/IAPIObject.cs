@@ -32,7 +32,8 @@ namespace ksapi {
         /// <summary>
         /// Queries the source object for the interface registered under this wrapper's own runtime
         /// type; with no registered IID or a zero result the wrapper stays empty. Only a successful
-        /// query is followed by AddRef.
+        /// query is followed by AddRef and by tracking, which the base constructor skipped while the
+        /// pointer was still zero.
         /// </summary>
         public IAPIObject(IAPIObject obj) : this(IntPtr.Zero, obj._kompasApp) {
             Globals.Log($"IAPIObject({this.GetType()})::Ctor from IAPIObj");
@@ -47,6 +48,7 @@ namespace ksapi {
                 _self = obj.QueryInterface(iid);
                 if (_self != IntPtr.Zero) {
                     AddRef();
+                    _kompasApp.Add(this);
                 }
             }
         }

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.Marshalling;
+using System.Text;
 
 namespace ksapi
 {
@@ -85,15 +86,10 @@ namespace ksapi
                     throw new OutOfMemoryException();
                 }
 
-                // Each 16-bit char is widened into its own 32-bit unit, so "A" is stored as
-                // 0x00000041; the terminator goes after the last unit.
-                var s = new Span<uint>(allocation.ToPointer(), size);
-                var m = managed.AsSpan();
-                for (int i = 0; i < size; i++)
-                {
-                    s[i] = m[i];
-                }
-                ((int*)allocation)[size] = 0;
+                // Each character becomes one 32-bit unit, a surrogate pair included, so "A" is
+                // stored as 0x00000041; the terminator goes after the last unit.
+                var units = Encoding.UTF32.GetBytes(managed + '\0');
+                units.CopyTo(new Span<byte>(allocation.ToPointer(), units.Length));
                 return allocation.ToPointer();
             }
             return null;
@@ -120,13 +116,7 @@ namespace ksapi
                     p++;
                 }
 
-                var chars = new char[p];
-                for (int i = 0; i < p; i++)
-                {
-                    // The cast to char keeps only the low 16 bits of each unit.
-                    chars[i] = (char)ptr[i];
-                }
-                return new string(chars);
+                return Encoding.UTF32.GetString((byte*)ptr, p * sizeof(uint));
             }
             return null;
         }

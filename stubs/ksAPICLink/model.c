@@ -1,0 +1,121 @@
+/*
+ * Stand-in for the CAD application's native C interface (ksAPICLink), not the application: 3D
+ * models on the object store of store.h. A 3D document's top part is a sub-object of the document
+ * and is its own model container; sketches, extrusions, inserted parts and mates are items of the
+ * part's collections. A part inserted from a file is read from the file the part document was
+ * saved to.
+ */
+#include "store.h"
+
+#include <string.h>
+
+/* Part and model container */
+void *IKompasDocument3D_GetTopPart(void *app, void *self) { (void)app; return ks_sub(self, "TopPart", "IPart"); }
+void *IPart_GetModelContainer(void *app, void *self) { (void)app; return self; }
+void IPart_SetMarking(void *app, void *self, const wchar_t *marking) { (void)app; ks_set_str(self, "Marking", marking); }
+wchar_t *IPart_GetMarking(void *app, void *self) { (void)app; return ks_get_str(self, "Marking"); }
+wchar_t *IPart_GetFileName(void *app, void *self) { (void)app; return ks_get_str(self, "FileName"); }
+
+/* A part's default objects (planes, axes, origin) stand in it, one for each type code. */
+void *IPart_GetDefaultObject(void *app, void *self, int32_t objectType)
+{
+    (void)app;
+    char slot[32];
+    snprintf(slot, sizeof slot, "Default%d", objectType);
+    void *obj = ks_sub(self, slot, "IModelObject");
+    ks_set_int(obj, "ModelObjectType", objectType);
+    return obj;
+}
+
+/* Model objects */
+void IModelObject_SetName(void *app, void *self, const wchar_t *name) { (void)app; ks_set_str(self, "Name", name); }
+wchar_t *IModelObject_GetName(void *app, void *self) { (void)app; return ks_get_str(self, "Name"); }
+
+/* An object rebuilds while it stands in a model; one taken out of it has nothing to rebuild in. */
+bool IModelObject_Update(void *app, void *self) { (void)app; return ks_parent(self) != NULL; }
+
+/* The part that holds the object, found up its owners. */
+void *IModelObject_GetPart(void *app, void *self)
+{
+    (void)app;
+    void *part = ks_parent(self);
+    while (part && strcmp(ks_type(part), "IPart") != 0) part = ks_parent(part);
+    return part;
+}
+
+/* Sketches */
+void *IModelContainer_GetSketchs(void *app, void *self) { (void)app; return ks_sub(self, "Sketchs", "ISketchs"); }
+void *ISketchs_Add(void *app, void *self) { (void)app; return ks_new("ISketch", self); }
+void *ISketchs_GetSketch(void *app, void *self, int32_t index) { (void)app; return ks_child_at(self, NULL, index); }
+
+/* Extrusions: a depth for each side (normal or reverse); the profiles are kept as handles. */
+void *IModelContainer_GetExtrusions(void *app, void *self) { (void)app; return ks_sub(self, "Extrusions", "IExtrusions"); }
+
+void *IExtrusions_Add(void *app, void *self, int32_t extrusionType)
+{
+    (void)app;
+    void *extrusion = ks_new("IExtrusion", self);
+    ks_set_int(extrusion, "ModelObjectType", extrusionType);
+    return extrusion;
+}
+
+void *IExtrusions_GetExtrusion(void *app, void *self, int32_t index) { (void)app; return ks_child_at(self, NULL, index); }
+void IExtrusion_SetDepth(void *app, void *self, bool normal, double depth) { (void)app; ks_set_dbl(self, normal ? "DepthNormal" : "DepthReverse", depth); }
+double IExtrusion_GetDepth(void *app, void *self, bool normal) { (void)app; return ks_get_dbl(self, normal ? "DepthNormal" : "DepthReverse"); }
+
+void IExtrusion_SetProfiles(void *app, void *self, void *profiles)
+{
+    (void)app;
+    char name[32];
+    uint64_t n = ks_vec_count(profiles);
+    for (uint64_t i = 0; i < n; i++) {
+        snprintf(name, sizeof name, "Profile%llu", (unsigned long long)i);
+        ks_set_obj(self, name, ks_vec_get(profiles, i).p);
+    }
+    ks_set_int(self, "ProfileCount", (int64_t)n);
+}
+
+void *IExtrusion_GetProfiles(void *app, void *self)
+{
+    (void)app;
+    char name[32];
+    int64_t n = ks_get_int(self, "ProfileCount");
+    void *profiles = ks_vec_new();
+    for (int64_t i = 0; i < n; i++) {
+        snprintf(name, sizeof name, "Profile%lld", (long long)i);
+        ks_vec_add(profiles, (ks_slot){.p = ks_get_obj(self, name)});
+    }
+    return profiles;
+}
+
+/* Assembly parts: a part from a file is read from it; a file that cannot be read inserts nothing. */
+void *IPart_GetParts(void *app, void *self) { (void)app; return ks_sub(self, "Parts", "IParts"); }
+
+void *IParts_AddFromFile(void *app, void *self, const wchar_t *fileName, bool externalFile, bool redraw)
+{
+    (void)app; (void)redraw;
+    void *document = ks_load(fileName, NULL);
+    if (!document) return NULL;
+    void *part = ks_new("IPart", self);
+    ks_set_str(part, "FileName", fileName);
+    ks_set_str(part, "Marking", ks_str(ks_sub(document, "TopPart", "IPart"), "Marking"));
+    ks_set_int(part, "ExternalFile", externalFile);
+    return part;
+}
+
+/* Mates */
+void *IPart_GetMateConstraints(void *app, void *self) { (void)app; return ks_sub(self, "MateConstraints", "IMateConstraints3D"); }
+
+void *IMateConstraints3D_Add(void *app, void *self, int32_t constraintType)
+{
+    (void)app;
+    void *mate = ks_new("IMateConstraint3D", self);
+    ks_set_int(mate, "ConstraintType", constraintType);
+    return mate;
+}
+
+void *IMateConstraints3D_GetMateConstraint3D(void *app, void *self, int32_t index) { (void)app; return ks_child_at(self, NULL, index); }
+int32_t IMateConstraint3D_GetConstraintType(void *app, void *self) { (void)app; return (int32_t)ks_get_int(self, "ConstraintType"); }
+void IMateConstraint3D_SetBaseObject1(void *app, void *self, void *object_) { (void)app; ks_set_obj(self, "BaseObject1", object_); }
+void IMateConstraint3D_SetBaseObject2(void *app, void *self, void *object_) { (void)app; ks_set_obj(self, "BaseObject2", object_); }
+void *IMateConstraint3D_GetBaseObject2(void *app, void *self) { (void)app; return ks_get_obj(self, "BaseObject2"); }

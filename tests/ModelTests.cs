@@ -1,0 +1,44 @@
+// Job 4, 3D modelling: a part with a sketch and an extrusion of it, saved and inserted into an assembly with a mate.
+using ksapi;
+
+namespace ksapi.Tests;
+
+public class ModelTests
+{
+    [Fact]
+    public void PartWithAnExtrudedSketchIsInsertedIntoAnAssemblyAndMated()
+    {
+        using var app = Host.Start();
+        var documents = app.GetDocuments();
+        var file = Path.Combine(Path.GetTempPath(), $"ksapi-{Guid.NewGuid():N}.m3d");
+        var planeXOY = (ksObj3dTypeEnum)1; // the enum lists no members; the host's code is kept
+
+        var partDocument = documents.Add(DocumentTypeEnum.ksDocumentPart, true);
+        var part = partDocument.To<IKompasDocument3D>().GetTopPart();
+        part.SetMarking("PLATE-01");
+        var sketch = part.GetModelContainer().GetSketchs().Add();
+        sketch.SetName("Base sketch");
+        Assert.True(sketch.Update());
+        var extrusion = part.GetModelContainer().GetExtrusions().Add((ksObj3dTypeEnum)2);
+        extrusion.SetProfiles(new List<IModelObject> { sketch });
+        extrusion.SetDepth(true, 25);
+        Assert.True(extrusion.Update());
+        Assert.Equal(1, part.GetModelContainer().GetSketchs().GetCount());
+        Assert.Equal(25, part.GetModelContainer().GetExtrusions().GetExtrusion(0).GetDepth(true));
+        Assert.Equal("Base sketch", Assert.Single(extrusion.GetProfiles()).GetName());
+        Assert.True(partDocument.SaveAs(file));
+
+        var assembly = documents.Add(DocumentTypeEnum.ksDocumentAssembly, true).To<IKompasDocument3D>().GetTopPart();
+        var inserted = assembly.GetParts().AddFromFile(file, true, true);
+        Assert.Equal(1, assembly.GetParts().GetCount());
+        Assert.Equal("PLATE-01", inserted.GetMarking());
+        var mate = assembly.GetMateConstraints().Add(MateConstraintType.mc_Coincidence);
+        mate.SetBaseObject1(assembly.GetDefaultObject(planeXOY));
+        mate.SetBaseObject2(inserted.GetDefaultObject(planeXOY));
+        Assert.True(mate.Update());
+        Assert.Equal(MateConstraintType.mc_Coincidence, assembly.GetMateConstraints().GetMateConstraint3D(0).GetConstraintType());
+        Assert.Equal(file, mate.GetBaseObject2().GetPart().GetFileName());
+        app.Quit();
+        File.Delete(file);
+    }
+}

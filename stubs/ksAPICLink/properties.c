@@ -172,9 +172,9 @@ int32_t IUserDataStorage_AddValue(void *app, void *self, const wchar_t *password
 int32_t IUserDataStorage_GetValueByComment(void *app, void *self, const wchar_t *comment, void **value)
 {
     (void)app;
-    void *entry;
-    for (int32_t i = 0; (entry = ks_child_at(self, NULL, i)); i++)
-        if (entry == ks_child_by_str(self, NULL, "Comment", comment)) {
+    void *found = ks_child_by_str(self, NULL, "Comment", comment), *entry;
+    for (int32_t i = 0; found && (entry = ks_child_at(self, NULL, i)); i++)
+        if (entry == found) {
             properties_fill(value, "StorageValue", entry);
             return i;
         }

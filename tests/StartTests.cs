@@ -22,16 +22,19 @@ public class StartTests
     [Fact]
     public void OpenKompasLaunchesFromTheSetPathAndGetKompasAttachesUntilQuit()
     {
+        Assert.Null(KsApi.GetVisualKompas());
         KsApi.SetKompasPath(Path.Combine(AppContext.BaseDirectory, "missing", "kKompas"));
         Assert.Null(KsApi.OpenKompas());
 
         using var app = Host.Start();
         Assert.Equal(app.GetReference(), KsApi.GetKompas()!.GetReference());
+        Assert.Equal(app.GetReference(), KsApi.GetVisualKompas()!.GetReference());
 
         var documents = app.GetDocuments();
         app.Quit();
         Assert.False(documents.IsAlive);
         Assert.Null(KsApi.GetKompas());
+        Assert.Null(KsApi.GetVisualKompas());
     }
 
     [Fact]

@@ -27,6 +27,9 @@ void *GetKompas(void)
     return app;
 }
 
+/* The stand-in has no separate 2D module: the visible application is the one GetKompas finds. */
+void *GetVisualKompas(void) { return GetKompas(); }
+
 /* The application goes on running after a caller disconnects; only Quit ends it. */
 void DisconnectFromKompas(void *kompasApp) { (void)kompasApp; }
 

@@ -87,7 +87,9 @@ namespace ksapi
         {
             // A new native vector is built from the items' _self handles; the PropertyValue
             // objects keep their own handles.
-            KsApiLink.AttributeValue_SetPropertyList(_self, VectorConversion.ToPropertyValueVector(values));
+            IntPtr vector = VectorConversion.ToPropertyValueVector(values);
+            KsApiLink.AttributeValue_SetPropertyList(_self, vector);
+            KsApiLink.PropertyValueVector_Delete(vector);
         }
 
         public List<PropertyValue> GetPropertyList()

@@ -30,7 +30,7 @@ namespace ksapi
                 string path = visible ? regPath : regPath_2;
                 try
                 {
-                    Microsoft.Win32.RegistryKey? hka = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(path);
+                    using Microsoft.Win32.RegistryKey? hka = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(path);
                     if (hka == null)
                     {
                         return string.Empty;

@@ -27,7 +27,7 @@ namespace ksapi
 
                 try
                 {
-                    RegistryKey? K = Registry.ClassesRoot.OpenSubKey(key);
+                    using RegistryKey? K = Registry.ClassesRoot.OpenSubKey(key);
 
                     if (K is null)
                         return String.Empty;

@@ -28,7 +28,8 @@ namespace ksapi
     {
         static readonly Encoding s_utf16Encoding = Encoding.Unicode;
         static readonly Encoding s_utf32Encoding = Encoding.UTF32;
-        static bool needFree = false;
+        [ThreadStatic]
+        static bool needFree;
 
         public static unsafe void* ConvertToUnmanaged(string? managed)
         {

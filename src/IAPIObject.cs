@@ -35,7 +35,7 @@ namespace ksapi {
         /// query is followed by AddRef and by tracking, which the base constructor skipped while the
         /// pointer was still zero.
         /// </summary>
-        public IAPIObject(IAPIObject obj) : this(IntPtr.Zero, obj._kompasApp) {
+        public IAPIObject(IAPIObject obj) : this(IntPtr.Zero, (obj ?? throw new ArgumentNullException(nameof(obj)))._kompasApp) {
             Globals.Log($"IAPIObject({this.GetType()})::Ctor from IAPIObj");
             if (obj == null)
                 throw new ArgumentNullException(nameof(obj));

@@ -207,9 +207,10 @@ public class IApplication : IDisposable
 
     public void StopCurrentProcess(bool postMessage, IKompasDocument? document)
     {
-        // Passes the document's own native handle through, together with the postMessage flag.
+        // Passes the document's own native handle through, or zero when no document is given,
+        // together with the postMessage flag.
         KsApiLink.IApplication_StopCurrentProcess(GetReference(), postMessage,
-            document._self);
+            document?._self ?? IntPtr.Zero);
     }
 
     public IPropertyManager CreatePropertyManager(bool global)
@@ -219,7 +220,7 @@ public class IApplication : IDisposable
 
     public void SetActiveDocument(IKompasDocument? document)
     {
-        KsApiLink.IApplication_SetActiveDocument(GetReference(), document._self);
+        KsApiLink.IApplication_SetActiveDocument(GetReference(), document?._self ?? IntPtr.Zero);
     }
     
     /// <summary>

@@ -229,6 +229,8 @@ namespace ksapi
             KsApiLink.DoubleVector_Delete(t1_);
             KsApiLink.DoubleVector_Delete(points2_);
             KsApiLink.DoubleVector_Delete(t2_);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), associateVertexes1_);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), associateVertexes2_);
             
             return ret;
         }

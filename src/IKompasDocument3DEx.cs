@@ -69,7 +69,7 @@ namespace ksapi
         {
             var ignoredFacesVector = KsObjectsCollection.ListToRefVector<IModelObject>(ignoredFaces, _kompasApp);
 
-            var faces1 = KsApiLink.IKompasDocument3DEx_CollectFacesChain(_kompasApp.GetReference(), _self, startFace._self, ignoredFacesVector, (int)filterMode, angleLimit);
+            var faces1 = KsApiLink.IKompasDocument3DEx_CollectFacesChain(_kompasApp.GetReference(), _self, startFace == null ? IntPtr.Zero : startFace._self, ignoredFacesVector, (int)filterMode, angleLimit);
 
             var faces1_result = KsObjectsCollection.RefVectorToList<IModelObject>(faces1, _kompasApp);
 
@@ -97,7 +97,7 @@ namespace ksapi
         {
             var ignoredEdgesVector = KsObjectsCollection.ListToRefVector<IModelObject>(ignoredEdges, _kompasApp);
 
-            var edges1 = KsApiLink.IKompasDocument3DEx_CollectEdgesChain(_kompasApp.GetReference(), _self, startEdge._self, ignoredEdgesVector, (int)filterMode, (int)edgesPiece, angleLimit);
+            var edges1 = KsApiLink.IKompasDocument3DEx_CollectEdgesChain(_kompasApp.GetReference(), _self, startEdge == null ? IntPtr.Zero : startEdge._self, ignoredEdgesVector, (int)filterMode, (int)edgesPiece, angleLimit);
 
             var edges1_result = KsObjectsCollection.RefVectorToList<IModelObject>(edges1, _kompasApp);
 

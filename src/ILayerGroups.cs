@@ -54,7 +54,7 @@ public class ILayerGroups : IKompasCollection
 		// The view's handle and the dynamic flag are forwarded unchanged, and the new group is
 		// wrapped the same way as lookup results.
 		return new ILayerGroup(
-			KsApiLink.ILayerGroups_Add(_kompasApp.GetReference(), _self, owner._self, dynamic), _kompasApp);
+			KsApiLink.ILayerGroups_Add(_kompasApp.GetReference(), _self, owner == null ? IntPtr.Zero : owner._self, dynamic), _kompasApp);
 	}
 
 

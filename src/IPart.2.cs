@@ -586,6 +586,7 @@ namespace ksapi
             var retVal = KsApiLink.IPart_CurveIntersection(_kompasApp.GetReference(), _self, curve._self, out ptrfaces, out ptrpoints);
             faces = KsObjectsCollection.RefVectorToList<IFace>(ptrfaces, _kompasApp);
             points = VectorConversion.FromDoubleVector(ptrpoints);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ptrfaces);
             KsApiLink.DoubleVector_Delete(ptrpoints);
             return retVal;
         }

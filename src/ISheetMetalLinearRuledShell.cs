@@ -136,9 +136,9 @@ public class ISheetMetalLinearRuledShell : IAPIObject
 	
 	public bool SetEdgePointParam(int edgeIndex, bool startPoint, double x, double y, double z, double t, IModelObject associateVertex)
 	{
-		// associateVertex._self is read directly, so a non-null IModelObject is required here.
+		// A null associateVertex is sent as a null handle.
 		return KsApiLink.ISheetMetalLinearRuledShell_SetEdgePointParam(
-			_kompasApp.GetReference(), _self, edgeIndex, startPoint, x, y, z, t, associateVertex._self);
+			_kompasApp.GetReference(), _self, edgeIndex, startPoint, x, y, z, t, associateVertex?._self ?? IntPtr.Zero);
 	}
 	
 	public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out float associateVertex)

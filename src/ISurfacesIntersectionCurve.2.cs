@@ -24,6 +24,8 @@ namespace ksapi {
         IntPtr objects2VectorPtr = surface2;
         objects1 = KsObjectsCollection.RefVectorToList<IModelObject>(objects1VectorPtr, _kompasApp);
         objects2 = KsObjectsCollection.RefVectorToList<IModelObject>(objects2VectorPtr, _kompasApp);
+        KsApiLink.ObjectReferenceVector_Delete((nint)_kompasApp.GetReference(), (nint)objects1VectorPtr);
+        KsApiLink.ObjectReferenceVector_Delete((nint)_kompasApp.GetReference(), (nint)objects2VectorPtr);
         return result;
     }
 

@@ -47,7 +47,7 @@ public class IZoneParametersByBorderPoints : IKompasAPIObject
     /// </summary>
     public void SetAssociationObject(bool first, IModelObject? associationObject)
     {
-        KsApiLink.IZoneParametersByBorderPoints_SetAssociationObject(_kompasApp.GetReference(), _self, first, associationObject._self);
+        KsApiLink.IZoneParametersByBorderPoints_SetAssociationObject(_kompasApp.GetReference(), _self, first, associationObject?._self ?? 0);
     }
     /// <summary>
     /// A new IModelObject is always built around the native handle, so despite the nullable return

@@ -147,6 +147,10 @@ namespace ksapi
             KsApiLink.DoubleVector_Delete(t1Ref);
             KsApiLink.DoubleVector_Delete(points2Ref);
             KsApiLink.DoubleVector_Delete(t2Ref);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), segments1Ref);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), associateVertexes1Ref);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), segments2Ref);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), associateVertexes2Ref);
             return result;
         }
         public void SetSectionAlignmentType(ksRuledSurfaceSectionAlignmentTypeEnum alignmentType)

@@ -567,7 +567,7 @@ namespace ksapi
                 IntPtr innerVectorPtr = KsApiLink.Uint8VectorVector_Get(vectorPtr, i);
                 var inner_vector = FromUint8Vector(innerVectorPtr);
                 managedList.Add(inner_vector.ToArray());
-                KsApiLink.Uint8VectorVector_Delete(vectorPtr);
+                KsApiLink.Uint8VectorVector_Delete(innerVectorPtr);
             }
             return managedList;
         }

@@ -20,6 +20,9 @@ public class ConversionTests
         raster.SetResolution(300);
         Assert.True(drawing.SaveAsToRasterFormat(Path.Combine(dir, "plate.png"), raster));
         Assert.True(File.Exists(Path.Combine(dir, "plate.png")));
+        Assert.True(drawing.SaveAsToRasterFormat(Path.Combine(dir, "plate2.png"), raster));
+        Assert.Equal(new[] { File.ReadAllBytes(Path.Combine(dir, "plate.png")), File.ReadAllBytes(Path.Combine(dir, "plate2.png")) },
+            raster.GetResultArrayBytes());
 
         var job = app.GetPrintJob();
         Assert.True(job.AddSheets(file, new List<int> { 1, 2 }, default));

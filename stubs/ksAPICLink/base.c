@@ -130,3 +130,11 @@ void ObjectReferenceVector_Add(void *app, void *vector, void *obj) { (void)app; 
 void *ObjectReferenceVector_Get(void *app, void *vector, uint64_t i) { (void)app; return ks_vec_get(vector, i).p; }
 uint64_t ObjectReferenceVector_Count(void *vector) { return ks_vec_count(vector); }
 void ObjectReferenceVector_Delete(void *app, void *vector) { (void)app; ks_vec_free(vector); }
+
+uint8_t Uint8Vector_Get(void *vector, uint64_t i) { return (uint8_t)ks_vec_get(vector, i).i; }
+uint64_t Uint8Vector_Count(void *vector) { return ks_vec_count(vector); }
+
+/* A vector of byte vectors: each slot holds an inner vector, which the caller deletes on its own. */
+void *Uint8VectorVector_Get(void *vector, uint64_t i) { return ks_vec_get(vector, i).p; }
+uint64_t Uint8VectorVector_Count(void *vector) { return ks_vec_count(vector); }
+void Uint8VectorVector_Delete(void *vector) { ks_vec_free(vector); }

@@ -1,7 +1,8 @@
 /*
  * Stand-in for the CAD application's native C interface (ksAPICLink), not the application:
  * converters and their parameters, raster export and the print job. A raster image is a text file
- * naming the document type and the raster parameters it was drawn with; a print job takes sheets
+ * naming the document type and the raster parameters it was drawn with; the parameters also keep
+ * each image's bytes, handed out as new byte vectors that the caller deletes; a print job takes sheets
  * of document files that exist, and printing it writes those sheets to the output file.
  */
 #include "store.h"
@@ -27,11 +28,29 @@ void IRasterConvertParameters_SetResolution(void *app, void *self, int32_t resol
 bool IKompasDocument_SaveAsToRasterFormat(void *app, void *self, const wchar_t *fileName, void *param)
 {
     (void)app;
+    char image[128];
+    int n = snprintf(image, sizeof image, "raster of document type %lld: format %lld, %lld dpi\n", (long long)ks_get_int(self, "DocumentType"),
+                     (long long)ks_get_int(param, "RasterFormat"), (long long)ks_get_int(param, "Resolution"));
     FILE *f = ks_fopen(fileName, "w");
     if (!f) return false;
-    fprintf(f, "raster of document type %lld: format %lld, %lld dpi\n", (long long)ks_get_int(self, "DocumentType"),
-            (long long)ks_get_int(param, "RasterFormat"), (long long)ks_get_int(param, "Resolution"));
+    fputs(image, f);
+    void *results = ks_get_obj(param, "Results"), *bytes = ks_vec_new();
+    if (!results) ks_set_obj(param, "Results", results = ks_vec_new());
+    for (int i = 0; i < n; i++) ks_vec_add(bytes, (ks_slot){.i = (unsigned char)image[i]});
+    ks_vec_add(results, (ks_slot){.p = bytes});
     return fclose(f) == 0;
+}
+
+void *IRasterConvertParameters_GetResultArrayBytes(void *app, void *self)
+{
+    (void)app;
+    void *results = ks_get_obj(self, "Results"), *copy = ks_vec_new();
+    for (uint64_t i = 0; i < ks_vec_count(results); i++) {
+        void *bytes = ks_vec_get(results, i).p, *inner = ks_vec_new();
+        for (uint64_t j = 0; j < ks_vec_count(bytes); j++) ks_vec_add(inner, ks_vec_get(bytes, j));
+        ks_vec_add(copy, (ks_slot){.p = inner});
+    }
+    return copy;
 }
 
 /* Print job */

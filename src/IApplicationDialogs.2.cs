@@ -382,6 +382,7 @@ namespace ksapi
                 out var kschoseDocuments, out var kschoseDocumentsPaths);
             chosenDocuments = KsObjectsCollection.RefVectorToList<IKompasDocument>(kschoseDocuments, _kompasApp);
             chosenDocumentsPaths = VectorConversion.FromStringVector(kschoseDocumentsPaths);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), kschoseDocuments);
             KsApiLink.StringVector_Delete(kschoseDocumentsPaths);
             return res;
         }

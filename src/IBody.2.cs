@@ -80,6 +80,7 @@ public class IBody : IModelObject
         bool _retVal = KsApiLink.IBody_CurveIntersection(_kompasApp.GetReference(), _self, curve._self, out ref__faces, out ref__points);
         faces = KsObjectsCollection.RefVectorToList<IFace>(ref__faces, _kompasApp);
         points = VectorConversion.FromDoubleVector(ref__points);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ref__faces);
         KsApiLink.DoubleVector_Delete(ref__points);
         return _retVal;
     }
@@ -100,6 +101,10 @@ public class IBody : IModelObject
         intersectionFaces2 = KsObjectsCollection.RefVectorToList<IFace>(ref__intersectionFaces2, _kompasApp);
         connectedFaces1 = KsObjectsCollection.RefVectorToList<IFace>(ref__connectedFaces1, _kompasApp);
         connectedFaces2 = KsObjectsCollection.RefVectorToList<IFace>(ref__connectedFaces2, _kompasApp);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ref__intersectionFaces1);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ref__intersectionFaces2);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ref__connectedFaces1);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ref__connectedFaces2);
         return _retVal;
     }
 }

@@ -95,6 +95,7 @@ public class IBuildingAxis : IDrawingObject
 		nodes = KsObjectsCollection.RefVectorToList<IMarkNode>(reference2, _kompasApp);
         KsApiLink.DoubleVector_Delete(reference);
         KsApiLink.DoubleVector_Delete(reference1);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), reference2);
         return functionReturnValue;
 	}
 

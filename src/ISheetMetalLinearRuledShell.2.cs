@@ -299,6 +299,8 @@ namespace ksapi
 			KsApiLink.DoubleVector_Delete(t1Temp);
 			KsApiLink.DoubleVector_Delete(points2Temp);
 			KsApiLink.DoubleVector_Delete(t2Temp);
+			KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), associateVertices1Temp);
+			KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), associateVertices2Temp);
 			
 			return ksApiResult;
 		}

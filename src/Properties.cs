@@ -351,6 +351,7 @@ namespace ksapi {
     public string GetObjects(int index, out List<IKompasAPIObject> objects) {
       var result = KsApiLink.IUserDataStorage_GetObjects(_kompasApp.GetReference(), _self, index, out var outobjects);
       objects = KsObjectsCollection.RefVectorToList<IKompasAPIObject>(outobjects, _kompasApp);
+      KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), outobjects);
       return result;
     }
 
@@ -367,6 +368,7 @@ namespace ksapi {
     public int GetObjectsByComment(string comment, out List<IKompasAPIObject> objects) {
       var result = KsApiLink.IUserDataStorage_GetObjectsByComment(_kompasApp.GetReference(), _self, comment, out var outobjects);
       objects = KsObjectsCollection.RefVectorToList<IKompasAPIObject>(outobjects, _kompasApp);
+      KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), outobjects);
       return result;
     }
 

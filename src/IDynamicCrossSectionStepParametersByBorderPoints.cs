@@ -46,7 +46,7 @@ public class IDynamicCrossSectionStepParametersByBorderPoints : IKompasAPIObject
     }
     public void SetAssociationObject(bool first, IModelObject? associationObject)
     {
-        KsApiLink.IDynamicCrossSectionStepParametersByBorderPoints_SetAssociationObject(_kompasApp.GetReference(), _self, first, associationObject._self);
+        KsApiLink.IDynamicCrossSectionStepParametersByBorderPoints_SetAssociationObject(_kompasApp.GetReference(), _self, first, associationObject?._self ?? 0);
     }
     /// <summary>
     /// Whatever handle comes back is wrapped in a new IModelObject, so null is never returned here.

@@ -56,7 +56,7 @@ namespace ksapi
 			return new ILayerGroup(KsApiLink.ILayerGroups_Add(
 				_kompasApp.GetReference(),
 				_self,
-				owner._self,
+				owner?._self ?? IntPtr.Zero,
 				dynamic),
 				_kompasApp);
 		}

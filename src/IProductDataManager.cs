@@ -228,5 +228,5 @@ public class IProductDataManager : IAPIObject
     /// To&lt;IProductDataManager&gt;() on the document.
     /// </summary>
     public static implicit operator IProductDataManager(IKompasDocument? param)
-        => param.To<IProductDataManager>();
+        => param?.To<IProductDataManager>()!;
 }

@@ -74,7 +74,7 @@ public class IInsulateManager : IKompasAPIObject
 	
 	public bool AddInsulate(List<IModelObject> objects)
 	{
-		IntPtr objectsPtr = KsObjectsCollection.ListToRefVector(objects, _kompasApp);
+		IntPtr objectsPtr = objects == null ? IntPtr.Zero : KsObjectsCollection.ListToRefVector(objects, _kompasApp);
 		// The result is stored first so that the vector can be freed before returning, in the same
 		// pack, call and delete order as StartInsulateMode.
 		bool res = KsApiLink.IInsulateManager_AddInsulate(_kompasApp.GetReference(), _self, objectsPtr);

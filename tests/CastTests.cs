@@ -1,4 +1,4 @@
-// Job 8, interface casts and wrapper lifetime: To<T> through the IID and wrapper tables, the
+// Interface casts and wrapper lifetime: To<T> through the IID and wrapper tables, the
 // casting constructor, and Dispose releasing a wrapper once.
 using ksapi;
 

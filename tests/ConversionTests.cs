@@ -1,4 +1,4 @@
-// Job 11, conversion, raster export and printing: a saved drawing is exported through the raster
+// Conversion, raster export and printing: a saved drawing is exported through the raster
 // converter's parameters and printed from its file, each writing a real file.
 using ksapi;
 

@@ -1,4 +1,4 @@
-// Job 2, documents: create, save, close and open back, with name, path, type and the active document.
+// Documents: create, save, close and open back, with name, path, type and the active document.
 using ksapi;
 
 namespace ksapi.Tests;

@@ -1,4 +1,4 @@
-// Job 3, 2D drawing: a view with a line segment, a circle, a text and a hatch, saved and opened back.
+// 2D drawing: a view with a line segment, a circle, a text and a hatch, saved and opened back.
 using ksapi;
 
 namespace ksapi.Tests;

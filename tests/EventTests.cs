@@ -1,4 +1,4 @@
-// Job 9, events: handlers added to a 3D document's events are called when it rebuilds, and
+// Events: handlers added to a 3D document's events are called when it rebuilds, and
 // removing an owner's handlers stops their calls.
 using ksapi;
 

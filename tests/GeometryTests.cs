@@ -1,4 +1,4 @@
-// Job 5, geometry and measuring: 2D math curves and distances, a part's mass-inertia material and its collision checks.
+// Geometry and measuring: 2D math curves and distances, a part's mass-inertia material and its collision checks.
 using ksapi;
 
 namespace ksapi.Tests;

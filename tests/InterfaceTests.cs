@@ -1,4 +1,4 @@
-// Job 10, dialogs, property manager and processes: a dialog with no user comes back cancelled, a
+// Dialogs, property manager and processes: a dialog with no user comes back cancelled, a
 // property manager keeps its caption, tabs and controls, and a process pops only what was pushed.
 using ksapi;
 

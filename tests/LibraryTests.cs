@@ -1,4 +1,4 @@
-// Job 12, library manager and licence manager: a procedures library added is found by its name,
+// Library manager and licence manager: a procedures library added is found by its name,
 // and the licence check stays in force: the stand-in's licence server refuses every request.
 using ksapi;
 

@@ -1,4 +1,4 @@
-// Rules under jobs 1 and 2: strings cross to the host as wchar_t (WCharTMarshaller, RefString) and
+// Strings cross to the host as wchar_t (WCharTMarshaller, RefString) and
 // collections come back as vectors of wrappers (KsObjectsCollection).
 using ksapi;
 

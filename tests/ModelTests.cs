@@ -1,4 +1,4 @@
-// Job 4, 3D modelling: a part with a sketch and an extrusion of it, saved and inserted into an assembly with a mate.
+// 3D modelling: a part with a sketch and an extrusion of it, saved and inserted into an assembly with a mate.
 using ksapi;
 
 namespace ksapi.Tests;

@@ -1,4 +1,4 @@
-// Job 7, properties, attributes and user data storages, and the value containers that carry their
+// Properties, attributes and user data storages, and the value containers that carry their
 // values (StorageValue, AttributeValue, PropertyValue): a copy keeps the kind and stays apart.
 using ksapi;
 

@@ -1,4 +1,4 @@
-// Job 6, specification: a document's descriptions with their style, objects and the objects' columns.
+// Specification: a document's descriptions with their style, objects and the objects' columns.
 using ksapi;
 
 namespace ksapi.Tests;

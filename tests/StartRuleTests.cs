@@ -1,4 +1,4 @@
-// Rules under job 1: where a launch looks for the executable (the override, else the install folder)
+// Where a launch looks for the executable (the override, else the install folder)
 // and which wrappers the application tracks.
 using ksapi;
 

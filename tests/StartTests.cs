@@ -1,4 +1,4 @@
-// Job 1, start: launching from the set path, attaching to the running application, and Quit/Dispose
+// Start: launching from the set path, attaching to the running application, and Quit/Dispose
 // releasing the wrappers that the application tracks. The host keeps one store for the process,
 // so the tests run one at a time.
 using ksapi;

@@ -32,7 +32,7 @@ namespace ksapi
             // The application reference is fetched on every call rather than cached, so each
             // native call gets whatever GetReference returns at that moment; the same holds for
             // every method below.
-            KsApiLink.IApplicationEvents_RemoveAllHandlers((nint)_kompasApp.GetReference(), _self, handlerOwner);
+            KsApiLink.IApplicationEvents_RemoveAllHandlers(_kompasApp.GetReference(), _self, handlerOwner);
         }
         /// <summary>
         /// Each Add method passes handlerOwner and eventHandler through as given, neither checking
@@ -40,43 +40,43 @@ namespace ksapi
         /// </summary>
         public void AddBeginCreateHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginCreateHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginCreateHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddCreateDocumentHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddCreateDocumentHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddCreateDocumentHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddBeginOpenDocumentHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginOpenDocumentHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginOpenDocumentHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddOpenDocumentHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddOpenDocumentHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddOpenDocumentHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddBeginOpenFileHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginOpenFileHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginOpenFileHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddBeginDragOpenFilesHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginDragOpenFilesHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginDragOpenFilesHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddBeginRequestFilesHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginRequestFilesHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginRequestFilesHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddChangeActiveDocumentHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddChangeActiveDocumentHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddChangeActiveDocumentHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddApplicationDestroyHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddApplicationDestroyHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddApplicationDestroyHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddBeginCloseAllDocumentHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginCloseAllDocumentHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginCloseAllDocumentHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         /// <summary>
         /// The three key events are registered by separate calls, so a caller wanting all three
@@ -84,39 +84,39 @@ namespace ksapi
         /// </summary>
         public void AddKeyDownHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddKeyDownHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddKeyDownHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddKeyUpHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddKeyUpHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddKeyUpHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddKeyPressedHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddKeyPressedHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddKeyPressedHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddBeginChoiceMaterialHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginChoiceMaterialHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginChoiceMaterialHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddChoiceMaterialHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddChoiceMaterialHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddChoiceMaterialHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddIsNeedConvertToSavePreviousHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddIsNeedConvertToSavePreviousHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddIsNeedConvertToSavePreviousHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddBeginConvertToSavePreviousHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginConvertToSavePreviousHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginConvertToSavePreviousHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddEndConvertToSavePreviousHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddEndConvertToSavePreviousHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddEndConvertToSavePreviousHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         public void AddChangeThemeHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddChangeThemeHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddChangeThemeHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
         /// <summary>
         /// As with the rest, nothing is kept on the managed side, so within this class only
@@ -124,7 +124,7 @@ namespace ksapi
         /// </summary>
         public void AddBeginChoiceMarkingHandler(string handlerOwner, float eventHandler)
         {
-            KsApiLink.IApplicationEvents_AddBeginChoiceMarkingHandler((nint)_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
+            KsApiLink.IApplicationEvents_AddBeginChoiceMarkingHandler(_kompasApp.GetReference(), _self, handlerOwner, eventHandler);
         }
     }
 }

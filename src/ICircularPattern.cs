@@ -32,7 +32,7 @@ namespace ksapi
 
         public void SetBoundaryInstancesStepFactor1(bool stepFactor1)
         {
-            KsApiLink.ICircularPattern_SetBoundaryInstancesStepFactor1(_kompasApp.GetReference(), _self, (bool)stepFactor1);
+            KsApiLink.ICircularPattern_SetBoundaryInstancesStepFactor1(_kompasApp.GetReference(), _self, stepFactor1);
         }
 
         public bool IsBoundaryInstancesStepFactor1()
@@ -42,7 +42,7 @@ namespace ksapi
 
         public void SetCount1(int count1)
         {
-            KsApiLink.ICircularPattern_SetCount1(_kompasApp.GetReference(), _self, (int)count1);
+            KsApiLink.ICircularPattern_SetCount1(_kompasApp.GetReference(), _self, count1);
         }
 
         public int GetCount1()
@@ -62,7 +62,7 @@ namespace ksapi
 
         public void SetBoundaryInstancesStepFactor2(bool stepFactor2)
         {
-            KsApiLink.ICircularPattern_SetBoundaryInstancesStepFactor2(_kompasApp.GetReference(), _self, (bool)stepFactor2);
+            KsApiLink.ICircularPattern_SetBoundaryInstancesStepFactor2(_kompasApp.GetReference(), _self, stepFactor2);
         }
 
         public bool IsBoundaryInstancesStepFactor2()
@@ -72,7 +72,7 @@ namespace ksapi
 
         public void SetCount2(int count2)
         {
-            KsApiLink.ICircularPattern_SetCount2(_kompasApp.GetReference(), _self, (int)count2);
+            KsApiLink.ICircularPattern_SetCount2(_kompasApp.GetReference(), _self, count2);
         }
 
         public int GetCount2()
@@ -82,7 +82,7 @@ namespace ksapi
 
         public void SetSaveInitialOrientation(bool saveInitialOrientation)
         {
-            KsApiLink.ICircularPattern_SetSaveInitialOrientation(_kompasApp.GetReference(), _self, (bool)saveInitialOrientation);
+            KsApiLink.ICircularPattern_SetSaveInitialOrientation(_kompasApp.GetReference(), _self, saveInitialOrientation);
         }
 
         public bool IsSaveInitialOrientation()
@@ -92,7 +92,7 @@ namespace ksapi
 
         public void SetReverseDirection(bool reverseDirection)
         {
-            KsApiLink.ICircularPattern_SetReverseDirection(_kompasApp.GetReference(), _self, (bool)reverseDirection);
+            KsApiLink.ICircularPattern_SetReverseDirection(_kompasApp.GetReference(), _self, reverseDirection);
         }
 
         public bool IsReverseDirection()

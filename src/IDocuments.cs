@@ -23,11 +23,11 @@ namespace ksapi
         /// </summary>
         public IKompasDocument GetItem(int index)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_GetItem((nint)_kompasApp.GetReference(), _self, index), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_GetItem(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
         public IKompasDocument GetItemByFilePath(string filePath)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_GetItemByFilePath((nint)_kompasApp.GetReference(), _self, filePath), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_GetItemByFilePath(_kompasApp.GetReference(), _self, filePath), _kompasApp);
         }
         /// <summary>
         /// The enum goes through as its int value, so any DocumentTypeEnum value, named or not,
@@ -35,19 +35,19 @@ namespace ksapi
         /// </summary>
         public IKompasDocument Add(DocumentTypeEnum documentType, bool visible)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_Add((nint)_kompasApp.GetReference(), _self, (int)documentType, visible), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_Add(_kompasApp.GetReference(), _self, (int)documentType, visible), _kompasApp);
         }
         public IKompasDocument Open(string fileName, bool visible, bool readOnly)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_Open((nint)_kompasApp.GetReference(), _self, fileName, visible, readOnly), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_Open(_kompasApp.GetReference(), _self, fileName, visible, readOnly), _kompasApp);
         }
         public IKompasDocument OpenByLoadCombinationIndex(string fileName, bool visible, bool readOnly, int loadCombinationIndex)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_OpenByLoadCombinationIndex((nint)_kompasApp.GetReference(), _self, fileName, visible, readOnly, loadCombinationIndex), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_OpenByLoadCombinationIndex(_kompasApp.GetReference(), _self, fileName, visible, readOnly, loadCombinationIndex), _kompasApp);
         }
         public IKompasDocument OpenByLoadCombinationName(string fileName, bool visible, bool readOnly, string loadCombinationName)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_OpenByLoadCombinationName((nint)_kompasApp.GetReference(), _self, fileName, visible, readOnly, loadCombinationName), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_OpenByLoadCombinationName(_kompasApp.GetReference(), _self, fileName, visible, readOnly, loadCombinationName), _kompasApp);
         }
         /// <summary>
         /// currentIndex is filled by the native call through the out parameter, not derived from
@@ -55,7 +55,7 @@ namespace ksapi
         /// </summary>
         public List<string> GetLoadCombinations(string fileName, out int currentIndex)
         {
-            var vectorPtr = KsApiLink.IDocuments_GetLoadCombinations((nint)_kompasApp.GetReference(), _self, fileName, out currentIndex);
+            var vectorPtr = KsApiLink.IDocuments_GetLoadCombinations(_kompasApp.GetReference(), _self, fileName, out currentIndex);
             // The copy must come before the delete below, because the pointer refers to native
             // memory that StringVector_Delete releases; swapping the two lines would read freed
             // memory.
@@ -65,23 +65,23 @@ namespace ksapi
         }
         public IKompasDocument AddWithDefaultSettings(DocumentTypeEnum documentType, bool visible)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_AddWithDefaultSettings((nint)_kompasApp.GetReference(), _self, (int)documentType, visible), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_AddWithDefaultSettings(_kompasApp.GetReference(), _self, (int)documentType, visible), _kompasApp);
         }
         public void SetDocumentSynchronize(bool synchronize)
         {
-            KsApiLink.IDocuments_SetDocumentSynchronize((nint)_kompasApp.GetReference(), _self, synchronize);
+            KsApiLink.IDocuments_SetDocumentSynchronize(_kompasApp.GetReference(), _self, synchronize);
         }
         public bool IsDocumentSynchronize()
         {
-            return KsApiLink.IDocuments_IsDocumentSynchronize((nint)_kompasApp.GetReference(), _self);
+            return KsApiLink.IDocuments_IsDocumentSynchronize(_kompasApp.GetReference(), _self);
         }
         public bool IsRecoverMode()
         {
-            return KsApiLink.IDocuments_IsRecoverMode((nint)_kompasApp.GetReference(), _self);
+            return KsApiLink.IDocuments_IsRecoverMode(_kompasApp.GetReference(), _self);
         }
         public void SetRecoverMode(bool recoveryMode)
         {
-            KsApiLink.IDocuments_SetRecoverMode((nint)_kompasApp.GetReference(), _self, recoveryMode);
+            KsApiLink.IDocuments_SetRecoverMode(_kompasApp.GetReference(), _self, recoveryMode);
         }
         /// <summary>
         /// The native int is cast straight to ksRecoverErrorEnum, so a value the enum does not name
@@ -89,18 +89,18 @@ namespace ksapi
         /// </summary>
         public ksRecoverErrorEnum GetRecoverError()
         {
-            return (ksRecoverErrorEnum)KsApiLink.IDocuments_GetRecoverError((nint)_kompasApp.GetReference(), _self);
+            return (ksRecoverErrorEnum)KsApiLink.IDocuments_GetRecoverError(_kompasApp.GetReference(), _self);
         }
         public void ClearRecoverError()
         {
-            KsApiLink.IDocuments_ClearRecoverError((nint)_kompasApp.GetReference(), _self);
+            KsApiLink.IDocuments_ClearRecoverError(_kompasApp.GetReference(), _self);
         }
         public unsafe DocumentTypeEnum GetDocumentTypeByName(string fileName, out int errorId, ref string specialization)
         {
             // RefString carries the caller's specialization into the native call and is disposed
             // when the method returns, after its text has been copied out below.
             using var refString = new RefString(specialization);
-            var result = KsApiLink.IDocuments_GetDocumentTypeByName((nint)_kompasApp.GetReference(), _self, fileName, 
+            var result = KsApiLink.IDocuments_GetDocumentTypeByName(_kompasApp.GetReference(), _self, fileName, 
                 out errorId, ref refString.Get());
 
             // If the buffer pointer is left at zero, specialization keeps the value the caller
@@ -114,11 +114,11 @@ namespace ksapi
         }
         public ILoadCombinationsParam GetLoadCombinationsParam(string fileName)
         {
-            return new ILoadCombinationsParam(KsApiLink.IDocuments_GetLoadCombinationsParam((nint)_kompasApp.GetReference(), _self, fileName), _kompasApp);
+            return new ILoadCombinationsParam(KsApiLink.IDocuments_GetLoadCombinationsParam(_kompasApp.GetReference(), _self, fileName), _kompasApp);
         }
         public IOpenDocumentParam GetOpenDocumentParam()
         {
-            return new IOpenDocumentParam(KsApiLink.IDocuments_GetOpenDocumentParam((nint)_kompasApp.GetReference(), _self), _kompasApp);
+            return new IOpenDocumentParam(KsApiLink.IDocuments_GetOpenDocumentParam(_kompasApp.GetReference(), _self), _kompasApp);
         }
         /// <summary>
         /// Only openParam's handle is passed, so a null openParam throws NullReferenceException
@@ -126,7 +126,7 @@ namespace ksapi
         /// </summary>
         public IKompasDocument OpenDocument(string fileName, IOpenDocumentParam openParam)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_OpenDocument((nint)_kompasApp.GetReference(), _self, fileName, openParam._self), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_OpenDocument(_kompasApp.GetReference(), _self, fileName, openParam._self), _kompasApp);
         }
         /// <summary>
         /// markingType goes through as an int, and the list is built and freed the same way as in
@@ -134,7 +134,7 @@ namespace ksapi
         /// </summary>
         public List<string> GetEmbodimentsTree(string fileName, ksVariantMarkingTypeEnum markingType, bool addSystemDelimer, bool addSpaces, out int currentEmbodiment)
         {
-            var vectorPtr = KsApiLink.IDocuments_GetEmbodimentsTree((nint)_kompasApp.GetReference(), _self, fileName, (int)markingType, addSystemDelimer, addSpaces, out currentEmbodiment);
+            var vectorPtr = KsApiLink.IDocuments_GetEmbodimentsTree(_kompasApp.GetReference(), _self, fileName, (int)markingType, addSystemDelimer, addSpaces, out currentEmbodiment);
             var result = VectorConversion.FromStringVector(vectorPtr);
             KsApiLink.StringVector_Delete(vectorPtr);
             return result;
@@ -143,26 +143,26 @@ namespace ksapi
         {
             // This vector holds ints, so it is read with FromInt32Vector and freed with
             // Int32Vector_Delete to match its native type.
-            var vectorPtr = KsApiLink.IDocuments_GetRecoverModeErrorList((nint)_kompasApp.GetReference(), _self);
+            var vectorPtr = KsApiLink.IDocuments_GetRecoverModeErrorList(_kompasApp.GetReference(), _self);
             var result = VectorConversion.FromInt32Vector(vectorPtr);
             KsApiLink.Int32Vector_Delete(vectorPtr);
             return result;
         }
         public IKompasDocument AddCustomDocument(string typeName, bool visible)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_AddCustomDocument((nint)_kompasApp.GetReference(), _self, typeName, visible), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_AddCustomDocument(_kompasApp.GetReference(), _self, typeName, visible), _kompasApp);
         }
         public IKompasDocument AddNewDocumentFromTemplate(string templateFileName, bool visible)
         {
-            return new IKompasDocument(KsApiLink.IDocuments_AddNewDocumentFromTemplate((nint)_kompasApp.GetReference(), _self, templateFileName, visible), _kompasApp);
+            return new IKompasDocument(KsApiLink.IDocuments_AddNewDocumentFromTemplate(_kompasApp.GetReference(), _self, templateFileName, visible), _kompasApp);
         }
         public bool IsLockTemplatesSettings()
         {
-            return KsApiLink.IDocuments_IsLockTemplatesSettings((nint)_kompasApp.GetReference(), _self);
+            return KsApiLink.IDocuments_IsLockTemplatesSettings(_kompasApp.GetReference(), _self);
         }
         public void SetLockTemplatesSettings(bool lock_)
         {
-            KsApiLink.IDocuments_SetLockTemplatesSettings((nint)_kompasApp.GetReference(), _self, lock_);
+            KsApiLink.IDocuments_SetLockTemplatesSettings(_kompasApp.GetReference(), _self, lock_);
         }
     }
 }

@@ -12,11 +12,11 @@ namespace ksapi
 
         public string ConvertLangString(string str)
         {
-            return KsApiLink.IKompasDictionary_ConvertLangString((nint)_kompasApp.GetReference(), _self, str);
+            return KsApiLink.IKompasDictionary_ConvertLangString(_kompasApp.GetReference(), _self, str);
         }
         public string LoadAndConvertLangString(float module, int resourceId)
         {
-            return KsApiLink.IKompasDictionary_LoadAndConvertLangString((nint)_kompasApp.GetReference(), _self, module, resourceId);
+            return KsApiLink.IKompasDictionary_LoadAndConvertLangString(_kompasApp.GetReference(), _self, module, resourceId);
         }
         /// <summary>
         /// Only the menu's native handle is passed, so a null menu throws NullReferenceException
@@ -24,7 +24,7 @@ namespace ksapi
         /// </summary>
         public void ConvertLangMenu(IMenu menu)
         {
-            KsApiLink.IKompasDictionary_ConvertLangMenu((nint)_kompasApp.GetReference(), _self, menu._self);
+            KsApiLink.IKompasDictionary_ConvertLangMenu(_kompasApp.GetReference(), _self, menu._self);
         }
     }
 }

@@ -96,7 +96,7 @@ namespace ksapi
 	public List<IKompasAPIObject> GetGeometry()
 	{
 	  IntPtr iObjectRefVector = KsApiLink.ISpecificationBaseObject_GetGeometry(_kompasApp.GetReference(), _self);
-	  List<IKompasAPIObject> res = (List<IKompasAPIObject>)KsObjectsCollection.RefVectorToList<IKompasAPIObject>(iObjectRefVector, _kompasApp);
+	  List<IKompasAPIObject> res = KsObjectsCollection.RefVectorToList<IKompasAPIObject>(iObjectRefVector, _kompasApp);
 	  KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), iObjectRefVector);
 	  return res;
 	}

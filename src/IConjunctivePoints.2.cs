@@ -16,17 +16,17 @@ namespace ksapi {
 
     public IConjunctivePoint GetConjunctivePoint(int index)
     {
-        return new IConjunctivePoint((nint)KsApiLink.IConjunctivePoints_GetConjunctivePoint((nint)_kompasApp.GetReference(), (nint)_self, index), _kompasApp);
+        return new IConjunctivePoint(KsApiLink.IConjunctivePoints_GetConjunctivePoint(_kompasApp.GetReference(), _self, index), _kompasApp);
     }
 
     public IConjunctivePoint GetConjunctivePointByName(string name)
     {
-        return new IConjunctivePoint((nint)KsApiLink.IConjunctivePoints_GetConjunctivePointByName((nint)_kompasApp.GetReference(), (nint)_self, name), _kompasApp);
+        return new IConjunctivePoint(KsApiLink.IConjunctivePoints_GetConjunctivePointByName(_kompasApp.GetReference(), _self, name), _kompasApp);
     }
 
     public IConjunctivePoint Add()
     {
-        return new IConjunctivePoint((nint)KsApiLink.IConjunctivePoints_Add((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new IConjunctivePoint(KsApiLink.IConjunctivePoints_Add(_kompasApp.GetReference(), _self), _kompasApp);
     }
   }
 }

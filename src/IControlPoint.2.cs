@@ -16,12 +16,12 @@ namespace ksapi {
 
     public void SetShowName(bool showName)
     {
-        KsApiLink.IControlPoint_SetShowName((nint)_kompasApp.GetReference(), (nint)_self, showName);
+        KsApiLink.IControlPoint_SetShowName(_kompasApp.GetReference(), _self, showName);
     }
 
     public bool IsShowName()
     {
-        return KsApiLink.IControlPoint_IsShowName((nint)_kompasApp.GetReference(), (nint)_self);
+        return KsApiLink.IControlPoint_IsShowName(_kompasApp.GetReference(), _self);
     }
   }
 }

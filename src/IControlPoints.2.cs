@@ -16,17 +16,17 @@ namespace ksapi {
 
     public IControlPoint GetControlPoint(int index)
     {
-        return new IControlPoint((nint)KsApiLink.IControlPoints_GetControlPoint((nint)_kompasApp.GetReference(), (nint)_self, index), _kompasApp);
+        return new IControlPoint(KsApiLink.IControlPoints_GetControlPoint(_kompasApp.GetReference(), _self, index), _kompasApp);
     }
 
     public IControlPoint GetControlPointByName(string name)
     {
-        return new IControlPoint((nint)KsApiLink.IControlPoints_GetControlPointByName((nint)_kompasApp.GetReference(), (nint)_self, name), _kompasApp);
+        return new IControlPoint(KsApiLink.IControlPoints_GetControlPointByName(_kompasApp.GetReference(), _self, name), _kompasApp);
     }
 
     public IControlPoint Add()
     {
-        return new IControlPoint((nint)KsApiLink.IControlPoints_Add((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new IControlPoint(KsApiLink.IControlPoints_Add(_kompasApp.GetReference(), _self), _kompasApp);
     }
   }
 }

@@ -16,17 +16,17 @@ namespace ksapi {
 
     public IEquidistant3D GetEquidistant3D(int index)
     {
-        return new IEquidistant3D((nint)KsApiLink.IEquidistants3D_GetEquidistant3D((nint)_kompasApp.GetReference(), (nint)_self, index), _kompasApp);
+        return new IEquidistant3D(KsApiLink.IEquidistants3D_GetEquidistant3D(_kompasApp.GetReference(), _self, index), _kompasApp);
     }
 
     public IEquidistant3D GetEquidistant3DByName(string name)
     {
-        return new IEquidistant3D((nint)KsApiLink.IEquidistants3D_GetEquidistant3DByName((nint)_kompasApp.GetReference(), (nint)_self, name), _kompasApp);
+        return new IEquidistant3D(KsApiLink.IEquidistants3D_GetEquidistant3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
     }
 
     public IEquidistant3D Add()
     {
-        return new IEquidistant3D((nint)KsApiLink.IEquidistants3D_Add((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new IEquidistant3D(KsApiLink.IEquidistants3D_Add(_kompasApp.GetReference(), _self), _kompasApp);
     }
   }
 }

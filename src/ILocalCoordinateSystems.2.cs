@@ -16,27 +16,27 @@ namespace ksapi {
 
     public ILocalCoordinateSystem GetLocalCoordinateSystem(int index)
     {
-        return new ILocalCoordinateSystem((nint)KsApiLink.ILocalCoordinateSystems_GetLocalCoordinateSystem((nint)_kompasApp.GetReference(), (nint)_self, index), _kompasApp);
+        return new ILocalCoordinateSystem(KsApiLink.ILocalCoordinateSystems_GetLocalCoordinateSystem(_kompasApp.GetReference(), _self, index), _kompasApp);
     }
 
     public ILocalCoordinateSystem GetLocalCoordinateSystemByName(string name)
     {
-        return new ILocalCoordinateSystem((nint)KsApiLink.ILocalCoordinateSystems_GetLocalCoordinateSystemByName((nint)_kompasApp.GetReference(), (nint)_self, name), _kompasApp);
+        return new ILocalCoordinateSystem(KsApiLink.ILocalCoordinateSystems_GetLocalCoordinateSystemByName(_kompasApp.GetReference(), _self, name), _kompasApp);
     }
 
     public ILocalCoordinateSystem Add()
     {
-        return new ILocalCoordinateSystem((nint)KsApiLink.ILocalCoordinateSystems_Add((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new ILocalCoordinateSystem(KsApiLink.ILocalCoordinateSystems_Add(_kompasApp.GetReference(), _self), _kompasApp);
     }
 
     public IModelObject GetCurrent()
     {
-        return new IModelObject((nint)KsApiLink.ILocalCoordinateSystems_GetCurrent((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new IModelObject(KsApiLink.ILocalCoordinateSystems_GetCurrent(_kompasApp.GetReference(), _self), _kompasApp);
     }
 
     public bool SetCurrent(ILocalCoordinateSystem object_)
     {
-        return KsApiLink.ILocalCoordinateSystems_SetCurrent((nint)_kompasApp.GetReference(), (nint)_self, (nint)object_._self);
+        return KsApiLink.ILocalCoordinateSystems_SetCurrent(_kompasApp.GetReference(), _self, object_._self);
     }
   }
 }

@@ -16,17 +16,17 @@ namespace ksapi {
 
     public IPolyLine GetPolyLine(int index)
     {
-        return new IPolyLine((nint)KsApiLink.IPolyLines_GetPolyLine((nint)_kompasApp.GetReference(), (nint)_self, index), _kompasApp);
+        return new IPolyLine(KsApiLink.IPolyLines_GetPolyLine(_kompasApp.GetReference(), _self, index), _kompasApp);
     }
 
     public IPolyLine GetPolyLineByName(string name)
     {
-        return new IPolyLine((nint)KsApiLink.IPolyLines_GetPolyLineByName((nint)_kompasApp.GetReference(), (nint)_self, name), _kompasApp);
+        return new IPolyLine(KsApiLink.IPolyLines_GetPolyLineByName(_kompasApp.GetReference(), _self, name), _kompasApp);
     }
 
     public IPolyLine Add()
     {
-        return new IPolyLine((nint)KsApiLink.IPolyLines_Add((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new IPolyLine(KsApiLink.IPolyLines_Add(_kompasApp.GetReference(), _self), _kompasApp);
     }
   }
 }

@@ -16,17 +16,17 @@ namespace ksapi {
 
     public ISurfacesIntersectionCurve GetSurfacesIntersectionCurve(int index)
     {
-        return new ISurfacesIntersectionCurve((nint)KsApiLink.ISurfacesIntersectionCurves_GetSurfacesIntersectionCurve((nint)_kompasApp.GetReference(), (nint)_self, index), _kompasApp);
+        return new ISurfacesIntersectionCurve(KsApiLink.ISurfacesIntersectionCurves_GetSurfacesIntersectionCurve(_kompasApp.GetReference(), _self, index), _kompasApp);
     }
 
     public ISurfacesIntersectionCurve GetSurfacesIntersectionCurveByName(string name)
     {
-        return new ISurfacesIntersectionCurve((nint)KsApiLink.ISurfacesIntersectionCurves_GetSurfacesIntersectionCurveByName((nint)_kompasApp.GetReference(), (nint)_self, name), _kompasApp);
+        return new ISurfacesIntersectionCurve(KsApiLink.ISurfacesIntersectionCurves_GetSurfacesIntersectionCurveByName(_kompasApp.GetReference(), _self, name), _kompasApp);
     }
 
     public ISurfacesIntersectionCurve Add()
     {
-        return new ISurfacesIntersectionCurve((nint)KsApiLink.ISurfacesIntersectionCurves_Add((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new ISurfacesIntersectionCurve(KsApiLink.ISurfacesIntersectionCurves_Add(_kompasApp.GetReference(), _self), _kompasApp);
     }
   }
 }

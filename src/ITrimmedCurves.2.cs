@@ -16,17 +16,17 @@ namespace ksapi {
 
     public ITrimmedCurve GetTrimmedCurve(int index)
     {
-        return new ITrimmedCurve((nint)KsApiLink.ITrimmedCurves_GetTrimmedCurve((nint)_kompasApp.GetReference(), (nint)_self, index), _kompasApp);
+        return new ITrimmedCurve(KsApiLink.ITrimmedCurves_GetTrimmedCurve(_kompasApp.GetReference(), _self, index), _kompasApp);
     }
 
     public ITrimmedCurve GetTrimmedCurveByName(string name)
     {
-        return new ITrimmedCurve((nint)KsApiLink.ITrimmedCurves_GetTrimmedCurveByName((nint)_kompasApp.GetReference(), (nint)_self, name), _kompasApp);
+        return new ITrimmedCurve(KsApiLink.ITrimmedCurves_GetTrimmedCurveByName(_kompasApp.GetReference(), _self, name), _kompasApp);
     }
 
     public ITrimmedCurve Add()
     {
-        return new ITrimmedCurve((nint)KsApiLink.ITrimmedCurves_Add((nint)_kompasApp.GetReference(), (nint)_self), _kompasApp);
+        return new ITrimmedCurve(KsApiLink.ITrimmedCurves_Add(_kompasApp.GetReference(), _self), _kompasApp);
     }
   }
 }

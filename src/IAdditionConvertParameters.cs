@@ -21,8 +21,7 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     /// </summary>
     public ksKOMPASConverterEnum GetFormat()
     {
-        ksKOMPASConverterEnum format = (ksKOMPASConverterEnum)KsApiLink.IAdditionConvertParameters_GetFormat(_kompasApp.GetReference(), _self);
-        return format;
+        return (ksKOMPASConverterEnum)KsApiLink.IAdditionConvertParameters_GetFormat(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The binary flag and the topology flag are separate bools, each set independently of the
@@ -34,18 +33,15 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public bool IsFormatBinary()
     {
-        bool isFormatBinary =  KsApiLink.IAdditionConvertParameters_IsFormatBinary(_kompasApp.GetReference(), _self);
-        return isFormatBinary;
+        return KsApiLink.IAdditionConvertParameters_IsFormatBinary(_kompasApp.GetReference(), _self);
     }
     public bool IsTopologyIncluded()
     {
-        bool isTopology = KsApiLink.IAdditionConvertParameters_IsTopologyIncluded(_kompasApp.GetReference(), _self);
-        return isTopology;
+        return KsApiLink.IAdditionConvertParameters_IsTopologyIncluded(_kompasApp.GetReference(), _self);
     }
     public ksTextExportFormEnum GetTextExportForm()
     {
-        ksTextExportFormEnum textExportForm = (ksTextExportFormEnum)KsApiLink.IAdditionConvertParameters_GetTextExportForm(_kompasApp.GetReference(), _self);
-        return textExportForm;
+        return (ksTextExportFormEnum)KsApiLink.IAdditionConvertParameters_GetTextExportForm(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The step type, step, angle and length are set independently; this wrapper does not tie them
@@ -57,23 +53,19 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public ksStepTypeEnum GetStepType()
     {
-        ksStepTypeEnum stepType = (ksStepTypeEnum)KsApiLink.IAdditionConvertParameters_GetStepType(_kompasApp.GetReference(), _self);
-        return stepType;
+        return (ksStepTypeEnum)KsApiLink.IAdditionConvertParameters_GetStepType(_kompasApp.GetReference(), _self);
     }
     public double GetStep()
     {
-        double step = KsApiLink.IAdditionConvertParameters_GetStep(_kompasApp.GetReference(), _self);
-        return step;
+        return KsApiLink.IAdditionConvertParameters_GetStep(_kompasApp.GetReference(), _self);
     }
     public double GetAngle()
     {
-        double angle = KsApiLink.IAdditionConvertParameters_GetAngle(_kompasApp.GetReference(), _self);
-        return angle;
+        return KsApiLink.IAdditionConvertParameters_GetAngle(_kompasApp.GetReference(), _self);
     }
     public double GetLength()
     {
-        double length = KsApiLink.IAdditionConvertParameters_GetLength(_kompasApp.GetReference(), _self);
-        return length;
+        return KsApiLink.IAdditionConvertParameters_GetLength(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The cell count is an int forwarded without a lower or upper bound check here.
@@ -84,8 +76,7 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public int GetMaxTesselationCellCount()
     {
-        int maxTesselationCellCount = KsApiLink.IAdditionConvertParameters_GetMaxTesselationCellCount(_kompasApp.GetReference(), _self);
-        return maxTesselationCellCount;
+        return KsApiLink.IAdditionConvertParameters_GetMaxTesselationCellCount(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Units travel as int and are cast back, so an undefined native value reaches callers as an
@@ -97,13 +88,11 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public ksLengthUnitsEnum GetLengthUnits()
     {
-        ksLengthUnitsEnum lengthUnits = (ksLengthUnitsEnum)KsApiLink.IAdditionConvertParameters_GetLengthUnits(_kompasApp.GetReference(), _self);
-        return lengthUnits;
+        return (ksLengthUnitsEnum)KsApiLink.IAdditionConvertParameters_GetLengthUnits(_kompasApp.GetReference(), _self);
     }
     public bool IsStitchSurfaces()
     {
-        bool isStitchSurfaces = KsApiLink.IAdditionConvertParameters_IsStitchSurfaces(_kompasApp.GetReference(), _self);
-        return isStitchSurfaces;
+        return KsApiLink.IAdditionConvertParameters_IsStitchSurfaces(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Precision is forwarded even while stitching is off, because the two are separate native
@@ -115,13 +104,11 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public double GetStitchPrecision()
     {
-        double stitchPrecision = KsApiLink.IAdditionConvertParameters_GetStitchPrecision(_kompasApp.GetReference(), _self);
-        return stitchPrecision;
+        return KsApiLink.IAdditionConvertParameters_GetStitchPrecision(_kompasApp.GetReference(), _self);
     }
     public bool IsNeedCreateComponentsFiles()
     {
-        bool isNeedCreateComponents = KsApiLink.IAdditionConvertParameters_IsNeedCreateComponentsFiles(_kompasApp.GetReference(), _self);
-        return isNeedCreateComponents;
+        return KsApiLink.IAdditionConvertParameters_IsNeedCreateComponentsFiles(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Creating component files and saving the result document are two separate flags, each set by
@@ -133,8 +120,7 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public bool IsSaveResultDocument()
     {
-        bool isSaveResultDocument = KsApiLink.IAdditionConvertParameters_IsSaveResultDocument(_kompasApp.GetReference(), _self);
-        return isSaveResultDocument;
+        return KsApiLink.IAdditionConvertParameters_IsSaveResultDocument(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The three setters SetDefaultConfiguration, SetConfigurationIndex and SetConfigurationName
@@ -153,18 +139,15 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public string GetAuthor()
     {
-        string author = KsApiLink.IAdditionConvertParameters_GetAuthor(_kompasApp.GetReference(), _self);
-        return author;
+        return KsApiLink.IAdditionConvertParameters_GetAuthor(_kompasApp.GetReference(), _self);
     }
     public string GetOrganization()
     {
-        string organization = KsApiLink.IAdditionConvertParameters_GetOrganization(_kompasApp.GetReference(), _self);
-        return organization;
+        return KsApiLink.IAdditionConvertParameters_GetOrganization(_kompasApp.GetReference(), _self);
     }
     public string GetComment()
     {
-        string comment = KsApiLink.IAdditionConvertParameters_GetComment(_kompasApp.GetReference(), _self);
-        return comment;
+        return KsApiLink.IAdditionConvertParameters_GetComment(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The password is stored on the native object and read back from it as a plain string; this
@@ -176,8 +159,7 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public string GetPassword()
     {
-        string password = KsApiLink.IAdditionConvertParameters_GetPassword(_kompasApp.GetReference(), _self);
-        return password;
+        return KsApiLink.IAdditionConvertParameters_GetPassword(_kompasApp.GetReference(), _self);
     }
     
     /// <summary>
@@ -189,8 +171,7 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public bool GetObjectsOptions(ksD3ConverterOptionsEnum option)
     {
-        bool options = KsApiLink.IAdditionConvertParameters_GetObjectsOptions(_kompasApp.GetReference(), _self, (int)option);
-        return options;
+        return KsApiLink.IAdditionConvertParameters_GetObjectsOptions(_kompasApp.GetReference(), _self, (int)option);
     }
     /// <summary>
     /// Returns a new IPlacement3D wrapper around the native handle on every call, bound to the same
@@ -198,13 +179,11 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     /// </summary>
     public IPlacement3D GetPlacement()
     {
-        IPlacement3D placement = new IPlacement3D(KsApiLink.IAdditionConvertParameters_GetPlacement(_kompasApp.GetReference(), _self), _kompasApp);
-        return placement;
+        return new IPlacement3D(KsApiLink.IAdditionConvertParameters_GetPlacement(_kompasApp.GetReference(), _self), _kompasApp);
     }
     public string GetConfigurationFileName()
     {
-        string fileName = KsApiLink.IAdditionConvertParameters_GetConfigurationFileName(_kompasApp.GetReference(), _self);
-        return fileName;
+        return KsApiLink.IAdditionConvertParameters_GetConfigurationFileName(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Save and Load take the file name as given and return the native success flag unchanged; the
@@ -212,18 +191,15 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     /// </summary>
     public bool SaveConfigurationFile(string fileName)
     {
-        bool isSave = KsApiLink.IAdditionConvertParameters_SaveConfigurationFile(_kompasApp.GetReference(), _self, fileName);
-        return isSave;
+        return KsApiLink.IAdditionConvertParameters_SaveConfigurationFile(_kompasApp.GetReference(), _self, fileName);
     }
     public bool LoadConfigurationFile(string fileName)
     {
-        bool isLoad = KsApiLink.IAdditionConvertParameters_LoadConfigurationFile(_kompasApp.GetReference(), _self, fileName);
-        return isLoad;
+        return KsApiLink.IAdditionConvertParameters_LoadConfigurationFile(_kompasApp.GetReference(), _self, fileName);
     }
     public bool Clear()
     {
-        bool isClear = KsApiLink.IAdditionConvertParameters_Clear(_kompasApp.GetReference(), _self);
-        return isClear;
+        return KsApiLink.IAdditionConvertParameters_Clear(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Creates an empty native string vector for the native call to fill, converts its contents
@@ -272,8 +248,7 @@ public partial class IAdditionConvertParameters : IKompasAPIObject
     }
     public bool IsImportPartsAttributes()
     {
-        bool isImportPartsAttributes = KsApiLink.IAdditionConvertParameters_IsImportPartsAttributes(_kompasApp.GetReference(), _self);
-        return isImportPartsAttributes;
+        return KsApiLink.IAdditionConvertParameters_IsImportPartsAttributes(_kompasApp.GetReference(), _self);
     }
 
 }

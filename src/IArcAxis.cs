@@ -18,28 +18,22 @@ public partial class IArcAxis : IBuildingAxis
     /// </summary>
     public void SetXc(double xc) { KsApiLink.IArcAxis_SetXc(_kompasApp.GetReference(), _self, xc); }
     public double GetXc() {
-        double xc = KsApiLink.IArcAxis_GetXc(_kompasApp.GetReference(), _self);
-        return xc;
+        return KsApiLink.IArcAxis_GetXc(_kompasApp.GetReference(), _self);
     }
     public double GetYc() {
-        double yc = KsApiLink.IArcAxis_GetYc(_kompasApp.GetReference(), _self);
-        return yc;
+        return KsApiLink.IArcAxis_GetYc(_kompasApp.GetReference(), _self);
     }
     public double GetX1() { 
-        double x1 = KsApiLink.IArcAxis_GetX1(_kompasApp.GetReference(), _self); 
-        return x1;
+        return KsApiLink.IArcAxis_GetX1(_kompasApp.GetReference(), _self);
     }
     public double GetY1() {
-        double y1 = KsApiLink.IArcAxis_GetY1(_kompasApp.GetReference(), _self);
-        return y1;
+        return KsApiLink.IArcAxis_GetY1(_kompasApp.GetReference(), _self);
     }
     public double GetX2() {
-        double x2 = KsApiLink.IArcAxis_GetX2(_kompasApp.GetReference(), _self);
-        return x2;
+        return KsApiLink.IArcAxis_GetX2(_kompasApp.GetReference(), _self);
     }
     public double GetY2() {
-        double y2 = KsApiLink.IArcAxis_GetY2(_kompasApp.GetReference(), _self);
-        return y2;
+        return KsApiLink.IArcAxis_GetY2(_kompasApp.GetReference(), _self);
     }
 
     /// <summary>
@@ -47,20 +41,17 @@ public partial class IArcAxis : IBuildingAxis
     /// </summary>
     public void SetAngle1(double angle1) { KsApiLink.IArcAxis_SetAngle1(_kompasApp.GetReference(), _self, angle1);}
     public double GetAngle1() {
-        double angle1 = KsApiLink.IArcAxis_GetAngle1(_kompasApp.GetReference(), _self);
-        return angle1;
+        return KsApiLink.IArcAxis_GetAngle1(_kompasApp.GetReference(), _self);
     }
     public double GetAngle2() {
-        double angle2 = KsApiLink.IArcAxis_GetAngle2(_kompasApp.GetReference(), _self);
-        return angle2;
+        return KsApiLink.IArcAxis_GetAngle2(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The radius is forwarded unchanged; no check against zero or negative values happens here.
     /// </summary>
     public void SetRadius(double radius) { KsApiLink.IArcAxis_SetRadius(_kompasApp.GetReference(), _self, radius); }
     public double GetRadius() { 
-        double radius = KsApiLink.IArcAxis_GetRadius(_kompasApp.GetReference(), _self);
-        return radius;
+        return KsApiLink.IArcAxis_GetRadius(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Direction is forwarded unchanged as a bool; the wrapper does not derive it from the angles
@@ -68,8 +59,7 @@ public partial class IArcAxis : IBuildingAxis
     /// </summary>
     public void SetDirection(bool direction) { KsApiLink.IArcAxis_SetDirection(_kompasApp.GetReference(), _self, direction); }
     public bool GetDirection() {
-        bool direction = KsApiLink.IArcAxis_GetDirection(_kompasApp.GetReference(), _self);
-        return direction;
+        return KsApiLink.IArcAxis_GetDirection(_kompasApp.GetReference(), _self);
     }
 
     /// <summary>
@@ -78,8 +68,7 @@ public partial class IArcAxis : IBuildingAxis
     /// </summary>
     public IAxisJut GetJut(bool first)
     { 
-        IAxisJut jut = new IAxisJut(KsApiLink.IArcAxis_GetJut(_kompasApp.GetReference(), _self, first), _kompasApp);
-        return jut;
+        return new IAxisJut(KsApiLink.IArcAxis_GetJut(_kompasApp.GetReference(), _self, first), _kompasApp);
     }
     /// <summary>
     /// Like GetJut, this builds a new IMarkNodes wrapper on every call around the handle the native
@@ -87,8 +76,7 @@ public partial class IArcAxis : IBuildingAxis
     /// </summary>
     public IMarkNodes GetMarkNodes()
     { 
-        IMarkNodes markNodes = new IMarkNodes(KsApiLink.IArcAxis_GetMarkNodes(_kompasApp.GetReference(), _self), _kompasApp);
-        return markNodes;
+        return new IMarkNodes(KsApiLink.IArcAxis_GetMarkNodes(_kompasApp.GetReference(), _self), _kompasApp);
     }
 
     /// <summary>
@@ -98,12 +86,10 @@ public partial class IArcAxis : IBuildingAxis
     public void SetX3(double x3) { KsApiLink.IArcAxis_SetX3(_kompasApp.GetReference(), _self, x3); }
     public double GetX3()
     {
-        double x3 = KsApiLink.IArcAxis_GetX3(_kompasApp.GetReference(), _self);
-        return x3;
+        return KsApiLink.IArcAxis_GetX3(_kompasApp.GetReference(), _self);
     }
     public double GetY3()
     { 
-        double y3 = KsApiLink.IArcAxis_GetY3(_kompasApp.GetReference(), _self);
-        return y3;
+        return KsApiLink.IArcAxis_GetY3(_kompasApp.GetReference(), _self);
     }
 }

@@ -16,8 +16,7 @@ public partial class ICircleAxis : IBuildingAxis
     }
     public double GetXc()
     {
-        double xc = KsApiLink.ICircleAxis_GetXc(_kompasApp.GetReference(), _self);
-        return xc;
+        return KsApiLink.ICircleAxis_GetXc(_kompasApp.GetReference(), _self);
     }
     public void SetYc(double yc)
     {
@@ -25,8 +24,7 @@ public partial class ICircleAxis : IBuildingAxis
     }
     public double GetYc()
     {
-        double yc = KsApiLink.ICircleAxis_GetYc(_kompasApp.GetReference(), _self);
-        return yc;
+        return KsApiLink.ICircleAxis_GetYc(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The angle is passed through unchanged, with no range or unit check in this wrapper.
@@ -37,8 +35,7 @@ public partial class ICircleAxis : IBuildingAxis
     }
     public double GetMarkAngle()
     {
-        double angle = KsApiLink.ICircleAxis_GetMarkAngle(_kompasApp.GetReference(), _self);
-        return angle;
+        return KsApiLink.ICircleAxis_GetMarkAngle(_kompasApp.GetReference(), _self);
     }
     public void SetRadius(double radius)
     {
@@ -46,8 +43,7 @@ public partial class ICircleAxis : IBuildingAxis
     }
     public double GetRadius()
     {
-        double radius = KsApiLink.ICircleAxis_GetRadius(_kompasApp.GetReference(), _self);
-        return radius;
+        return KsApiLink.ICircleAxis_GetRadius(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The mark flag and the mark angle are separate native values; setting the angle does not
@@ -59,8 +55,7 @@ public partial class ICircleAxis : IBuildingAxis
     }
     public bool IsMarkOn()
     {
-        bool isMarkOn = KsApiLink.ICircleAxis_IsMarkOn(_kompasApp.GetReference(), _self);
-        return isMarkOn;
+        return KsApiLink.ICircleAxis_IsMarkOn(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Returns a new IMarkNode wrapper around the native base node handle on every call, bound to
@@ -68,7 +63,6 @@ public partial class ICircleAxis : IBuildingAxis
     /// </summary>
     public IMarkNode GetBaseMarkNode()
     {
-        IMarkNode markNode = new IMarkNode(KsApiLink.ICircleAxis_GetBaseMarkNode(_kompasApp.GetReference(), _self), _kompasApp);
-        return markNode;
+        return new IMarkNode(KsApiLink.ICircleAxis_GetBaseMarkNode(_kompasApp.GetReference(), _self), _kompasApp);
     }
 }

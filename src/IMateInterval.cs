@@ -15,21 +15,18 @@ public partial class IMateInterval : IKompasAPIObject
     }
     public bool IsUseInterval()
     {
-        bool isUseInterval = KsApiLink.IMateInterval_IsUseInterval(_kompasApp.GetReference(), _self);
-        return isUseInterval;
+        return KsApiLink.IMateInterval_IsUseInterval(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The bounds are read one at a time but can only be written together, through SetValueRange.
     /// </summary>
     public double GetMinValue()
     {
-        double minVal = KsApiLink.IMateInterval_GetMinValue(_kompasApp.GetReference(), _self);
-        return minVal;
+        return KsApiLink.IMateInterval_GetMinValue(_kompasApp.GetReference(), _self);
     }
     public double GetMaxValue()
     {
-        double maxVal = KsApiLink.IMateInterval_GetMaxValue(_kompasApp.GetReference(), _self);
-        return maxVal;
+        return KsApiLink.IMateInterval_GetMaxValue(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Passes both bounds in one native call and returns its success flag unchanged; no
@@ -37,7 +34,6 @@ public partial class IMateInterval : IKompasAPIObject
     /// </summary>
     public bool SetValueRange(double minVal, double maxVal)
     {
-        bool state = KsApiLink.IMateInterval_SetValueRange(_kompasApp.GetReference(), _self, minVal, maxVal);
-        return state;
+        return KsApiLink.IMateInterval_SetValueRange(_kompasApp.GetReference(), _self, minVal, maxVal);
     }
 }

@@ -62,8 +62,7 @@ public partial class IMathSurface3D : IKompasAPIObject
     /// </summary>
     public ksMathSurface3DTypeEnum GetSurface3DType()
     {
-        ksMathSurface3DTypeEnum type_ = (ksMathSurface3DTypeEnum) KsApiLink.IMathSurface3D_GetSurface3DType(_kompasApp.GetReference(), _self);
-        return type_;
+        return (ksMathSurface3DTypeEnum) KsApiLink.IMathSurface3D_GetSurface3DType(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// units is sent as its underlying int, and the returned double is passed back without any
@@ -176,8 +175,7 @@ public partial class IMathSurface3D : IKompasAPIObject
     }
     public ksMathSurface3DTypeEnum GetBaseSurface3DType()
     {
-        ksMathSurface3DTypeEnum type_ = (ksMathSurface3DTypeEnum) KsApiLink.IMathSurface3D_GetBaseSurface3DType(_kompasApp.GetReference(), _self);
-        return type_;
+        return (ksMathSurface3DTypeEnum) KsApiLink.IMathSurface3D_GetBaseSurface3DType(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Returns a ksSurfaceSalientTypeEnum rather than a bool despite the Is prefix, using the same
@@ -185,8 +183,7 @@ public partial class IMathSurface3D : IKompasAPIObject
     /// </summary>
     public ksSurfaceSalientTypeEnum IsSalient()
     {
-        ksSurfaceSalientTypeEnum type_ = (ksSurfaceSalientTypeEnum) KsApiLink.IMathSurface3D_IsSalient(_kompasApp.GetReference(), _self);
-        return type_;
+        return (ksSurfaceSalientTypeEnum) KsApiLink.IMathSurface3D_IsSalient(_kompasApp.GetReference(), _self);
     }
     public bool CurveIntersection(IMathCurve3D curve, bool extensionSurface, bool extensionCurve, out List<double> points)
     {

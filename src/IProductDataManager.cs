@@ -97,8 +97,7 @@ public class IProductDataManager : IAPIObject
     }
     public string? GetMetaProductInfo()
     {
-        var res = KsApiLink.IProductDataManager_GetMetaProductInfo(_kompasApp.GetReference(), _self);
-        return res;
+        return KsApiLink.IProductDataManager_GetMetaProductInfo(_kompasApp.GetReference(), _self);
     }
     public void SetMetaProductInfo(string metaProductInfo)
     {

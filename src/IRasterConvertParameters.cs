@@ -20,18 +20,15 @@ public partial class IRasterConvertParameters : IKompasAPIObject
     /// </summary>
     public ksRasterFormatEnum GetRasterFormat()
     {
-        ksRasterFormatEnum rasterFormat = (ksRasterFormatEnum)KsApiLink.IRasterConvertParameters_GetRasterFormat(_kompasApp.GetReference(), _self);
-        return rasterFormat;
+        return (ksRasterFormatEnum)KsApiLink.IRasterConvertParameters_GetRasterFormat(_kompasApp.GetReference(), _self);
     }
     public ksColorBPPEnum GetColorBPP()
     {
-        ksColorBPPEnum bpp = (ksColorBPPEnum)KsApiLink.IRasterConvertParameters_GetColorBPP(_kompasApp.GetReference(), _self);
-        return bpp;
+        return (ksColorBPPEnum)KsApiLink.IRasterConvertParameters_GetColorBPP(_kompasApp.GetReference(), _self);
     }
     public bool IsGreyScale()
     {
-        bool isGreyScale = KsApiLink.IRasterConvertParameters_IsGreyScale(_kompasApp.GetReference(), _self);
-        return isGreyScale;
+        return KsApiLink.IRasterConvertParameters_IsGreyScale(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Resolution is an int and scale is a double, each forwarded without a range check here.
@@ -42,23 +39,19 @@ public partial class IRasterConvertParameters : IKompasAPIObject
     }
     public int GetResolution()
     {
-        int resolution = KsApiLink.IRasterConvertParameters_GetResolution(_kompasApp.GetReference(), _self);
-        return resolution;
+        return KsApiLink.IRasterConvertParameters_GetResolution(_kompasApp.GetReference(), _self);
     }
     public double GetScale()
     {
-        double scale = KsApiLink.IRasterConvertParameters_GetScale(_kompasApp.GetReference(), _self);
-        return scale;
+        return KsApiLink.IRasterConvertParameters_GetScale(_kompasApp.GetReference(), _self);
     }
     public ksObjectColorTypeEnum GetColorType()
     {
-        ksObjectColorTypeEnum colorType = (ksObjectColorTypeEnum)KsApiLink.IRasterConvertParameters_GetColorType(_kompasApp.GetReference(), _self);
-        return colorType;
+        return (ksObjectColorTypeEnum)KsApiLink.IRasterConvertParameters_GetColorType(_kompasApp.GetReference(), _self);
     }
     public bool IsOnlyThinLine()
     {
-        bool isOnlyThinLine = KsApiLink.IRasterConvertParameters_IsOnlyThinLine(_kompasApp.GetReference(), _self);
-        return isOnlyThinLine;
+        return KsApiLink.IRasterConvertParameters_IsOnlyThinLine(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The sheets range and the Sheets string are separate values set by separate calls; this
@@ -70,8 +63,7 @@ public partial class IRasterConvertParameters : IKompasAPIObject
     }
     public ksSheetsRangeEnum GetSheetsRange()
     {
-        ksSheetsRangeEnum sheetsRange = (ksSheetsRangeEnum)KsApiLink.IRasterConvertParameters_GetSheetsRange(_kompasApp.GetReference(), _self);
-        return sheetsRange;
+        return (ksSheetsRangeEnum)KsApiLink.IRasterConvertParameters_GetSheetsRange(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The sheet string is passed through with no parsing in this wrapper.
@@ -82,28 +74,23 @@ public partial class IRasterConvertParameters : IKompasAPIObject
     }
     public string GetSheets()
     {
-        string sheets = KsApiLink.IRasterConvertParameters_GetSheets(_kompasApp.GetReference(), _self);
-        return sheets;
+        return KsApiLink.IRasterConvertParameters_GetSheets(_kompasApp.GetReference(), _self);
     }
     public bool IsSaveWorkArea()
     {
-        bool isSaveWorkArea = KsApiLink.IRasterConvertParameters_IsSaveWorkArea(_kompasApp.GetReference(), _self);
-        return isSaveWorkArea;
+        return KsApiLink.IRasterConvertParameters_IsSaveWorkArea(_kompasApp.GetReference(), _self);
     }
     public ksMultiPageOutputEnum GetMultiPageOutput()
     {
-        ksMultiPageOutputEnum multiPage = (ksMultiPageOutputEnum)KsApiLink.IRasterConvertParameters_GetMultiPageOutput(_kompasApp.GetReference(), _self);
-        return multiPage;
+        return (ksMultiPageOutputEnum)KsApiLink.IRasterConvertParameters_GetMultiPageOutput(_kompasApp.GetReference(), _self);
     }
     public bool IsUncompressed()
     {
-        bool isUncompressed = KsApiLink.IRasterConvertParameters_IsUncompressed(_kompasApp.GetReference(), _self);
-        return isUncompressed;
+        return KsApiLink.IRasterConvertParameters_IsUncompressed(_kompasApp.GetReference(), _self);
     }
     public bool IsReturnResultAsArrayBytes()
     {
-        bool isReturnBytes = KsApiLink.IRasterConvertParameters_IsReturnResultAsArrayBytes(_kompasApp.GetReference(), _self);
-        return isReturnBytes;
+        return KsApiLink.IRasterConvertParameters_IsReturnResultAsArrayBytes(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Clears only the collected result array; Clear below is a separate native call that returns a
@@ -127,8 +114,7 @@ public partial class IRasterConvertParameters : IKompasAPIObject
     }
     public bool Clear()
     {
-        bool isClear = KsApiLink.IRasterConvertParameters_Clear(_kompasApp.GetReference(), _self);
-        return isClear;
+        return KsApiLink.IRasterConvertParameters_Clear(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// Passes the document's native handle and lets the native call fill all four out values; the
@@ -147,8 +133,7 @@ public partial class IRasterConvertParameters : IKompasAPIObject
     /// </summary>
     public double CalcRasterScale(IKompasDocument document, double width, double height)
     {
-        double scale = KsApiLink.IRasterConvertParameters_CalcRasterScale(_kompasApp.GetReference(), _self, document._self, width, height);
-        return scale;
+        return KsApiLink.IRasterConvertParameters_CalcRasterScale(_kompasApp.GetReference(), _self, document._self, width, height);
     }
     /// <summary>
     /// Each remaining flag is a plain bool round trip: the setter writes it and the matching Is
@@ -160,17 +145,14 @@ public partial class IRasterConvertParameters : IKompasAPIObject
     }
     public bool IsDestroyFont()
     {
-        bool isDestroyFont = KsApiLink.IRasterConvertParameters_IsDestroyFont(_kompasApp.GetReference(), _self);
-        return isDestroyFont;
+        return KsApiLink.IRasterConvertParameters_IsDestroyFont(_kompasApp.GetReference(), _self);
     }
     public bool IsTrimToFormat()
     {
-        bool isTrimToFormat = KsApiLink.IRasterConvertParameters_IsTrimToFormat(_kompasApp.GetReference(), _self);
-        return isTrimToFormat;
+        return KsApiLink.IRasterConvertParameters_IsTrimToFormat(_kompasApp.GetReference(), _self);
     }
     public bool IsImageAsReference()
     {
-        bool IsImageAsReference = KsApiLink.IRasterConvertParameters_IsImageAsReference(_kompasApp.GetReference(), _self);
-        return IsImageAsReference;
+        return KsApiLink.IRasterConvertParameters_IsImageAsReference(_kompasApp.GetReference(), _self);
     }
 }

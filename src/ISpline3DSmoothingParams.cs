@@ -12,8 +12,7 @@ public partial class ISpline3DSmoothingParams : IKompasAPIObject
     public ISpline3DSmoothingParams() : base() { }
     public bool IsSmoothingOn()
     {
-        bool isSmoothingOn = KsApiLink.ISpline3DSmoothingParams_IsSmoothingOn(_kompasApp.GetReference(), _self);
-        return isSmoothingOn;
+        return KsApiLink.ISpline3DSmoothingParams_IsSmoothingOn(_kompasApp.GetReference(), _self);
     }
     public void SetSmoothingOn(bool smoothingOn)
     {
@@ -24,8 +23,7 @@ public partial class ISpline3DSmoothingParams : IKompasAPIObject
     /// </summary>
     public double GetSmoothingAccuracy()
     {
-        double accuracy = KsApiLink.ISpline3DSmoothingParams_GetSmoothingAccuracy(_kompasApp.GetReference(), _self);
-        return accuracy;
+        return KsApiLink.ISpline3DSmoothingParams_GetSmoothingAccuracy(_kompasApp.GetReference(), _self);
     }
     public void SetSmoothingAccuracy(double smoothingAccuracy)
     {
@@ -36,26 +34,22 @@ public partial class ISpline3DSmoothingParams : IKompasAPIObject
     /// </summary>
     public double GetMaxDeviation()
     {
-        double maxDeviation = KsApiLink.ISpline3DSmoothingParams_GetMaxDeviation(_kompasApp.GetReference(), _self);
-        return maxDeviation;
+        return KsApiLink.ISpline3DSmoothingParams_GetMaxDeviation(_kompasApp.GetReference(), _self);
     }
     public double GetMaxDeviationIndex()
     {
-        double maxDeviationInd = KsApiLink.ISpline3DSmoothingParams_GetMaxDeviationIndex(_kompasApp.GetReference(), _self);
-        return maxDeviationInd;
+        return KsApiLink.ISpline3DSmoothingParams_GetMaxDeviationIndex(_kompasApp.GetReference(), _self);
     }
     public double GetMeanDeviation()
     {
-        double meanDeviation = KsApiLink.ISpline3DSmoothingParams_GetMeanDeviation(_kompasApp.GetReference(), _self);
-        return meanDeviation;
+        return KsApiLink.ISpline3DSmoothingParams_GetMeanDeviation(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The vertex index is forwarded as given, with no bounds check in this wrapper.
     /// </summary>
     public bool IsSmoothingVertexFixPosition(int vertexIndex)
     {
-        bool isSmoothingVertex = KsApiLink.ISpline3DSmoothingParams_IsSmoothingVertexFixPosition(_kompasApp.GetReference(), _self, vertexIndex);
-        return isSmoothingVertex;
+        return KsApiLink.ISpline3DSmoothingParams_IsSmoothingVertexFixPosition(_kompasApp.GetReference(), _self, vertexIndex);
     }
     /// <summary>
     /// Fixing a vertex and using its tangent are separate per-vertex flags, each set by its own
@@ -67,8 +61,7 @@ public partial class ISpline3DSmoothingParams : IKompasAPIObject
     }
     public bool IsSmoothingVertexUseTangent(int vertexIndex)
     {
-        bool isUseTangent = KsApiLink.ISpline3DSmoothingParams_IsSmoothingVertexUseTangent(_kompasApp.GetReference(), _self, vertexIndex);
-        return isUseTangent;
+        return KsApiLink.ISpline3DSmoothingParams_IsSmoothingVertexUseTangent(_kompasApp.GetReference(), _self, vertexIndex);
     }
 
     /// <summary>

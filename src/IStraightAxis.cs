@@ -22,8 +22,7 @@ public partial class IStraightAxis : IBuildingAxis
     }
     public double GetX1()
     {
-        double x1 = KsApiLink.IStraightAxis_GetX1(_kompasApp.GetReference(), _self);
-        return x1;
+        return KsApiLink.IStraightAxis_GetX1(_kompasApp.GetReference(), _self);
     }
     public void SetY1(double y1)
     {
@@ -31,8 +30,7 @@ public partial class IStraightAxis : IBuildingAxis
     }
     public double GetY1()
     {
-        double y1 = KsApiLink.IStraightAxis_GetY1(_kompasApp.GetReference(), _self);
-        return y1;
+        return KsApiLink.IStraightAxis_GetY1(_kompasApp.GetReference(), _self);
     }
     public void SetX2(double x2)
     {
@@ -40,8 +38,7 @@ public partial class IStraightAxis : IBuildingAxis
     }
     public double GetX2()
     {
-        double x2 = KsApiLink.IStraightAxis_GetX2(_kompasApp.GetReference(), _self);
-        return x2;
+        return KsApiLink.IStraightAxis_GetX2(_kompasApp.GetReference(), _self);
     }
     public void SetY2(double y2)
     {
@@ -49,8 +46,7 @@ public partial class IStraightAxis : IBuildingAxis
     }
     public double GetY2()
     {
-        double y2 = KsApiLink.IStraightAxis_GetY2(_kompasApp.GetReference(), _self);
-        return y2;
+        return KsApiLink.IStraightAxis_GetY2(_kompasApp.GetReference(), _self);
     }
 
     /// <summary>
@@ -63,8 +59,7 @@ public partial class IStraightAxis : IBuildingAxis
     }
     public double GetLength()
     {
-        double length = KsApiLink.IStraightAxis_GetLength(_kompasApp.GetReference(), _self);
-        return length;
+        return KsApiLink.IStraightAxis_GetLength(_kompasApp.GetReference(), _self);
     }
     public void SetAngle(double angle)
     {
@@ -72,8 +67,7 @@ public partial class IStraightAxis : IBuildingAxis
     }
     public double GetAngle()
     {
-        double angle = KsApiLink.IStraightAxis_GetAngle(_kompasApp.GetReference(), _self);
-        return angle;
+        return KsApiLink.IStraightAxis_GetAngle(_kompasApp.GetReference(), _self);
     }
 
     /// <summary>
@@ -82,12 +76,10 @@ public partial class IStraightAxis : IBuildingAxis
     /// </summary>
     public IAxisJut GetJut(bool first)
     {
-        IAxisJut jut = new IAxisJut(KsApiLink.IStraightAxis_GetJut(_kompasApp.GetReference(), _self, first), _kompasApp);
-        return jut;
+        return new IAxisJut(KsApiLink.IStraightAxis_GetJut(_kompasApp.GetReference(), _self, first), _kompasApp);
     }
     public IMarkNodes GetMarkNodes()
     {
-        IMarkNodes markNodes = new IMarkNodes(KsApiLink.IStraightAxis_GetMarkNodes(_kompasApp.GetReference(), _self), _kompasApp);
-        return markNodes;
+        return new IMarkNodes(KsApiLink.IStraightAxis_GetMarkNodes(_kompasApp.GetReference(), _self), _kompasApp);
     }
 }

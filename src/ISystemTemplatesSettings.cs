@@ -26,8 +26,7 @@ public class ISystemTemplatesSettings : IKompasAPIObject
     /// </summary>
     public string GetTemplatePath(DocumentTypeEnum documentType, string documentTypeId)
     {
-        string templatePath = KsApiLink.ISystemTemplatesSettings_GetTemplatePath(_kompasApp.GetReference(), _self, (int)documentType, documentTypeId);
-        return templatePath;
+        return KsApiLink.ISystemTemplatesSettings_GetTemplatePath(_kompasApp.GetReference(), _self, (int)documentType, documentTypeId);
     }
     /// <summary>
     /// The add-group flag and the embodiment count are separate values; this class does not tie one
@@ -39,13 +38,11 @@ public class ISystemTemplatesSettings : IKompasAPIObject
     }
     public bool IsAddGroupSpecificationTemplate()
     {
-        bool isAddGroup = KsApiLink.ISystemTemplatesSettings_IsAddGroupSpecificationTemplate(_kompasApp.GetReference(), _self);
-        return isAddGroup;
+        return KsApiLink.ISystemTemplatesSettings_IsAddGroupSpecificationTemplate(_kompasApp.GetReference(), _self);
     }
     public int GetGroupSpecificationEmbodimentCount()
     {
-        int count = KsApiLink.ISystemTemplatesSettings_GetGroupSpecificationEmbodimentCount(_kompasApp.GetReference(), _self);
-        return count;
+        return KsApiLink.ISystemTemplatesSettings_GetGroupSpecificationEmbodimentCount(_kompasApp.GetReference(), _self);
     }
     /// <summary>
     /// The count is forwarded as an int with no check against zero or negative values here.
@@ -63,8 +60,7 @@ public class ISystemTemplatesSettings : IKompasAPIObject
     }
     public string GetSpecificationTemplatePath(ksSpecificationVariantEnum spcType)
     {
-        string path = KsApiLink.ISystemTemplatesSettings_GetSpecificationTemplatePath(_kompasApp.GetReference(), _self, (int)spcType);
-        return path;
+        return KsApiLink.ISystemTemplatesSettings_GetSpecificationTemplatePath(_kompasApp.GetReference(), _self, (int)spcType);
     }
     
 }

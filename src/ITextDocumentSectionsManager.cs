@@ -21,8 +21,7 @@ namespace ksapi
         {
             IntPtr section = IntPtr.Zero;
             section = ITextDocumentSectionsManager_AddSection(_kompasApp.GetReference(), _self);
-            var result = new ITextDocumentSection(section, _kompasApp);
-            return result;
+            return new ITextDocumentSection(section, _kompasApp);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace ksapi
         {
             IntPtr section = IntPtr.Zero;
             section = ITextDocumentSectionsManager_AddSectionAt(_kompasApp.GetReference(), _self, index);
-            var result = new ITextDocumentSection(section, _kompasApp);
-            return result;
+            return new ITextDocumentSection(section, _kompasApp);
         }
 
         /// <summary>
@@ -59,8 +57,7 @@ namespace ksapi
         {
             IntPtr section = IntPtr.Zero;
             section = ITextDocumentSectionsManager_GetSection(_kompasApp.GetReference(), _self, index);
-            var result = new ITextDocumentSection(section, _kompasApp);
-            return result;
+            return new ITextDocumentSection(section, _kompasApp);
         }
 
         /// <summary>
@@ -73,8 +70,7 @@ namespace ksapi
         {
             IntPtr section = IntPtr.Zero;
             section = ITextDocumentSectionsManager_GetSectionByTextLine(_kompasApp.GetReference(), _self, lineIndex);
-            var result = new ITextDocumentSection(section, _kompasApp);
-            return result;
+            return new ITextDocumentSection(section, _kompasApp);
         }
 
         /// <summary>

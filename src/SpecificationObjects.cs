@@ -17,8 +17,7 @@ namespace ksapi
 
         public int GetKey()
         {
-            var ret = KsApiLink.ISpecificationColumnItem_GetKey(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumnItem_GetKey(_kompasApp.GetReference(), _self);
         }
 
         public void SetKey(int key)
@@ -28,8 +27,7 @@ namespace ksapi
 
         public bool IsVisible()
         {
-            var ret = KsApiLink.ISpecificationColumnItem_IsVisible(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumnItem_IsVisible(_kompasApp.GetReference(), _self);
         }
 
         public void SetVisible(bool visible)
@@ -39,8 +37,7 @@ namespace ksapi
 
         public ksapi.PropertyValue GetValue()
         {
-            var ret = new ksapi.PropertyValue(KsApiLink.ISpecificationColumnItem_GetValue(_kompasApp.GetReference(), _self));
-            return ret;
+            return new ksapi.PropertyValue(KsApiLink.ISpecificationColumnItem_GetValue(_kompasApp.GetReference(), _self));
         }
 
         public void SetValue(ksapi.PropertyValue value)
@@ -57,8 +54,7 @@ namespace ksapi
 
         public ksapi.ISpecificationColumnItem GetItem(int index)
         {
-            var ret = new ksapi.ISpecificationColumnItem(KsApiLink.ISpecificationColumnItems_GetItem(_kompasApp.GetReference(), _self, index), _kompasApp);
-            return ret;
+            return new ksapi.ISpecificationColumnItem(KsApiLink.ISpecificationColumnItems_GetItem(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
     }
 
@@ -81,8 +77,7 @@ namespace ksapi
 
         public string GetStr()
         {
-            var ret = KsApiLink.ITextItem_GetStr(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextItem_GetStr(_kompasApp.GetReference(), _self);
         }
 
         public void SetStr(string str)
@@ -92,8 +87,7 @@ namespace ksapi
 
         public string GetSymbolFontName()
         {
-            var ret = KsApiLink.ITextItem_GetSymbolFontName(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextItem_GetSymbolFontName(_kompasApp.GetReference(), _self);
         }
 
         public void SetSymbolFontName(string fontName)
@@ -103,8 +97,7 @@ namespace ksapi
 
         public int GetNumber()
         {
-            var ret = KsApiLink.ITextItem_GetNumber(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextItem_GetNumber(_kompasApp.GetReference(), _self);
         }
 
         public void SetNumber(int number)
@@ -125,8 +118,7 @@ namespace ksapi
 
         public bool IsNewLine()
         {
-            var ret = KsApiLink.ITextItem_IsNewLine(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextItem_IsNewLine(_kompasApp.GetReference(), _self);
         }
 
         public void SetNewLine(bool newLine)
@@ -136,14 +128,12 @@ namespace ksapi
 
         public bool Delete()
         {
-            var ret = KsApiLink.ITextItem_Delete(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextItem_Delete(_kompasApp.GetReference(), _self);
         }
 
         public bool Update()
         {
-            var ret = KsApiLink.ITextItem_Update(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextItem_Update(_kompasApp.GetReference(), _self);
         }
     }
 
@@ -155,8 +145,7 @@ namespace ksapi
 
         public int GetStyle()
         {
-            var ret = KsApiLink.ITextLine_GetStyle(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetStyle(_kompasApp.GetReference(), _self);
         }
 
         public void SetStyle(int style)
@@ -174,32 +163,27 @@ namespace ksapi
 
         public int GetCount()
         {
-            var ret = KsApiLink.ITextLine_GetCount(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetCount(_kompasApp.GetReference(), _self);
         }
 
         public ksapi.ITextItem GetTextItem(int index)
         {
-            var ret = new ksapi.ITextItem(KsApiLink.ITextLine_GetTextItem(_kompasApp.GetReference(), _self, index), _kompasApp);
-            return ret;
+            return new ksapi.ITextItem(KsApiLink.ITextLine_GetTextItem(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
 
         public ksapi.ITextItem Add()
         {
-            var ret = new ksapi.ITextItem(KsApiLink.ITextLine_Add(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.ITextItem(KsApiLink.ITextLine_Add(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public ksapi.ITextItem AddBefore(int index)
         {
-            var ret = new ksapi.ITextItem(KsApiLink.ITextLine_AddBefore(_kompasApp.GetReference(), _self, index), _kompasApp);
-            return ret;
+            return new ksapi.ITextItem(KsApiLink.ITextLine_AddBefore(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
 
         public string GetStr()
         {
-            var ret = KsApiLink.ITextLine_GetStr(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetStr(_kompasApp.GetReference(), _self);
         }
 
         public void SetStr(string str)
@@ -209,14 +193,12 @@ namespace ksapi
 
         public bool Clear()
         {
-            var ret = KsApiLink.ITextLine_Clear(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_Clear(_kompasApp.GetReference(), _self);
         }
 
         public double GetStep()
         {
-            var ret = KsApiLink.ITextLine_GetStep(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetStep(_kompasApp.GetReference(), _self);
         }
 
         public void SetStep(double step)
@@ -237,8 +219,7 @@ namespace ksapi
 
         public double GetIndentedLine()
         {
-            var ret = KsApiLink.ITextLine_GetIndentedLine(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetIndentedLine(_kompasApp.GetReference(), _self);
         }
 
         public void SetIndentedLine(double indent)
@@ -248,8 +229,7 @@ namespace ksapi
 
         public double GetStepBeforeParagraph()
         {
-            var ret = KsApiLink.ITextLine_GetStepBeforeParagraph(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetStepBeforeParagraph(_kompasApp.GetReference(), _self);
         }
 
         public void SetStepBeforeParagraph(double step)
@@ -259,8 +239,7 @@ namespace ksapi
 
         public double GetStepAfterParagraph()
         {
-            var ret = KsApiLink.ITextLine_GetStepAfterParagraph(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetStepAfterParagraph(_kompasApp.GetReference(), _self);
         }
 
         public void SetStepAfterParagraph(double step)
@@ -270,8 +249,7 @@ namespace ksapi
 
         public double GetLeftEdge()
         {
-            var ret = KsApiLink.ITextLine_GetLeftEdge(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetLeftEdge(_kompasApp.GetReference(), _self);
         }
 
         public void SetLeftEdge(double indent)
@@ -281,8 +259,7 @@ namespace ksapi
 
         public double GetRightEdge()
         {
-            var ret = KsApiLink.ITextLine_GetRightEdge(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetRightEdge(_kompasApp.GetReference(), _self);
         }
 
         public void SetRightEdge(double indent)
@@ -292,8 +269,7 @@ namespace ksapi
 
         public int GetLevel()
         {
-            var ret = KsApiLink.ITextLine_GetLevel(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetLevel(_kompasApp.GetReference(), _self);
         }
 
         public void SetLevel(int level)
@@ -314,8 +290,7 @@ namespace ksapi
 
         public bool Delete()
         {
-            var ret = KsApiLink.ITextLine_Delete(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_Delete(_kompasApp.GetReference(), _self);
         }
 
         public ksapi.ksTextLineType GetTextLineType()
@@ -326,14 +301,12 @@ namespace ksapi
 
         public ksapi.IKompasAPIObject GetTextLineData()
         {
-            var ret = new ksapi.IKompasAPIObject(KsApiLink.ITextLine_GetTextLineData(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.IKompasAPIObject(KsApiLink.ITextLine_GetTextLineData(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public bool IsNewPage()
         {
-            var ret = KsApiLink.ITextLine_IsNewPage(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_IsNewPage(_kompasApp.GetReference(), _self);
         }
 
         public void SetNewPage(bool newPage)
@@ -343,20 +316,17 @@ namespace ksapi
 
         public bool Assign(ITextLine source)
         {
-            var ret = KsApiLink.ITextLine_Assign(_kompasApp.GetReference(), _self, source._self);
-            return ret;
+            return KsApiLink.ITextLine_Assign(_kompasApp.GetReference(), _self, source._self);
         }
 
         public bool Edit(nint windowHandle)
         {
-            var ret = KsApiLink.ITextLine_Edit(_kompasApp.GetReference(), _self, windowHandle);
-            return ret;
+            return KsApiLink.ITextLine_Edit(_kompasApp.GetReference(), _self, windowHandle);
         }
 
         public bool IsNewSection()
         {
-            var ret = KsApiLink.ITextLine_IsNewSection(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_IsNewSection(_kompasApp.GetReference(), _self);
         }
 
         public void SetNewSection(bool newSection)
@@ -366,44 +336,37 @@ namespace ksapi
 
         public int GetBlockIndex()
         {
-            var ret = KsApiLink.ITextLine_GetBlockIndex(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetBlockIndex(_kompasApp.GetReference(), _self);
         }
 
         public int GetSectionBlockIndex()
         {
-            var ret = KsApiLink.ITextLine_GetSectionBlockIndex(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextLine_GetSectionBlockIndex(_kompasApp.GetReference(), _self);
         }
 
         public ksapi.ITextItem InsertHypertextReference(int itemIndex, ksapi.IKompasAPIObject object_, ksapi.ksHypertextTypeEnum hypertextType, bool brackets, int lineIndex, int precision, ksapi.KsNumericId propertyId)
         {
-            var ret = new ksapi.ITextItem(KsApiLink.ITextLine_InsertHypertextReference(_kompasApp.GetReference(), _self, itemIndex, object_._self, (int)hypertextType, brackets, lineIndex, precision, (ulong)propertyId), _kompasApp);
-            return ret;
+            return new ksapi.ITextItem(KsApiLink.ITextLine_InsertHypertextReference(_kompasApp.GetReference(), _self, itemIndex, object_._self, (int)hypertextType, brackets, lineIndex, precision, (ulong)propertyId), _kompasApp);
         }
 
         public bool ReplaceStr(int startPosition, int startLineNumber, string oldText, string newText, bool caseSensitive, bool wholeWord, bool replaceAll)
         {
-            var ret = KsApiLink.ITextLine_ReplaceStr(_kompasApp.GetReference(), _self, startPosition, startLineNumber, oldText, newText, caseSensitive, wholeWord, replaceAll);
-            return ret;
+            return KsApiLink.ITextLine_ReplaceStr(_kompasApp.GetReference(), _self, startPosition, startLineNumber, oldText, newText, caseSensitive, wholeWord, replaceAll);
         }
 
         public bool Find(int startPosition, int startLineNumber, string searchText, bool caseSensitive, bool wholeWord, out int resultPosition, out int resultLineNumber)
         {
-            var ret = KsApiLink.ITextLine_Find(_kompasApp.GetReference(), _self, startPosition, startLineNumber, searchText, caseSensitive, wholeWord, out resultPosition, out resultLineNumber);
-            return ret;
+            return KsApiLink.ITextLine_Find(_kompasApp.GetReference(), _self, startPosition, startLineNumber, searchText, caseSensitive, wholeWord, out resultPosition, out resultLineNumber);
         }
 
         public bool Draw(nint windowHandle)
         {
-            var ret = KsApiLink.ITextLine_Draw(_kompasApp.GetReference(), _self, windowHandle);
-            return ret;
+            return KsApiLink.ITextLine_Draw(_kompasApp.GetReference(), _self, windowHandle);
         }
 
         public string ConvertToString(ksapi.ksTextConvertEnum convertType)
         {
-            var ret = KsApiLink.ITextLine_ConvertToString(_kompasApp.GetReference(), _self, (int)convertType);
-            return ret;
+            return KsApiLink.ITextLine_ConvertToString(_kompasApp.GetReference(), _self, (int)convertType);
         }
     }
 
@@ -415,8 +378,7 @@ namespace ksapi
 
         public bool IsFixedCellsSize()
         {
-            var ret = KsApiLink.ITextTable_IsFixedCellsSize(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextTable_IsFixedCellsSize(_kompasApp.GetReference(), _self);
         }
 
         public void SetFixedCellsSize(bool fixedCellsSize)
@@ -426,8 +388,7 @@ namespace ksapi
 
         public bool IsFixedRowCount()
         {
-            var ret = KsApiLink.ITextTable_IsFixedRowCount(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextTable_IsFixedRowCount(_kompasApp.GetReference(), _self);
         }
 
         public void SetFixedRowCount(bool fixedRowCount)
@@ -437,8 +398,7 @@ namespace ksapi
 
         public bool IsFixedColumnCount()
         {
-            var ret = KsApiLink.ITextTable_IsFixedColumnCount(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ITextTable_IsFixedColumnCount(_kompasApp.GetReference(), _self);
         }
 
         public void SetFixedColumnCount(bool fixedColumnCount)
@@ -448,8 +408,7 @@ namespace ksapi
 
         public bool Save(string fileName)
         {
-            var ret = KsApiLink.ITextTable_Save(_kompasApp.GetReference(), _self, fileName);
-            return ret;
+            return KsApiLink.ITextTable_Save(_kompasApp.GetReference(), _self, fileName);
         }
     }
 
@@ -461,8 +420,7 @@ namespace ksapi
 
         public int GetStyle()
         {
-            var ret = KsApiLink.IText_GetStyle(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IText_GetStyle(_kompasApp.GetReference(), _self);
         }
 
         public void SetStyle(int style)
@@ -480,32 +438,27 @@ namespace ksapi
 
         public int GetCount()
         {
-            var ret = KsApiLink.IText_GetCount(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IText_GetCount(_kompasApp.GetReference(), _self);
         }
 
         public ksapi.ITextLine GetTextLine(int index)
         {
-            var ret = new ksapi.ITextLine(KsApiLink.IText_GetTextLine(_kompasApp.GetReference(), _self, index), _kompasApp);
-            return ret;
+            return new ksapi.ITextLine(KsApiLink.IText_GetTextLine(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
 
         public ksapi.ITextLine Add()
         {
-            var ret = new ksapi.ITextLine(KsApiLink.IText_Add(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.ITextLine(KsApiLink.IText_Add(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public ksapi.ITextLine AddBefore(int index)
         {
-            var ret = new ksapi.ITextLine(KsApiLink.IText_AddBefore(_kompasApp.GetReference(), _self, index), _kompasApp);
-            return ret;
+            return new ksapi.ITextLine(KsApiLink.IText_AddBefore(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
 
         public string GetStr()
         {
-            var ret = KsApiLink.IText_GetStr(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IText_GetStr(_kompasApp.GetReference(), _self);
         }
 
         public void SetStr(string str)
@@ -515,74 +468,62 @@ namespace ksapi
 
         public bool Clear()
         {
-            var ret = KsApiLink.IText_Clear(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IText_Clear(_kompasApp.GetReference(), _self);
         }
 
         public ksapi.ITextLine AddTextLine(ksapi.ksTextLineType typeLine, string fileName)
         {
-            var ret = new ksapi.ITextLine(KsApiLink.IText_AddTextLine(_kompasApp.GetReference(), _self, (int)typeLine, fileName), _kompasApp);
-            return ret;
+            return new ksapi.ITextLine(KsApiLink.IText_AddTextLine(_kompasApp.GetReference(), _self, (int)typeLine, fileName), _kompasApp);
         }
 
         public ksapi.ITextLine AddTextLineBefore(ksapi.ksTextLineType typeLine, int index, string fileName)
         {
-            var ret = new ksapi.ITextLine(KsApiLink.IText_AddTextLineBefore(_kompasApp.GetReference(), _self, (int)typeLine, index, fileName), _kompasApp);
-            return ret;
+            return new ksapi.ITextLine(KsApiLink.IText_AddTextLineBefore(_kompasApp.GetReference(), _self, (int)typeLine, index, fileName), _kompasApp);
         }
 
         public bool Replace(string oldText, string newText, bool caseSensitive, bool wholeWord, bool replaceAll)
         {
-            var ret = KsApiLink.IText_Replace(_kompasApp.GetReference(), _self, oldText, newText, caseSensitive, wholeWord, replaceAll);
-            return ret;
+            return KsApiLink.IText_Replace(_kompasApp.GetReference(), _self, oldText, newText, caseSensitive, wholeWord, replaceAll);
         }
 
         public bool Assign(IText other)
         {
-            var ret = KsApiLink.IText_Assign(_kompasApp.GetReference(), _self, other._self);
-            return ret;
+            return KsApiLink.IText_Assign(_kompasApp.GetReference(), _self, other._self);
         }
 
         public ksapi.ITextTable AddTable(int indexAt, int rowsCount, int columnsCount, double rowHeigh, double columnsWidth, ksapi.ksTableTileLayoutEnum titlePos)
         {
-            var ret = new ksapi.ITextTable(KsApiLink.IText_AddTable(_kompasApp.GetReference(), _self, indexAt, rowsCount, columnsCount, rowHeigh, columnsWidth, (int)titlePos), _kompasApp);
-            return ret;
+            return new ksapi.ITextTable(KsApiLink.IText_AddTable(_kompasApp.GetReference(), _self, indexAt, rowsCount, columnsCount, rowHeigh, columnsWidth, (int)titlePos), _kompasApp);
         }
 
         public bool Edit(nint windowHandle)
         {
-            var ret = KsApiLink.IText_Edit(_kompasApp.GetReference(), _self, windowHandle);
-            return ret;
+            return KsApiLink.IText_Edit(_kompasApp.GetReference(), _self, windowHandle);
         }
 
         public bool Find(int startPosition, int startLine, string searchText, bool caseSensitive, bool wholeWord, out int resultPosition, out int resultLine)
         {
-            var ret = KsApiLink.IText_Find(_kompasApp.GetReference(), _self, startPosition, startLine, searchText, caseSensitive, wholeWord, out resultPosition, out resultLine);
-            return ret;
+            return KsApiLink.IText_Find(_kompasApp.GetReference(), _self, startPosition, startLine, searchText, caseSensitive, wholeWord, out resultPosition, out resultLine);
         }
 
         public bool ReplaceStr(int startPosition, int startLine, string oldText, string newText, bool caseSensitive, bool wholeWord, bool replaceAll)
         {
-            var ret = KsApiLink.IText_ReplaceStr(_kompasApp.GetReference(), _self, startPosition, startLine, oldText, newText, caseSensitive, wholeWord, replaceAll);
-            return ret;
+            return KsApiLink.IText_ReplaceStr(_kompasApp.GetReference(), _self, startPosition, startLine, oldText, newText, caseSensitive, wholeWord, replaceAll);
         }
 
         public bool Draw(nint windowHandle)
         {
-            var ret = KsApiLink.IText_Draw(_kompasApp.GetReference(), _self, windowHandle);
-            return ret;
+            return KsApiLink.IText_Draw(_kompasApp.GetReference(), _self, windowHandle);
         }
 
         public string ConvertToString(ksapi.ksTextConvertEnum convertType, string lineSeparator)
         {
-            var ret = KsApiLink.IText_ConvertToString(_kompasApp.GetReference(), _self, (int)convertType, lineSeparator);
-            return ret;
+            return KsApiLink.IText_ConvertToString(_kompasApp.GetReference(), _self, (int)convertType, lineSeparator);
         }
 
         public bool InsertPredefinedText(nint windowHandle, string caption, string predefinedTextLibrary)
         {
-            var ret = KsApiLink.IText_InsertPredefinedText(_kompasApp.GetReference(), _self, windowHandle, caption, predefinedTextLibrary);
-            return ret;
+            return KsApiLink.IText_InsertPredefinedText(_kompasApp.GetReference(), _self, windowHandle, caption, predefinedTextLibrary);
         }
     }
 
@@ -600,20 +541,17 @@ namespace ksapi
 
         public int GetColumnTypeNumber()
         {
-            var ret = KsApiLink.ISpecificationColumn_GetColumnTypeNumber(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumn_GetColumnTypeNumber(_kompasApp.GetReference(), _self);
         }
 
         public int GetBlockNumber()
         {
-            var ret = KsApiLink.ISpecificationColumn_GetBlockNumber(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumn_GetBlockNumber(_kompasApp.GetReference(), _self);
         }
 
         public int GetNumber()
         {
-            var ret = KsApiLink.ISpecificationColumn_GetNumber(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumn_GetNumber(_kompasApp.GetReference(), _self);
         }
 
         public ksapi.ksValueTypeEnum GetValueType()
@@ -624,14 +562,12 @@ namespace ksapi
 
         public ksapi.ISpecificationColumnItems GetColumnItems()
         {
-            var ret = new ksapi.ISpecificationColumnItems(KsApiLink.ISpecificationColumn_GetColumnItems(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.ISpecificationColumnItems(KsApiLink.ISpecificationColumn_GetColumnItems(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public ulong GetAttributeNumber()
         {
-            var ret = KsApiLink.ISpecificationColumn_GetAttributeNumber(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumn_GetAttributeNumber(_kompasApp.GetReference(), _self);
         }
 
         public void SetAttributeNumber(ksapi.KsNumericId attributeId)
@@ -641,20 +577,17 @@ namespace ksapi
 
         public ksapi.IText GetText()
         {
-            var ret = new ksapi.IText(KsApiLink.ISpecificationColumn_GetText(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.IText(KsApiLink.ISpecificationColumn_GetText(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public string GetColumnName()
         {
-            var ret = KsApiLink.ISpecificationColumn_GetColumnName(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumn_GetColumnName(_kompasApp.GetReference(), _self);
         }
 
         public int GetCountUniteCells()
         {
-            var ret = KsApiLink.ISpecificationColumn_GetCountUniteCells(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumn_GetCountUniteCells(_kompasApp.GetReference(), _self);
         }
 
         public void SetCountUniteCells(int count)
@@ -664,8 +597,7 @@ namespace ksapi
 
         public bool IsWordWrap()
         {
-            var ret = KsApiLink.ISpecificationColumn_IsWordWrap(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationColumn_IsWordWrap(_kompasApp.GetReference(), _self);
         }
 
         public void SetWordWrap(bool wordWrap)
@@ -682,26 +614,22 @@ namespace ksapi
 
         public ksapi.ISpecificationColumn GetItem(int index)
         {
-            var ret = new ksapi.ISpecificationColumn(KsApiLink.ISpecificationColumns_GetItem(_kompasApp.GetReference(), _self, index), _kompasApp);
-            return ret;
+            return new ksapi.ISpecificationColumn(KsApiLink.ISpecificationColumns_GetItem(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
 
         public ksapi.ISpecificationColumn GetItemByName(string columnName)
         {
-            var ret = new ksapi.ISpecificationColumn(KsApiLink.ISpecificationColumns_GetItemByName(_kompasApp.GetReference(), _self, columnName), _kompasApp);
-            return ret;
+            return new ksapi.ISpecificationColumn(KsApiLink.ISpecificationColumns_GetItemByName(_kompasApp.GetReference(), _self, columnName), _kompasApp);
         }
 
         public ksapi.ISpecificationColumn GetColumn(ksapi.ksSpecificationColumnTypeEnum columnType, int columnNumber, int blockNumber)
         {
-            var ret = new ksapi.ISpecificationColumn(KsApiLink.ISpecificationColumns_GetColumn(_kompasApp.GetReference(), _self, (int)columnType, columnNumber, blockNumber), _kompasApp);
-            return ret;
+            return new ksapi.ISpecificationColumn(KsApiLink.ISpecificationColumns_GetColumn(_kompasApp.GetReference(), _self, (int)columnType, columnNumber, blockNumber), _kompasApp);
         }
 
         public int GetColumnIndex(ksapi.ksSpecificationColumnTypeEnum columnType, int columnNumber, int blockNumber)
         {
-            var ret = KsApiLink.ISpecificationColumns_GetColumnIndex(_kompasApp.GetReference(), _self, (int)columnType, columnNumber, blockNumber);
-            return ret;
+            return KsApiLink.ISpecificationColumns_GetColumnIndex(_kompasApp.GetReference(), _self, (int)columnType, columnNumber, blockNumber);
         }
     }
 
@@ -713,14 +641,12 @@ namespace ksapi
 
         public string GetName()
         {
-            var ret = KsApiLink.IAttachedDocument_GetName(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IAttachedDocument_GetName(_kompasApp.GetReference(), _self);
         }
 
         public bool IsTransmit()
         {
-            var ret = KsApiLink.IAttachedDocument_IsTransmit(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IAttachedDocument_IsTransmit(_kompasApp.GetReference(), _self);
         }
 
         public void SetTransmit(bool transmit)
@@ -730,20 +656,17 @@ namespace ksapi
 
         public string GetComment()
         {
-            var ret = KsApiLink.IAttachedDocument_GetComment(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IAttachedDocument_GetComment(_kompasApp.GetReference(), _self);
         }
 
         public bool Delete()
         {
-            var ret = KsApiLink.IAttachedDocument_Delete(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IAttachedDocument_Delete(_kompasApp.GetReference(), _self);
         }
 
         public bool IsFormatTransmit()
         {
-            var ret = KsApiLink.IAttachedDocument_IsFormatTransmit(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IAttachedDocument_IsFormatTransmit(_kompasApp.GetReference(), _self);
         }
 
         public void SetFormatTransmit(bool formatTransmit)
@@ -753,14 +676,12 @@ namespace ksapi
 
         public string GetFormat()
         {
-            var ret = KsApiLink.IAttachedDocument_GetFormat(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IAttachedDocument_GetFormat(_kompasApp.GetReference(), _self);
         }
 
         public string GetMarking()
         {
-            var ret = KsApiLink.IAttachedDocument_GetMarking(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.IAttachedDocument_GetMarking(_kompasApp.GetReference(), _self);
         }
     }
 
@@ -772,26 +693,22 @@ namespace ksapi
 
         public ksapi.IAttachedDocument GetItem(int index)
         {
-            var ret = new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_GetItem(_kompasApp.GetReference(), _self, index), _kompasApp);
-            return ret;
+            return new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_GetItem(_kompasApp.GetReference(), _self, index), _kompasApp);
         }
 
         public ksapi.IAttachedDocument GetItemByName(string name)
         {
-            var ret = new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_GetItemByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-            return ret;
+            return new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_GetItemByName(_kompasApp.GetReference(), _self, name), _kompasApp);
         }
 
         public ksapi.IAttachedDocument Add(string name, bool transmit)
         {
-            var ret = new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_Add(_kompasApp.GetReference(), _self, name, transmit), _kompasApp);
-            return ret;
+            return new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_Add(_kompasApp.GetReference(), _self, name, transmit), _kompasApp);
         }
 
         public ksapi.IAttachedDocument AddDocument(string name, bool transmit, bool fillText, string embodimentMarking)
         {
-            var ret = new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_AddDocument(_kompasApp.GetReference(), _self, name, transmit, fillText, embodimentMarking), _kompasApp);
-            return ret;
+            return new ksapi.IAttachedDocument(KsApiLink.IAttachedDocuments_AddDocument(_kompasApp.GetReference(), _self, name, transmit, fillText, embodimentMarking), _kompasApp);
         }
     }
 
@@ -809,14 +726,12 @@ namespace ksapi
 
         public int GetSection()
         {
-            var ret = KsApiLink.ISpecificationObject_GetSection(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetSection(_kompasApp.GetReference(), _self);
         }
 
         public int GetSubsection()
         {
-            var ret = KsApiLink.ISpecificationObject_GetSubsection(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetSubsection(_kompasApp.GetReference(), _self);
         }
 
         public void SetSubsection(int subsection)
@@ -826,8 +741,7 @@ namespace ksapi
 
         public int GetAdditionalSection()
         {
-            var ret = KsApiLink.ISpecificationObject_GetAdditionalSection(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetAdditionalSection(_kompasApp.GetReference(), _self);
         }
 
         public void SetAdditionalSection(int additionalSection)
@@ -837,8 +751,7 @@ namespace ksapi
 
         public int GetAdditionalBlock()
         {
-            var ret = KsApiLink.ISpecificationObject_GetAdditionalBlock(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetAdditionalBlock(_kompasApp.GetReference(), _self);
         }
 
         public void SetAdditionalBlock(int additionalBlock)
@@ -848,8 +761,7 @@ namespace ksapi
 
         public int GetNestedSection()
         {
-            var ret = KsApiLink.ISpecificationObject_GetNestedSection(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetNestedSection(_kompasApp.GetReference(), _self);
         }
 
         public void SetNestedSection(int nestedSection)
@@ -859,8 +771,7 @@ namespace ksapi
 
         public int GetNestedBlock()
         {
-            var ret = KsApiLink.ISpecificationObject_GetNestedBlock(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetNestedBlock(_kompasApp.GetReference(), _self);
         }
 
         public void SetNestedBlock(int nestedBlock)
@@ -870,14 +781,12 @@ namespace ksapi
 
         public int GetBlockNumberByIndex(int index)
         {
-            var ret = KsApiLink.ISpecificationObject_GetBlockNumberByIndex(_kompasApp.GetReference(), _self, index);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetBlockNumberByIndex(_kompasApp.GetReference(), _self, index);
         }
 
         public ulong GetUniqueNumber()
         {
-            var ret = KsApiLink.ISpecificationObject_GetUniqueNumber(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetUniqueNumber(_kompasApp.GetReference(), _self);
         }
 
         public ksapi.ksSpecificationObjectStateEnum GetState()
@@ -888,8 +797,7 @@ namespace ksapi
 
         public bool IsFirstOnSheet()
         {
-            var ret = KsApiLink.ISpecificationObject_IsFirstOnSheet(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_IsFirstOnSheet(_kompasApp.GetReference(), _self);
         }
 
         public void SetFirstOnSheet(bool firstOnSheet)
@@ -899,8 +807,7 @@ namespace ksapi
 
         public bool IsIncrementPosition()
         {
-            var ret = KsApiLink.ISpecificationObject_IsIncrementPosition(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_IsIncrementPosition(_kompasApp.GetReference(), _self);
         }
 
         public void SetIncrementPosition(bool incrementPosition)
@@ -910,44 +817,37 @@ namespace ksapi
 
         public ksapi.ISpecificationColumns GetColumns()
         {
-            var ret = new ksapi.ISpecificationColumns(KsApiLink.ISpecificationObject_GetColumns(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.ISpecificationColumns(KsApiLink.ISpecificationObject_GetColumns(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public ksapi.ISpecificationColumns GetAdditionalColumns()
         {
-            var ret = new ksapi.ISpecificationColumns(KsApiLink.ISpecificationObject_GetAdditionalColumns(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.ISpecificationColumns(KsApiLink.ISpecificationObject_GetAdditionalColumns(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public ksapi.IAttachedDocuments GetAttachedDocuments()
         {
-            var ret = new ksapi.IAttachedDocuments(KsApiLink.ISpecificationObject_GetAttachedDocuments(_kompasApp.GetReference(), _self), _kompasApp);
-            return ret;
+            return new ksapi.IAttachedDocuments(KsApiLink.ISpecificationObject_GetAttachedDocuments(_kompasApp.GetReference(), _self), _kompasApp);
         }
 
         public bool Update()
         {
-            var ret = KsApiLink.ISpecificationObject_Update(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_Update(_kompasApp.GetReference(), _self);
         }
 
         public bool Delete()
         {
-            var ret = KsApiLink.ISpecificationObject_Delete(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_Delete(_kompasApp.GetReference(), _self);
         }
 
         public bool Edit()
         {
-            var ret = KsApiLink.ISpecificationObject_Edit(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_Edit(_kompasApp.GetReference(), _self);
         }
 
         public string GetSectionName()
         {
-            var ret = KsApiLink.ISpecificationObject_GetSectionName(_kompasApp.GetReference(), _self);
-            return ret;
+            return KsApiLink.ISpecificationObject_GetSectionName(_kompasApp.GetReference(), _self);
         }
     }
 }

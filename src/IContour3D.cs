@@ -62,8 +62,7 @@ namespace ksapi
 
 		public double GetRadius()
     	{
-			double res = KsApiLink.IContour3D_GetRadius(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IContour3D_GetRadius(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetEdgesVisibility(bool edgesVisibilty)
@@ -73,26 +72,22 @@ namespace ksapi
 
 		public bool IsEdgesVisibility()
     	{
-			bool res = KsApiLink.IContour3D_IsEdgesVisibility(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IContour3D_IsEdgesVisibility(_kompasApp.GetReference(), _self);
 		}
 
 		public bool AddEdge(IModelObject object_)
     	{
-			bool res = KsApiLink.IContour3D_AddEdge(_kompasApp.GetReference(), _self, object_._self);
-			return res;
+			return KsApiLink.IContour3D_AddEdge(_kompasApp.GetReference(), _self, object_._self);
 		}
 
 		public bool RemoveEdge(int index)
     	{
-			bool res = KsApiLink.IContour3D_RemoveEdge(_kompasApp.GetReference(), _self , index);
-			return res;
+			return KsApiLink.IContour3D_RemoveEdge(_kompasApp.GetReference(), _self , index);
 		}
 
 		public int GetEdgesCount()
     	{
-			int cnt = KsApiLink.IContour3D_GetEdgesCount(_kompasApp.GetReference(), _self);
-			return cnt;
+			return KsApiLink.IContour3D_GetEdgesCount(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetBuildingType(ksContour3DBuildingTypeTypeEnum buildingType)
@@ -107,15 +102,13 @@ namespace ksapi
 
 		public IEquidistant3D GetEquidistant()
 		{
-			IEquidistant3D equidistant3D			= new IEquidistant3D(KsApiLink.IContour3D_GetEquidistant(_kompasApp.GetReference(), _self), _kompasApp);
-			return equidistant3D;
+			return new IEquidistant3D(KsApiLink.IContour3D_GetEquidistant(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 		
 		/// <returns name="cnt">Возвращает число точек для введения переменного смещения при построении 3D-контура.</returns>
 		public int GetPointsCount()
     	{
-			int cnt = KsApiLink.IContour3D_GetPointsCount(_kompasApp.GetReference(), _self);
-			return cnt;
+			return KsApiLink.IContour3D_GetPointsCount(_kompasApp.GetReference(), _self);
 		}
 
 		/// <param name="pointIndex">Индекс точки (0 - n-1)</param>
@@ -128,15 +121,13 @@ namespace ksapi
 		/// <returns name="radius">Радиус</returns>
 		public double GetVarRadius(int pointIndex)
     	{
-			double res = KsApiLink.IContour3D_GetVarRadius(_kompasApp.GetReference(), _self, pointIndex);
-			return res;
+			return KsApiLink.IContour3D_GetVarRadius(_kompasApp.GetReference(), _self, pointIndex);
 		}
 
 		/// <param name="pointIndex">Индекс точки</param>
 		public bool DelVarRadius(int pointIndex)
     	{
-			bool res = KsApiLink.IContour3D_DelVarRadius(_kompasApp.GetReference(), _self , pointIndex);
-			return res;
+			return KsApiLink.IContour3D_DelVarRadius(_kompasApp.GetReference(), _self , pointIndex);
 		}
 
 		/// <summary>
@@ -148,8 +139,7 @@ namespace ksapi
 		/// <param name="z">Координата z</param>
 		public bool GetIntersectionPoint(int pointIndex, out double x, out double y, out double z)
     	{
-			bool res = KsApiLink.IContour3D_GetIntersectionPoint(_kompasApp.GetReference(), _self, pointIndex, out x, out y, out z);
-			return res;
+			return KsApiLink.IContour3D_GetIntersectionPoint(_kompasApp.GetReference(), _self, pointIndex, out x, out y, out z);
 		}
 	}
 }

@@ -23,22 +23,19 @@ namespace ksapi
 		/// <returns name="contour3D">3D-Контур</returns>
 		public IContour3D GetContour3D(int index)
 		{
-			IContour3D contour3D	= new IContour3D(KsApiLink.IContours3D_GetContour3D(_kompasApp.GetReference(), _self, index), _kompasApp);
-			return contour3D;
+			return new IContour3D(KsApiLink.IContours3D_GetContour3D(_kompasApp.GetReference(), _self, index), _kompasApp);
 		}
 
 		/// <param name="name">Имя</param>
 		/// <returns name="contour3D">3D-Контур</returns>
 		public IContour3D GetContour3DByName(string name)
 		{
-			IContour3D contour3D	= new IContour3D(KsApiLink.IContours3D_GetContour3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-			return contour3D;
+			return new IContour3D(KsApiLink.IContours3D_GetContour3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
 
 		public IContour3D Add()
 		{
-			IContour3D contour3D	= new IContour3D(KsApiLink.IContours3D_Add(_kompasApp.GetReference(), _self), _kompasApp);
-			return contour3D;
+			return new IContour3D(KsApiLink.IContours3D_Add(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
 }

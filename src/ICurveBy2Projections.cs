@@ -52,8 +52,7 @@ namespace ksapi
 
 		public bool IsAutoCheck()
     	{
-			bool res = KsApiLink.ICurveBy2Projections_IsAutoCheck(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.ICurveBy2Projections_IsAutoCheck(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetAutoCheck(bool autoCheck)
@@ -78,8 +77,7 @@ namespace ksapi
 		
 		public int GetEdgesArraysCount()
     	{
-			int cnt = KsApiLink.ICurveBy2Projections_GetEdgesArraysCount(_kompasApp.GetReference(), _self);
-			return cnt;
+			return KsApiLink.ICurveBy2Projections_GetEdgesArraysCount(_kompasApp.GetReference(), _self);
 		}
 
 		public List<IModelObject> GetEdges(int index)
@@ -92,8 +90,7 @@ namespace ksapi
 
 		public bool GetEdgesCheck(int contourIndex)
     	{
-			bool res = KsApiLink.ICurveBy2Projections_GetEdgesCheck(_kompasApp.GetReference(), _self, contourIndex);
-			return res;
+			return KsApiLink.ICurveBy2Projections_GetEdgesCheck(_kompasApp.GetReference(), _self, contourIndex);
 		}
 
 		public void SetEdgesCheck(int contourIndex, bool check)
@@ -103,8 +100,7 @@ namespace ksapi
 
 		public int GetEdgesChecksCount()
     	{
-			int cnt = KsApiLink.ICurveBy2Projections_GetEdgesChecksCount(_kompasApp.GetReference(), _self);
-			return cnt;
+			return KsApiLink.ICurveBy2Projections_GetEdgesChecksCount(_kompasApp.GetReference(), _self);
 		}
 
 

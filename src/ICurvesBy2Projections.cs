@@ -23,22 +23,19 @@ namespace ksapi
 		/// <returns name="curveBy2Projections">Кривая на прострастве по двум проекциям</returns>
 		public ICurveBy2Projections GetCurveBy2Projections(int index)
 		{
-			ICurveBy2Projections curveBy2Projections	= new ICurveBy2Projections(KsApiLink.ICurvesBy2Projections_GetCurveBy2Projections(_kompasApp.GetReference(), _self, index), _kompasApp);
-			return curveBy2Projections;
+			return new ICurveBy2Projections(KsApiLink.ICurvesBy2Projections_GetCurveBy2Projections(_kompasApp.GetReference(), _self, index), _kompasApp);
 		}
 
 		/// <param name="name">Имя</param>
 		/// <returns name="curveBy2Projections">Кривая на прострастве по двум проекциям</returns>
 		public ICurveBy2Projections GetCurveBy2ProjectionsByName(string name)
 		{
-			ICurveBy2Projections curveBy2Projections	= new ICurveBy2Projections(KsApiLink.ICurvesBy2Projections_GetCurveBy2ProjectionsByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-			return curveBy2Projections;
+			return new ICurveBy2Projections(KsApiLink.ICurvesBy2Projections_GetCurveBy2ProjectionsByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
 
 		public ICurveBy2Projections Add()
 		{
-			ICurveBy2Projections curveBy2Projections	= new ICurveBy2Projections(KsApiLink.ICurvesBy2Projections_Add(_kompasApp.GetReference(), _self), _kompasApp);
-			return curveBy2Projections;
+			return new ICurveBy2Projections(KsApiLink.ICurvesBy2Projections_Add(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
 }

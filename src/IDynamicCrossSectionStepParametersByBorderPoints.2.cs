@@ -26,8 +26,7 @@ namespace ksapi
 		{
 			// The out coordinates are assigned even when the call reports false, so the bool
 			// decides whether they are meaningful.
-			bool __result = KsApiLink.IDynamicCrossSectionStepParametersByBorderPoints_GetPoint(_kompasApp.GetReference(), _self, first, out x, out y, out z);
-			return __result;
+			return KsApiLink.IDynamicCrossSectionStepParametersByBorderPoints_GetPoint(_kompasApp.GetReference(), _self, first, out x, out y, out z);
 		}
 		public bool SetPoint(bool first, double x, double y, double z)
 		{

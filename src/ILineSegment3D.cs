@@ -26,14 +26,12 @@ namespace ksapi
 		/// <returns name=" ">Возвращает True, если точка получена и False, если не получена</returns>
 		public bool GetPoint(bool begin, out double x, out double y, out double z)
     	{
-			bool res = KsApiLink.ILineSegment3D_GetPoint(_kompasApp.GetReference(), _self, begin, out x, out y, out z);
-			return res;
+			return KsApiLink.ILineSegment3D_GetPoint(_kompasApp.GetReference(), _self, begin, out x, out y, out z);
 		}
 
 		public bool SetPoint(bool begin, double x, double y, double z)
     	{
-			bool res = KsApiLink.ILineSegment3D_SetPoint(_kompasApp.GetReference(), _self , begin, x, y, z);
-			return res;
+			return KsApiLink.ILineSegment3D_SetPoint(_kompasApp.GetReference(), _self , begin, x, y, z);
 		}
 
 		public void SetAssociationObject(bool begin, IModelObject associationObject)
@@ -43,8 +41,7 @@ namespace ksapi
 
 		public IModelObject GetAssociationObject(bool begin)
 		{
-			IModelObject modelObject			= new IModelObject(KsApiLink.ILineSegment3D_GetAssociationObject(_kompasApp.GetReference(), _self, begin), _kompasApp);
-			return modelObject;
+			return new IModelObject(KsApiLink.ILineSegment3D_GetAssociationObject(_kompasApp.GetReference(), _self, begin), _kompasApp);
 		}
 
 		public void SetPointType(bool begin, ksPoint3DTypeEnum pointType)
@@ -59,14 +56,12 @@ namespace ksapi
 
 		public IKompasAPIObject GetPointParameters(bool begin)
 		{
-			IKompasAPIObject kompasAPIObject			= new IKompasAPIObject(KsApiLink.ILineSegment3D_GetPointParameters(_kompasApp.GetReference(), _self, begin), _kompasApp);
-			return kompasAPIObject;
+			return new IKompasAPIObject(KsApiLink.ILineSegment3D_GetPointParameters(_kompasApp.GetReference(), _self, begin), _kompasApp);
 		}
 
 		public double GetLength()
     	{
-			double res = KsApiLink.ILineSegment3D_GetLength(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.ILineSegment3D_GetLength(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetLength(double length)
@@ -91,8 +86,7 @@ namespace ksapi
 
 		public IModelObject GetBasePlane()
 		{
-			IModelObject modelObject			= new IModelObject(KsApiLink.ILineSegment3D_GetBasePlane(_kompasApp.GetReference(), _self), _kompasApp);
-			return modelObject;
+			return new IModelObject(KsApiLink.ILineSegment3D_GetBasePlane(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 
 		public void SetAngle(double angle)
@@ -102,8 +96,7 @@ namespace ksapi
 
 		public double GetAngle()
     	{
-			double res = KsApiLink.ILineSegment3D_GetAngle(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.ILineSegment3D_GetAngle(_kompasApp.GetReference(), _self);
 		}
 	}
 }

@@ -23,22 +23,19 @@ namespace ksapi
 		/// <returns name="lineSegment3D">3D-Отрезок</returns>
 		public ILineSegment3D GetLineSegment3D(int index)
 		{
-			ILineSegment3D lineSegment3D	= new ILineSegment3D(KsApiLink.ILineSegments3D_GetLineSegment3D(_kompasApp.GetReference(), _self, index), _kompasApp);
-			return lineSegment3D;
+			return new ILineSegment3D(KsApiLink.ILineSegments3D_GetLineSegment3D(_kompasApp.GetReference(), _self, index), _kompasApp);
 		}
 
 		/// <param name="name">Имя</param>
 		/// <returns name="lineSegment3D">3D-Отрезок</returns>
 		public ILineSegment3D GetLineSegment3DByName(string name)
 		{
-			ILineSegment3D lineSegment3D	= new ILineSegment3D(KsApiLink.ILineSegments3D_GetLineSegment3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-			return lineSegment3D;
+			return new ILineSegment3D(KsApiLink.ILineSegments3D_GetLineSegment3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
 
 		public ILineSegment3D Add()
 		{
-			ILineSegment3D lineSegment3D	= new ILineSegment3D(KsApiLink.ILineSegments3D_Add(_kompasApp.GetReference(), _self), _kompasApp);
-			return lineSegment3D;
+			return new ILineSegment3D(KsApiLink.ILineSegments3D_Add(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
 }

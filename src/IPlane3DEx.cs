@@ -17,8 +17,7 @@ public class IPlane3DEx : IAPIObject
  
     public ksPlaneTypeEnum GetPlaneType()
     {
-        ksPlaneTypeEnum type_ = (ksPlaneTypeEnum) KsApiLink.IPlane3DEx_GetPlaneType(_kompasApp.GetReference(), _self);
-        return type_;
+        return (ksPlaneTypeEnum) KsApiLink.IPlane3DEx_GetPlaneType(_kompasApp.GetReference(), _self);
     }
     public void SetPlaneType(ksPlaneTypeEnum planeType)
     {

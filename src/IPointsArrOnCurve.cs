@@ -26,8 +26,7 @@ namespace ksapi
 
 		public IModelObject GetCurve()
 		{
-			IModelObject curve			= new IModelObject(KsApiLink.IPointsArrOnCurve_GetCurve(_kompasApp.GetReference(), _self), _kompasApp);
-			return curve;
+			return new IModelObject(KsApiLink.IPointsArrOnCurve_GetCurve(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 
 		public void SetBuildingType(ksPointsArrOnCurveTypeEnum buildingType)
@@ -47,8 +46,7 @@ namespace ksapi
 
 		public int GetCount()
     	{
-			int res = KsApiLink.IPointsArrOnCurve_GetCount(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_GetCount(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetStep(double step)
@@ -58,8 +56,7 @@ namespace ksapi
 
 		public double GetStep()
     	{
-			double res = KsApiLink.IPointsArrOnCurve_GetStep(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_GetStep(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetByStep(bool byStep)
@@ -69,8 +66,7 @@ namespace ksapi
 
 		public bool IsByStep()
     	{
-			bool res = KsApiLink.IPointsArrOnCurve_IsByStep(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_IsByStep(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetReverseDirection(bool reverseDirection)
@@ -80,8 +76,7 @@ namespace ksapi
 
 		public bool IsReverseDirection()
     	{
-			bool res = KsApiLink.IPointsArrOnCurve_IsReverseDirection(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_IsReverseDirection(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetOnOffsets(bool onOffesets)
@@ -91,8 +86,7 @@ namespace ksapi
 
 		public bool IsOnOffsets()
     	{
-			bool res = KsApiLink.IPointsArrOnCurve_IsOnOffsets(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_IsOnOffsets(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetOffsetType(bool firstPoint, ksPoint3DCurveParamTypeEnum offsetType)
@@ -112,8 +106,7 @@ namespace ksapi
 
 		public double GetOffset(bool firstPoint)
     	{
-			double res = KsApiLink.IPointsArrOnCurve_GetOffset(_kompasApp.GetReference(), _self, firstPoint);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_GetOffset(_kompasApp.GetReference(), _self, firstPoint);
 		}
 
 		public void SetOffsetDirection(bool firstPoint, bool offsetDirection)
@@ -123,8 +116,7 @@ namespace ksapi
 
 		public bool GetOffsetDirection(bool firstPoint)
     	{
-			bool res = KsApiLink.IPointsArrOnCurve_GetOffsetDirection(_kompasApp.GetReference(), _self, firstPoint);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_GetOffsetDirection(_kompasApp.GetReference(), _self, firstPoint);
 		}
 
 		public void SetSymbol(ksAnnotationSymbolEnum symbol)
@@ -139,8 +131,7 @@ namespace ksapi
 
 		public bool Destroy()
     	{
-			bool res = KsApiLink.IPointsArrOnCurve_Destroy(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IPointsArrOnCurve_Destroy(_kompasApp.GetReference(), _self);
 		}
 	}
 }

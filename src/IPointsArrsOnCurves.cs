@@ -23,22 +23,19 @@ namespace ksapi
 		/// <returns name="pointsArrOnCurve">Массив точек по кривой</returns>
 		public IPointsArrOnCurve GetPointsArrOnCurve(int index)
 		{
-			IPointsArrOnCurve pointsArrOnCurve	= new IPointsArrOnCurve(KsApiLink.IPointsArrsOnCurves_GetPointsArrOnCurve(_kompasApp.GetReference(), _self, index), _kompasApp);
-			return pointsArrOnCurve;
+			return new IPointsArrOnCurve(KsApiLink.IPointsArrsOnCurves_GetPointsArrOnCurve(_kompasApp.GetReference(), _self, index), _kompasApp);
 		}
 
 		/// <param name="name">Имя</param>
 		/// <returns name="pointsArrOnCurve">Массив точек по кривой</returns>
 		public IPointsArrOnCurve GetPointsArrOnCurveByName(string name)
 		{
-			IPointsArrOnCurve pointsArrOnCurve	= new IPointsArrOnCurve(KsApiLink.IPointsArrsOnCurves_GetPointsArrOnCurveByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-			return pointsArrOnCurve;
+			return new IPointsArrOnCurve(KsApiLink.IPointsArrsOnCurves_GetPointsArrOnCurveByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
 
 		public IPointsArrOnCurve Add()
 		{
-			IPointsArrOnCurve pointsArrOnCurve	= new IPointsArrOnCurve(KsApiLink.IPointsArrsOnCurves_Add(_kompasApp.GetReference(), _self), _kompasApp);
-			return pointsArrOnCurve;
+			return new IPointsArrOnCurve(KsApiLink.IPointsArrsOnCurves_Add(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
 }

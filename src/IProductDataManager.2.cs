@@ -142,8 +142,7 @@ namespace ksapi
 			// value is passed as ref value._self, so the native call can overwrite the handle
 			// stored inside the caller's PropertyValue instead of creating a new wrapper. value
 			// must therefore be non-null. fromSource is set alongside the bool result.
-			bool __result = KsApiLink.IProductDataManager_GetObjectPropertyValue(_kompasApp.GetReference(), _self, propObject._self, propertyPath, ref value._self, out fromSource);
-			return __result;
+			return KsApiLink.IProductDataManager_GetObjectPropertyValue(_kompasApp.GetReference(), _self, propObject._self, propertyPath, ref value._self, out fromSource);
 		}
 		public bool SetObjectPropertyValue(IPropertyKeeper propObject, string propertyPath, PropertyValue value)
 		{
@@ -153,8 +152,7 @@ namespace ksapi
 		{
 			// Works like GetObjectPropertyValue, but embodimentObject's handle is passed as well,
 			// so propObject, embodimentObject and value must all be non-null.
-			bool __result = KsApiLink.IProductDataManager_GetObjectLinkPropertyValue(_kompasApp.GetReference(), _self, propObject._self, embodimentObject._self, propertyPath, ref value._self, out fromSource);
-			return __result;
+			return KsApiLink.IProductDataManager_GetObjectLinkPropertyValue(_kompasApp.GetReference(), _self, propObject._self, embodimentObject._self, propertyPath, ref value._self, out fromSource);
 		}
 		public bool SetObjectLinkPropertyValue(IPropertyKeeper propObject, IPropertyKeeper embodimentObject, string propertyPath, PropertyValue value)
 		{

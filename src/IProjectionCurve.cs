@@ -62,14 +62,12 @@ namespace ksapi
 
 		public IVector3D GetVector3D()
 		{
-			IVector3D vector3D			= new IVector3D(KsApiLink.IProjectionCurve_GetVector3D(_kompasApp.GetReference(), _self), _kompasApp);
-			return vector3D;
+			return new IVector3D(KsApiLink.IProjectionCurve_GetVector3D(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 
 		public bool IsTruncationByBounds()
     	{
-			bool res = KsApiLink.IProjectionCurve_IsTruncationByBounds(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IProjectionCurve_IsTruncationByBounds(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetTruncationByBounds(bool truncByBounds)
@@ -79,8 +77,7 @@ namespace ksapi
 
 		public bool IsAutoCheck()
     	{
-			bool res = KsApiLink.IProjectionCurve_IsAutoCheck(_kompasApp.GetReference(), _self);
-			return res;
+			return KsApiLink.IProjectionCurve_IsAutoCheck(_kompasApp.GetReference(), _self);
 		}
 
 		public void SetAutoCheck(bool autoCheck)
@@ -105,8 +102,7 @@ namespace ksapi
 		
 		public int GetEdgesArraysCount()
     	{
-			int cnt = KsApiLink.IProjectionCurve_GetEdgesArraysCount(_kompasApp.GetReference(), _self);
-			return cnt;
+			return KsApiLink.IProjectionCurve_GetEdgesArraysCount(_kompasApp.GetReference(), _self);
 		}
 
 		public List<IModelObject> GetEdges(int index)
@@ -119,8 +115,7 @@ namespace ksapi
 
 		public bool GetEdgesCheck(int contourIndex)
     	{
-			bool res = KsApiLink.IProjectionCurve_GetEdgesCheck(_kompasApp.GetReference(), _self, contourIndex);
-			return res;
+			return KsApiLink.IProjectionCurve_GetEdgesCheck(_kompasApp.GetReference(), _self, contourIndex);
 		}
 
 		public void SetEdgesCheck(int contourIndex, bool check)
@@ -130,8 +125,7 @@ namespace ksapi
 
 		public int GetEdgesChecksCount()
     	{
-			int cnt = KsApiLink.IProjectionCurve_GetEdgesChecksCount(_kompasApp.GetReference(), _self);
-			return cnt;
+			return KsApiLink.IProjectionCurve_GetEdgesChecksCount(_kompasApp.GetReference(), _self);
 		}
 
 

@@ -23,22 +23,19 @@ namespace ksapi
 		/// <returns name="projectionCurve">Проекция кривой</returns>
 		public IProjectionCurve GetProjectionCurve(int index)
 		{
-			IProjectionCurve projectionCurve	= new IProjectionCurve(KsApiLink.IProjectionCurves_GetProjectionCurve(_kompasApp.GetReference(), _self, index), _kompasApp);
-			return projectionCurve;
+			return new IProjectionCurve(KsApiLink.IProjectionCurves_GetProjectionCurve(_kompasApp.GetReference(), _self, index), _kompasApp);
 		}
 
 		/// <param name="name">Имя</param>
 		/// <returns name="projectionCurve">Проекция кривой</returns>
 		public IProjectionCurve GetProjectionCurveByName(string name)
 		{
-			IProjectionCurve projectionCurve	= new IProjectionCurve(KsApiLink.IProjectionCurves_GetProjectionCurveByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-			return projectionCurve;
+			return new IProjectionCurve(KsApiLink.IProjectionCurves_GetProjectionCurveByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
 
 		public IProjectionCurve Add()
 		{
-			IProjectionCurve projectionCurve	= new IProjectionCurve(KsApiLink.IProjectionCurves_Add(_kompasApp.GetReference(), _self), _kompasApp);
-			return projectionCurve;
+			return new IProjectionCurve(KsApiLink.IProjectionCurves_Add(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
 }

@@ -16,8 +16,7 @@ namespace ksapi
         public IQualityManager() : base(System.IntPtr.Zero) { }
         public bool GetQualityDefects(string qualityName, double dimensionValue, bool display, out double maxDeviation, out double minDeviation)
 		{
-			bool __result = KsApiLink.IQualityManager_GetQualityDefects(_kompasApp.GetReference(), _self, qualityName, dimensionValue, display, out maxDeviation, out minDeviation);
-			return __result;
+			return KsApiLink.IQualityManager_GetQualityDefects(_kompasApp.GetReference(), _self, qualityName, dimensionValue, display, out maxDeviation, out minDeviation);
 		}
 		public List<string> GetQualityNames(double dimensionValue, double maxDeviation, double minDeviation, ksQualitySystemEnum qualitySystem, bool withLimitation)
 		{

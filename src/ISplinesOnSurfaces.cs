@@ -23,22 +23,19 @@ namespace ksapi
 		/// <returns name="splineOnSurface">Сплайн по кривой на поверхности</returns>
 		public ISplineOnSurface GetSplineOnSurface(int index)
 		{
-			ISplineOnSurface splineOnSurface	= new ISplineOnSurface(KsApiLink.ISplinesOnSurfaces_GetSplineOnSurface(_kompasApp.GetReference(), _self, index), _kompasApp);
-			return splineOnSurface;
+			return new ISplineOnSurface(KsApiLink.ISplinesOnSurfaces_GetSplineOnSurface(_kompasApp.GetReference(), _self, index), _kompasApp);
 		}
 
 		/// <param name="name">Имя</param>
 		/// <returns name="splineOnSurface">Сплайн по кривой на поверхности</returns>
 		public ISplineOnSurface GetSplineOnSurfaceByName(string name)
 		{
-			ISplineOnSurface splineOnSurface	= new ISplineOnSurface(KsApiLink.ISplinesOnSurfaces_GetSplineOnSurfaceByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-			return splineOnSurface;
+			return new ISplineOnSurface(KsApiLink.ISplinesOnSurfaces_GetSplineOnSurfaceByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
 
 		public ISplineOnSurface Add()
 		{
-			ISplineOnSurface splineOnSurface	= new ISplineOnSurface(KsApiLink.ISplinesOnSurfaces_Add(_kompasApp.GetReference(), _self), _kompasApp);
-			return splineOnSurface;
+			return new ISplineOnSurface(KsApiLink.ISplinesOnSurfaces_Add(_kompasApp.GetReference(), _self), _kompasApp);
 		}
 	}
 }

@@ -27,8 +27,7 @@ namespace ksapi
 		/// <param name="deleteSource">Признак удаления исходной кривой</param>
 		public bool Replace(IModelObject curve, bool deleteSource)
     	{
-			bool res = KsApiLink.IUnhistoredCurve3D_Replace(_kompasApp.GetReference(), _self, curve._self, deleteSource);
-			return res;
+			return KsApiLink.IUnhistoredCurve3D_Replace(_kompasApp.GetReference(), _self, curve._self, deleteSource);
 		}
 
 	    /// <summary>

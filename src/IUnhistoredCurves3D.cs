@@ -24,16 +24,14 @@ namespace ksapi
 		/// <returns name="unhistoredCurve3D">Произвольная 3D-кривая</returns>
 		public IUnhistoredCurve3D GetUnhistoredCurve3D(int index)
 		{
-			IUnhistoredCurve3D unhistoredCurve3D	= new IUnhistoredCurve3D(KsApiLink.IUnhistoredCurves3D_GetUnhistoredCurve3D(_kompasApp.GetReference(), _self, index), _kompasApp);
-			return unhistoredCurve3D;
+			return new IUnhistoredCurve3D(KsApiLink.IUnhistoredCurves3D_GetUnhistoredCurve3D(_kompasApp.GetReference(), _self, index), _kompasApp);
 		}
 
 		/// <param name="name">Имя</param>
 		/// <returns name="unhistoredCurve3D">Произвольная 3D-кривая</returns>
 		public IUnhistoredCurve3D GetUnhistoredCurve3DByName(string name)
 		{
-			IUnhistoredCurve3D unhistoredCurve3D	= new IUnhistoredCurve3D(KsApiLink.IUnhistoredCurves3D_GetUnhistoredCurve3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
-			return unhistoredCurve3D;
+			return new IUnhistoredCurve3D(KsApiLink.IUnhistoredCurves3D_GetUnhistoredCurve3DByName(_kompasApp.GetReference(), _self, name), _kompasApp);
 		}
 
 		/// <summary>
@@ -65,8 +63,7 @@ namespace ksapi
 		/// <returns name="unhistoredCurve3D">Произвольная 3D-кривая</returns>
 		public IUnhistoredCurve3D Convert(IModelObject curve, bool deleteSource)
 		{
-			IUnhistoredCurve3D unhistoredCurve3D	= new IUnhistoredCurve3D(KsApiLink.IUnhistoredCurves3D_Convert(_kompasApp.GetReference(), _self, curve._self, deleteSource), _kompasApp);
-			return unhistoredCurve3D;
+			return new IUnhistoredCurve3D(KsApiLink.IUnhistoredCurves3D_Convert(_kompasApp.GetReference(), _self, curve._self, deleteSource), _kompasApp);
 		}
 	}
 }

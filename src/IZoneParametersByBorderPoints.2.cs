@@ -28,8 +28,7 @@ namespace ksapi
 		/// </summary>
 		public bool GetPoint(bool first, out double x, out double y, out double z)
 		{
-			bool __result = KsApiLink.IZoneParametersByBorderPoints_GetPoint(_kompasApp.GetReference(), _self, first, out x, out y, out z);
-			return __result;
+			return KsApiLink.IZoneParametersByBorderPoints_GetPoint(_kompasApp.GetReference(), _self, first, out x, out y, out z);
 		}
 		public bool SetPoint(bool first, double x, double y, double z)
 		{

@@ -34,11 +34,11 @@ namespace ksapi
         /// </returns>
         public bool GetCondition(int index, out KsNumericId uniqId, out ksReportFiltersTypeEnum filterType, ref PropertyValue value)
         {
-            ulong qz_uniq;
-            int qz_type;
-            var result = KsApiLink.IReportFilter_GetCondition(_kompasApp.GetReference(), _self, index, out qz_uniq, out qz_type, ref value._self);
-            uniqId = (KsNumericId)qz_uniq;
-            filterType = (ksReportFiltersTypeEnum)qz_type;
+            ulong uniqIdValue;
+            int filterTypeValue;
+            var result = KsApiLink.IReportFilter_GetCondition(_kompasApp.GetReference(), _self, index, out uniqIdValue, out filterTypeValue, ref value._self);
+            uniqId = (KsNumericId)uniqIdValue;
+            filterType = (ksReportFiltersTypeEnum)filterTypeValue;
             return result;
         }
 

@@ -7198,7 +7198,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial nint IRemoteElements_Add(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IRemoteElements_GetRemoteElement(nint app, nint self, int index);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IReportFilter_Clear(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IReportFilter_GetCondition(nint app, nint self, int index, out ulong qz_uniq, out int qz_type, ref nint value);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IReportFilter_GetCondition(nint app, nint self, int index, out ulong uniqIdValue, out int filterTypeValue, ref nint value);
         [LibraryImport(Globals.CLibName)] internal static partial int IReportFilter_GetConditionCount(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial int IReportFilter_GetFilterOperatorType(nint app, nint self, int index);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IReportFilter_RemoveCondition(nint app, nint self, int index);

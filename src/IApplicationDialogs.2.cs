@@ -69,9 +69,9 @@ namespace ksapi
         /// Если произошла ошибка – соответствующий код ошибки, по которому можно определить место ошибки.</returns>
         public int WhatsWrongDlg(List<IModelObject> objects)
         {
-            var kskram = KsObjectsCollection.ListToRefVector(objects, _kompasApp);
-            var result = KsApiLink.IApplicationDialogs_WhatsWrongDlg(_kompasApp.GetReference(), _self, kskram);
-            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), kskram);
+            var ksobjects = KsObjectsCollection.ListToRefVector(objects, _kompasApp);
+            var result = KsApiLink.IApplicationDialogs_WhatsWrongDlg(_kompasApp.GetReference(), _self, ksobjects);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ksobjects);
             return result;
         }
 

@@ -216,7 +216,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IApplicationDialogs_SelectThread(nint app, nint self, nint windowHandle, nint param);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IApplicationDialogs_SheetSetup(nint app, nint self, nint windowHandle, nint format);
         [LibraryImport(Globals.CLibName)] internal static partial int IApplicationDialogs_ShowContentDialog(nint app, nint self, nint windowHandle, nint param);
-        [LibraryImport(Globals.CLibName)] internal static partial int IApplicationDialogs_WhatsWrongDlg(nint app, nint self, nint kskram);
+        [LibraryImport(Globals.CLibName)] internal static partial int IApplicationDialogs_WhatsWrongDlg(nint app, nint self, nint ksobjects);
         [LibraryImport(Globals.CLibName, StringMarshalling = StringMarshalling.Custom, StringMarshallingCustomType = typeof(WCharTMarshaller))] internal static partial void IApplicationEvents_AddApplicationDestroyHandler(nint app, nint self, string handlerOwner, float eventHandler);
         [LibraryImport(Globals.CLibName, StringMarshalling = StringMarshalling.Custom, StringMarshallingCustomType = typeof(WCharTMarshaller))] internal static partial void IApplicationEvents_AddBeginChoiceMarkingHandler(nint app, nint self, string handlerOwner, float eventHandler);
         [LibraryImport(Globals.CLibName, StringMarshalling = StringMarshalling.Custom, StringMarshallingCustomType = typeof(WCharTMarshaller))] internal static partial void IApplicationEvents_AddBeginChoiceMaterialHandler(nint app, nint self, string handlerOwner, float eventHandler);

@@ -707,7 +707,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial nint IAuxiliaryGeomContainer_GetTrimmedCurves(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IAuxiliaryGeomContainer_GetUnhistoredCurves3D(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IAuxiliaryGeomContainer_GetWrappedCurves(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] internal static partial nint IAxes3D_Add(nint app, nint self, int axfIsStepFactor);
+        [LibraryImport(Globals.CLibName)] internal static partial nint IAxes3D_Add(nint app, nint self, int axisType);
         [LibraryImport(Globals.CLibName)] internal static partial nint IAxes3D_GetAxis3D(nint app, nint self, int index);
         [LibraryImport(Globals.CLibName, StringMarshalling = StringMarshalling.Custom, StringMarshallingCustomType = typeof(WCharTMarshaller))] internal static partial nint IAxes3D_GetAxis3DByName(nint app, nint self, string name);
         [LibraryImport(Globals.CLibName)] internal static partial nint IAxis3DBy2Planes_GetPlane1(nint app, nint self);

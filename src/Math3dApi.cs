@@ -125,11 +125,11 @@ namespace ksapi
 	public partial class IAxes3D : IModelObjects		
 	{
 		public IAxes3D() : base() { }
-		public IAxis3D Add(ksObj3dTypeEnum axfIsStepFactor)
+		public IAxis3D Add(ksObj3dTypeEnum axisType)
 		{
-			// axfIsStepFactor is sent as its int value, and the result is always a new IAxis3D,
+			// axisType is sent as its int value, and the result is always a new IAxis3D,
 			// never null, whatever handle the native side returns.
-			return new ksapi.IAxis3D(KsApiLink.IAxes3D_Add(_kompasApp.GetReference(), _self, (int)axfIsStepFactor), _kompasApp);
+			return new ksapi.IAxis3D(KsApiLink.IAxes3D_Add(_kompasApp.GetReference(), _self, (int)axisType), _kompasApp);
 		}
 	}
 }

@@ -106,14 +106,14 @@ namespace ksapi
             switch (other.GetValueType())
             {
                 case ksAttributeValueType.attributeValueValue:
-                    IntPtr esc = KsApiLink.AttributeValue_GetProperty(other._self);
-                    KsApiLink.AttributeValue_SetProperty(_self, esc);
-                    KsApiLink.PropertyValue_Delete(esc);
+                    IntPtr property = KsApiLink.AttributeValue_GetProperty(other._self);
+                    KsApiLink.AttributeValue_SetProperty(_self, property);
+                    KsApiLink.PropertyValue_Delete(property);
                     break;
                 case ksAttributeValueType.attributeValueValueList:
-                    IntPtr points = KsApiLink.AttributeValue_GetPropertyList(other._self);
-                    KsApiLink.AttributeValue_SetPropertyList(_self, points);
-                    KsApiLink.PropertyValueVector_Delete(points);
+                    IntPtr properties = KsApiLink.AttributeValue_GetPropertyList(other._self);
+                    KsApiLink.AttributeValue_SetPropertyList(_self, properties);
+                    KsApiLink.PropertyValueVector_Delete(properties);
                     break;
             }
         }

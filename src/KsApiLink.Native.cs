@@ -17,8 +17,8 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial nint AttributeValue_GetProperty(nint other);
         [LibraryImport(Globals.CLibName)] internal static partial nint AttributeValue_GetPropertyList(nint other);
         [LibraryImport(Globals.CLibName)] internal static partial int AttributeValue_GetValueType(nint self);
-        [LibraryImport(Globals.CLibName)] internal static partial void AttributeValue_SetProperty(nint self, nint esc);
-        [LibraryImport(Globals.CLibName)] internal static partial void AttributeValue_SetPropertyList(nint self, nint points);
+        [LibraryImport(Globals.CLibName)] internal static partial void AttributeValue_SetProperty(nint self, nint property);
+        [LibraryImport(Globals.CLibName)] internal static partial void AttributeValue_SetPropertyList(nint self, nint properties);
         [LibraryImport(Globals.CLibName)] internal static partial void BoolVector_Add(nint vector, [MarshalAs(UnmanagedType.U1)] bool arg1);
         [LibraryImport(Globals.CLibName)] internal static partial ulong BoolVector_Count(nint vectorPtr);
         [LibraryImport(Globals.CLibName)] internal static partial nint BoolVector_Create(ulong count);
@@ -10050,10 +10050,10 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial void PropertyValueVector_Add(nint vector, nint arg1);
         [LibraryImport(Globals.CLibName)] internal static partial ulong PropertyValueVector_Count(nint vectorPtr);
         [LibraryImport(Globals.CLibName)] internal static partial nint PropertyValueVector_Create(ulong count);
-        [LibraryImport(Globals.CLibName)] internal static partial void PropertyValueVector_Delete(nint points);
+        [LibraryImport(Globals.CLibName)] internal static partial void PropertyValueVector_Delete(nint properties);
         [LibraryImport(Globals.CLibName)] internal static partial nint PropertyValueVector_Get(nint vectorPtr, ulong i);
         [LibraryImport(Globals.CLibName)] internal static partial nint PropertyValue_Create();
-        [LibraryImport(Globals.CLibName)] internal static partial void PropertyValue_Delete(nint esc);
+        [LibraryImport(Globals.CLibName)] internal static partial void PropertyValue_Delete(nint property);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool PropertyValue_GetBool(nint other);
         [LibraryImport(Globals.CLibName)] internal static partial double PropertyValue_GetDouble(nint other);
         [LibraryImport(Globals.CLibName)] internal static partial int PropertyValue_GetInt(nint other);

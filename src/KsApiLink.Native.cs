@@ -4844,7 +4844,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial nint IMate3DCamGear_GetFollowerFace(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IMate3DCamGear_GetRotationAxis(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IMate3DCamGear_GetTrajectory(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] internal static partial void IMate3DCamGear_SetCamFaces(nint app, nint self, nint controller);
+        [LibraryImport(Globals.CLibName)] internal static partial void IMate3DCamGear_SetCamFaces(nint app, nint self, nint facesVector);
         [LibraryImport(Globals.CLibName)] internal static partial void IMate3DCamGear_SetFollowerFace(nint app, nint self, nint face);
         [LibraryImport(Globals.CLibName)] internal static partial void IMate3DCamGear_SetRotationAxis(nint app, nint self, nint axis);
         [LibraryImport(Globals.CLibName)] internal static partial void IMate3DCamGear_SetTrajectory(nint app, nint self, nint trajectory);

@@ -345,11 +345,11 @@ namespace ksapi
 
       // The managed list becomes a native reference vector first, because the native setter takes
       // a vector handle rather than individual face handles.
-      IntPtr controller = KsObjectsCollection.ListToRefVector(faces, _kompasApp);
-      KsApiLink.IMate3DCamGear_SetCamFaces(_kompasApp.GetReference(), _self, controller);
+      IntPtr facesVector = KsObjectsCollection.ListToRefVector(faces, _kompasApp);
+      KsApiLink.IMate3DCamGear_SetCamFaces(_kompasApp.GetReference(), _self, facesVector);
       // The temporary vector is deleted once the set call returns, so it lives only for this call;
       // a later GetCamFaces asks native code for a fresh vector.
-      KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), controller);
+      KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), facesVector);
     }
 
     /// <summary>
@@ -359,11 +359,11 @@ namespace ksapi
     public List<IModelObject> GetCamFaces()
     {
       // The vector handle returned here is deleted by this method after use.
-      IntPtr controller = KsApiLink.IMate3DCamGear_GetCamFaces(_kompasApp.GetReference(), _self);
+      IntPtr facesVector = KsApiLink.IMate3DCamGear_GetCamFaces(_kompasApp.GetReference(), _self);
       // The list is filled from the vector before deletion; calling ObjectReferenceVector_Delete
       // first would leave RefVectorToList reading a handle that has already been released.
-      List<IModelObject> tmp = KsObjectsCollection.RefVectorToList<IModelObject>(controller, _kompasApp);
-      KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), controller);
+      List<IModelObject> tmp = KsObjectsCollection.RefVectorToList<IModelObject>(facesVector, _kompasApp);
+      KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), facesVector);
       // The caller gets a managed List that outlives the deleted vector; editing it does not
       // change the cam faces until it is passed back to SetCamFaces.
       return tmp;

@@ -164,12 +164,12 @@ public class IDocuments : IKompasCollection
 
     public unsafe DocumentTypeEnum GetDocumentTypeByName(string fileName, out int errorId, ref string specialization)
     {
-        using var kintSpecialization = new RefString(specialization);
+        using var specializationRef = new RefString(specialization);
         var returnValue = (DocumentTypeEnum)KsApiLink.IDocuments_GetDocumentTypeByName(_kompasApp.GetReference(), _self,
-            fileName, out errorId, ref kintSpecialization.Get());
-        if (kintSpecialization.Ptr != nint.Zero)
+            fileName, out errorId, ref specializationRef.Get());
+        if (specializationRef.Ptr != nint.Zero)
         {
-            specialization = WCharTMarshaller.ConvertToManaged((void*)kintSpecialization.Ptr) ?? string.Empty;
+            specialization = WCharTMarshaller.ConvertToManaged((void*)specializationRef.Ptr) ?? string.Empty;
         }
 
         return returnValue;

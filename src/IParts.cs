@@ -87,20 +87,20 @@ namespace ksapi
         {
             // Same build-call-free sequence as SaveAsDetail, but the native boolean result is
             // returned instead of a wrapper.
-            var ovectPars = KsObjectsCollection.ListToRefVector(parts, _kompasApp);
-            var result = KsApiLink.IParts_MoveParts(_kompasApp.GetReference(), _self, ovectPars);
-            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ovectPars);
+            var partsVector = KsObjectsCollection.ListToRefVector(parts, _kompasApp);
+            var result = KsApiLink.IParts_MoveParts(_kompasApp.GetReference(), _self, partsVector);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), partsVector);
             return result;
         }
 
         /// <summary>function CreateSubAssembly(objects: OleVariant; const fileName: WideString): IPart; safecall;</summary>
         public IPart CreateSubAssembly(List<IPart> parts, string fileName)
         {
-            var ovectPars = KsObjectsCollection.ListToRefVector(parts, _kompasApp);
-            var result = new IPart(KsApiLink.IParts_CreateSubAssembly(_kompasApp.GetReference(), _self, ovectPars, fileName), _kompasApp);
+            var partsVector = KsObjectsCollection.ListToRefVector(parts, _kompasApp);
+            var result = new IPart(KsApiLink.IParts_CreateSubAssembly(_kompasApp.GetReference(), _self, partsVector, fileName), _kompasApp);
             // Freeing after the call keeps the vector valid for the whole native call; the new
             // sub-assembly is already wrapped in result.
-            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), ovectPars);
+            KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), partsVector);
             return result;
         }
 

@@ -2799,8 +2799,8 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddDestroyObjectHandler(nint app, nint self, float eventHandler);
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddEndProcessHandler(nint app, nint self, float eventHandler);
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddMoveHandler(nint app, nint self, float eventHandler);
-        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddObjects(nint app, nint self, nint cDoc);
-        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddObjectsTypes(nint app, nint self, nint cDoc);
+        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddObjects(nint app, nint self, nint cObjects);
+        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddObjectsTypes(nint app, nint self, nint cTypes);
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddPropertyChangedHandler(nint app, nint self, float eventHandler);
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddRotateHandler(nint app, nint self, float eventHandler);
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_AddScaleHandler(nint app, nint self, float eventHandler);
@@ -2810,8 +2810,8 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_RemoveAllHandlers(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_RemoveAllObjects(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_RemoveAllObjectsTypes(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_RemoveObjects(nint app, nint self, nint cDoc);
-        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_RemoveObjectsTypes(nint app, nint self, nint cDoc);
+        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_RemoveObjects(nint app, nint self, nint cObjects);
+        [LibraryImport(Globals.CLibName)] internal static partial void IDrawingObjectEvents_RemoveObjectsTypes(nint app, nint self, nint cTypes);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IDrawingObject_Associate(nint app, nint self);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IDrawingObject_Delete(nint app, nint self);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IDrawingObject_DeleteConstraints(nint app, nint self);

@@ -70,10 +70,10 @@ public class IDrawingObjectEventsResult : IAPIObject
     /// <returns></returns>
     public List<IDrawingObject> GetCopyObjects()
     {
-        var cDoc = KsApiLink.IDrawingObjectEventsResult_GetCopyObjects(_kompasApp.GetReference(), _self);
-        var lDoc = cDoc.RefVectorToList<IDrawingObject>(_kompasApp);
-        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cDoc);
-        return lDoc;
+        var cObjects = KsApiLink.IDrawingObjectEventsResult_GetCopyObjects(_kompasApp.GetReference(), _self);
+        var lObjects = cObjects.RefVectorToList<IDrawingObject>(_kompasApp);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cObjects);
+        return lObjects;
     }
 
     /// <summary>
@@ -172,9 +172,9 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="objects">Список обрабатываемых объектов.</param>
     public void AddObjects(List<IDrawingObject> objects)
     {
-        var cDoc = KsObjectsCollection.ListToRefVector<IDrawingObject>(objects, _kompasApp);
-        KsApiLink.IDrawingObjectEvents_AddObjects(_kompasApp.GetReference(), _self, cDoc);
-        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cDoc);
+        var cObjects = KsObjectsCollection.ListToRefVector<IDrawingObject>(objects, _kompasApp);
+        KsApiLink.IDrawingObjectEvents_AddObjects(_kompasApp.GetReference(), _self, cObjects);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cObjects);
     }
 
     /// <summary>
@@ -183,9 +183,9 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="objects">Список объектов чертежа, обработку событий которых необходимо прекратить.</param>
     public void RemoveObjects(List<IDrawingObject> objects)
     {
-        var cDoc = KsObjectsCollection.ListToRefVector<IDrawingObject>(objects, _kompasApp);
-        KsApiLink.IDrawingObjectEvents_RemoveObjects(_kompasApp.GetReference(), _self, cDoc);
-        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cDoc);
+        var cObjects = KsObjectsCollection.ListToRefVector<IDrawingObject>(objects, _kompasApp);
+        KsApiLink.IDrawingObjectEvents_RemoveObjects(_kompasApp.GetReference(), _self, cObjects);
+        KsApiLink.ObjectReferenceVector_Delete(_kompasApp.GetReference(), cObjects);
     }
 
     /// <summary>
@@ -202,9 +202,9 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="types">Тип обрабатываемого объекта.</param>
     public void AddObjectsTypes(List<int> types)
     {
-        var cDoc = VectorConversion.ToInt32Vector(types);
-        KsApiLink.IDrawingObjectEvents_AddObjectsTypes(_kompasApp.GetReference(), _self, cDoc);
-        KsApiLink.Int32Vector_Delete(cDoc);
+        var cTypes = VectorConversion.ToInt32Vector(types);
+        KsApiLink.IDrawingObjectEvents_AddObjectsTypes(_kompasApp.GetReference(), _self, cTypes);
+        KsApiLink.Int32Vector_Delete(cTypes);
     }
 
     /// <summary>
@@ -213,9 +213,9 @@ public class IDrawingObjectEvents : IAPIObject
     /// <param name="types">Тип исключаемого из обработки объекта.</param>
     public void RemoveObjectsTypes(List<int> types)
     {
-        var cDoc = VectorConversion.ToInt32Vector(types);
-        KsApiLink.IDrawingObjectEvents_RemoveObjectsTypes(_kompasApp.GetReference(), _self, cDoc);
-        KsApiLink.Int32Vector_Delete(cDoc);
+        var cTypes = VectorConversion.ToInt32Vector(types);
+        KsApiLink.IDrawingObjectEvents_RemoveObjectsTypes(_kompasApp.GetReference(), _self, cTypes);
+        KsApiLink.Int32Vector_Delete(cTypes);
     }
 
     /// <summary>

@@ -49,8 +49,8 @@ namespace ksapi
                     // for "ab", 4 bytes are copied and a zero 16-bit unit then goes at index 2.
                     Buffer.MemoryCopy(sourcePointer, (void*)destination, (source.Length + 1) * sizeof(char), source.Length * sizeof(char));
                 }
-                short* byteDestination = (short*)destination;
-                byteDestination[source.Length] = 0;
+                short* charDestination = (short*)destination;
+                charDestination[source.Length] = 0;
             }
             else
             {

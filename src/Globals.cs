@@ -29,7 +29,7 @@ namespace ksapi
         static readonly Encoding s_utf16Encoding = Encoding.Unicode;
         static readonly Encoding s_utf32Encoding = Encoding.UTF32;
         [ThreadStatic]
-        static bool needFree;
+        static HashSet<nint>? allocated;
 
         public static unsafe void* ConvertToUnmanaged(string? managed)
         {
@@ -48,7 +48,7 @@ namespace ksapi
                 }
 
                 *(short*)((byte*)str + count - sizeof(short)) = 0;
-                needFree = true;
+                (allocated ??= new()).Add((nint)str);
                 return str;
             }
             else // Linux
@@ -64,14 +64,13 @@ namespace ksapi
                 }
 
                 *(int*)((byte*)str + count - 4) = 0;
-                needFree = true;
+                (allocated ??= new()).Add((nint)str);
                 return str;
             }
         }
 
         public static unsafe string? ConvertToManaged(void* unmanaged)
         {
-            needFree = false;
             if (unmanaged == null)
                 return null;
 
@@ -101,7 +100,6 @@ namespace ksapi
                     }
                     length += sizeof(int);
                 }
-                needFree = false;
                 return s_utf32Encoding.GetString(start, length);
             }
         }
@@ -109,7 +107,7 @@ namespace ksapi
         [System.Runtime.InteropServices.SuppressGCTransition]
         public static unsafe void Free(void* unmanaged)
         {
-            if (unmanaged != null && needFree)
+            if (unmanaged != null && allocated?.Remove((nint)unmanaged) == true)
                 NativeMemory.Free(unmanaged);
         }
     }

@@ -127,7 +127,7 @@ namespace ksapi
         }
 
         /// <summary> Только для чтения </summary>
-        public void SetReadOnly(double readOnly)
+        public void SetReadOnly(bool readOnly)
         {
             KsApiLink.IChoiceToleranceDialogParam_SetReadOnly(_kompasApp.GetReference(), _self, readOnly);
         }

@@ -171,7 +171,7 @@ namespace ksapi
         /// Задать признак, определяющий будет ли диалог допусков и отклонений доступен для редактирования.<br/>
         /// Тип: логическое значение: True - диалог не доступен для редактирования; False - диалог доступен для редактирования.<br/>
         /// </summary>
-        public void SetReadOnly(double readOnly) {  KsApiLink.IChoiceToleranceDialogParam_SetReadOnly(_kompasApp!.GetReference(), _self, readOnly);  } 
+        public void SetReadOnly(bool readOnly) {  KsApiLink.IChoiceToleranceDialogParam_SetReadOnly(_kompasApp!.GetReference(), _self, readOnly);  } 
 
         /// <summary>
         /// Проверить будет ли диалог допусков и отклонений доступен для редактирования.<br/>

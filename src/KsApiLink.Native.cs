@@ -1362,7 +1362,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial void IChoiceToleranceDialogParam_SetDialogType(nint app, nint self, int dialogType);
         [LibraryImport(Globals.CLibName)] internal static partial void IChoiceToleranceDialogParam_SetHasTolerance(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool hasTolerance);
         [LibraryImport(Globals.CLibName)] internal static partial void IChoiceToleranceDialogParam_SetNominalValue(nint app, nint self, double nominalValue);
-        [LibraryImport(Globals.CLibName)] internal static partial void IChoiceToleranceDialogParam_SetReadOnly(nint app, nint self, double readOnly);
+        [LibraryImport(Globals.CLibName)] internal static partial void IChoiceToleranceDialogParam_SetReadOnly(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool readOnly);
         [LibraryImport(Globals.CLibName)] internal static partial void IChoiceToleranceDialogParam_SetRectangle(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool rectangle);
         [LibraryImport(Globals.CLibName, StringMarshalling = StringMarshalling.Custom, StringMarshallingCustomType = typeof(WCharTMarshaller))] internal static partial void IChoiceToleranceDialogParam_SetTolerance(nint app, nint self, string tolerance);
         [LibraryImport(Globals.CLibName)] internal static partial void IChoiceToleranceDialogParam_SetToleranceOn(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool toleranceOn);

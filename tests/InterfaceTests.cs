@@ -1,5 +1,6 @@
-// Dialogs, property manager and processes: a dialog with no user comes back cancelled, a
-// property manager keeps its caption, tabs and controls, and a process pops only what was pushed.
+// Dialogs, property manager and processes: a dialog with no user comes back cancelled, a dialog's
+// parameters keep what was set, a property manager keeps its caption, tabs and controls, and a
+// process pops only what was pushed.
 using ksapi;
 
 namespace ksapi.Tests;
@@ -15,6 +16,9 @@ public class InterfaceTests
         Assert.False(dialogs.ReadString(IntPtr.Zero, "Name", 64, ref name));
         Assert.Equal("Bracket", name);
         Assert.Equal("", dialogs.ChoiceFile(IntPtr.Zero, "frw", "*.frw", "", ksSystemPathTypeEnum.ksSystemFiles, false));
+        var tolerance = dialogs.GetDialogParam(KompasAPIObjectTypeEnum.ksObjectChoiceToleranceDialogParam).To<IChoiceToleranceDialogParam>();
+        tolerance.SetReadOnly(true);
+        Assert.True(tolerance.IsReadOnly());
 
         var manager = app.CreatePropertyManager(false);
         manager.SetCaption("Hole");

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the CAD application's native C interface (ksAPICLink), not the application: the
- * standard dialogs, the property manager with its tabs and controls, and the process parameters.
+ * standard dialogs and their parameters, the property manager with its tabs and controls, and the
+ * process parameters.
  * The stand-in has no user to answer a dialog, so every dialog comes back as a cancelled one: false
  * with the caller's value left as it was, or an empty file name.
  */
@@ -21,6 +22,17 @@ wchar_t *IApplicationDialogs_ChoiceFile(void *app, void *self, void *windowHandl
     (void)app; (void)self; (void)windowHandle; (void)defaultExtension; (void)filters; (void)startDirectory; (void)directoryType; (void)preview;
     return ks_wcsdup(L"");
 }
+
+void *IApplicationDialogs_GetDialogParam(void *app, void *self, int32_t param)
+{
+    (void)app;
+    void *dialogParam = ks_new("DialogParam", ks_sub(self, "DialogParams", "DialogParams"));
+    ks_set_int(dialogParam, "ParamType", param);
+    return dialogParam;
+}
+
+void IChoiceToleranceDialogParam_SetReadOnly(void *app, void *self, bool readOnly) { (void)app; ks_set_int(self, "ReadOnly", readOnly); }
+bool IChoiceToleranceDialogParam_IsReadOnly(void *app, void *self) { (void)app; return ks_get_int(self, "ReadOnly") != 0; }
 
 /* Property manager: tabs are items of its tabs collection, controls items of a tab's controls. */
 void *IApplication_CreatePropertyManager(void *app, bool global)

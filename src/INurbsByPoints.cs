@@ -58,9 +58,11 @@ namespace ksapi
         /// <param name="derivativeAngle">Угол вектора производной для точки.</param>
         /// <param name="curvature">Кривизна кривой в точке.</param>
         /// <returns>Возвращает true, если операция выполнена успешно.</returns>
-        public bool GetPointParam(int index, out double x, out double y, ksNurbsByPointsPointConstraintsEnum constraintsType, double derivativeLength, double derivativeAngle, double curvature)
+        public bool GetPointParam(int index, out double x, out double y, out ksNurbsByPointsPointConstraintsEnum constraintsType, out double derivativeLength, out double derivativeAngle, out double curvature)
         {
-            return INurbsByPoints_GetPointParam(_kompasApp.GetReference(), _self, index, out x, out y, (int)constraintsType, derivativeLength, derivativeAngle, curvature);
+            bool returnVal = INurbsByPoints_GetPointParam(_kompasApp.GetReference(), _self, index, out x, out y, out int tmp, out derivativeLength, out derivativeAngle, out curvature);
+            constraintsType = (ksNurbsByPointsPointConstraintsEnum)tmp;
+            return returnVal;
         }
 
         /// <summary>

@@ -5473,7 +5473,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial double INurbsByPoints_GetDerivativeAngleInPoint(nint app, nint self, int pointIndex);
         [LibraryImport(Globals.CLibName)] internal static partial double INurbsByPoints_GetDerivativeLengthInPoint(nint app, nint self, int pointIndex);
         [LibraryImport(Globals.CLibName)] internal static partial int INurbsByPoints_GetPointConstraints(nint app, nint self, int pointIndex);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool INurbsByPoints_GetPointParam(nint app, nint self, int index, out double x, out double y, int constraintsType, double derivativeLength, double derivativeAngle, double curvature);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool INurbsByPoints_GetPointParam(nint app, nint self, int index, out double x, out double y, out int constraintsType, out double derivativeLength, out double derivativeAngle, out double curvature);
         [LibraryImport(Globals.CLibName)] internal static partial int INurbsByPoints_GetPointsBuildingType(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial void INurbsByPoints_SetCurvatureInPoint(nint app, nint self, int pointIndex, double curvature);
         [LibraryImport(Globals.CLibName)] internal static partial void INurbsByPoints_SetDerivativeAngleInPoint(nint app, nint self, int pointIndex, double derivativeAngle);

@@ -1,4 +1,5 @@
-// 2D drawing: a view with a line segment, a circle, a text and a hatch, saved and opened back.
+// 2D drawing: a view with a line segment, a circle, a text and a hatch, saved and opened back;
+// a NURBS curve by points giving back a point's parameters.
 using ksapi;
 
 namespace ksapi.Tests;
@@ -36,5 +37,19 @@ public class DrawingTests
         Assert.Equal(1, view.GetHatches().GetCount());
         app.Quit();
         File.Delete(file);
+    }
+
+    [Fact]
+    public void NurbsByPointsPointReadsBackAllItsParameters()
+    {
+        using var app = Host.Start();
+        var fragment = app.GetDocuments().Add(DocumentTypeEnum.ksDocumentFragment, true);
+        var drawing = fragment.To<IViewsAndLayersManager>().GetViews().Add(LtViewType.vt_Normal).To<IDrawingContainer>();
+        var nurbs = drawing.GetNurbsesByPoints().Add().To<INurbsByPoints>();
+
+        Assert.True(nurbs.AddPointByParam(0, 10, 20, (ksNurbsByPointsPointConstraintsEnum)2, 5, 45, 0.25));
+        Assert.True(nurbs.GetPointParam(0, out var x, out var y, out var constraintsType, out var derivativeLength, out var derivativeAngle, out var curvature));
+        Assert.Equal((10.0, 20.0, (ksNurbsByPointsPointConstraintsEnum)2, 5.0, 45.0, 0.25), (x, y, constraintsType, derivativeLength, derivativeAngle, curvature));
+        app.Quit();
     }
 }

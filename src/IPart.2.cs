@@ -501,16 +501,16 @@ namespace ksapi
             return vec;
         }
 
-        public bool TransformPoint(out double x, out double y, out double z, IPart part)
+        public bool TransformPoint(ref double x, ref double y, ref double z, IPart part)
         {
-            return KsApiLink.IPart_TransformPoint(_kompasApp.GetReference(), _self, out x, out y, out z, part._self);
+            return KsApiLink.IPart_TransformPoint(_kompasApp.GetReference(), _self, ref x, ref y, ref z, part._self);
         }
 
-        public bool TransformPoints(out System.Collections.Generic.List<double> points, IPart part)
+        public bool TransformPoints(ref System.Collections.Generic.List<double> points, IPart part)
         {
-            IntPtr ptrpoints;
+            IntPtr ptrpoints = VectorConversion.ToDoubleVector(points);
 
-            var retVal = KsApiLink.IPart_TransformPoints(_kompasApp.GetReference(), _self, out ptrpoints, part._self);
+            var retVal = KsApiLink.IPart_TransformPoints(_kompasApp.GetReference(), _self, ptrpoints, part._self);
             points = VectorConversion.FromDoubleVector(ptrpoints);
             KsApiLink.DoubleVector_Delete(ptrpoints);
             return retVal;

@@ -599,22 +599,22 @@ public class IPart : IModelObject
     }
 
     /// <summary>
-    /// Because x, y and z are out parameters, a caller cannot pass starting coordinates through
-    /// them; only the native call assigns them.
+    /// x, y and z carry the caller's point in and the transformed point back; only the native
+    /// call changes them.
     /// </summary>
-    public bool TransformPoint(out double x, out double y, out double z, IPart part)
+    public bool TransformPoint(ref double x, ref double y, ref double z, IPart part)
     {
-        return KsApiLink.IPart_TransformPoint(_kompasApp.GetReference(), _self, out x, out y, out z, part._self);
+        return KsApiLink.IPart_TransformPoint(_kompasApp.GetReference(), _self, ref x, ref y, ref z, part._self);
     }
 
     /// <summary>
-    /// Creates an empty native double vector of size 0, lets the native call fill it, then copies
-    /// it into points and frees it. points is assigned even when the call returns false. Since
-    /// points is out, no caller list is sent in.
+    /// Sends the caller's points in a native double vector, lets the native call transform it,
+    /// then copies it back into points and frees it. points is replaced even when the call
+    /// returns false.
     /// </summary>
-    public bool TransformPoints(out List<double> points, IPart part)
+    public bool TransformPoints(ref List<double> points, IPart part)
     {
-        nint points_ = KsApiLink.DoubleVector_Create(0);
+        nint points_ = VectorConversion.ToDoubleVector(points);
         bool result = KsApiLink.IPart_TransformPoints(_kompasApp.GetReference(), _self, points_, part._self);
         points = VectorConversion.FromDoubleVector(points_);
         KsApiLink.DoubleVector_Delete(points_);

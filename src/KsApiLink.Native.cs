@@ -5751,7 +5751,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial void IPart_SetUserToleranceRecalcId(nint app, nint self, int recalcId);
         [LibraryImport(Globals.CLibName, StringMarshalling = StringMarshalling.Custom, StringMarshallingCustomType = typeof(WCharTMarshaller))] internal static partial void IPart_SetUserToleranceRecalcName(nint app, nint self, string recalcName);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IPart_TransferObjects(nint app, nint self, nint iModelObjectVector, nint lcs, [MarshalAs(UnmanagedType.U1)] bool holdPosition);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IPart_TransformPoint(nint app, nint self, out double x, out double y, out double z, nint part);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IPart_TransformPoint(nint app, nint self, ref double x, ref double y, ref double z, nint part);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IPart_TransformPoints(nint app, nint self, nint points_, nint part);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IPart_UpdatePlacement(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool redraw);
         [LibraryImport(Globals.CLibName)] internal static partial nint IPart_VisualCreateObject(nint app, nint self, int objectType);

@@ -6,6 +6,26 @@ namespace ksapi.Tests;
 public class ModelTests
 {
     [Fact]
+    public void PointsAreTransformedFromAnAssemblyIntoAnInsertedPart()
+    {
+        using var app = Host.Start();
+        var documents = app.GetDocuments();
+        var file = Path.Combine(Path.GetTempPath(), $"ksapi-{Guid.NewGuid():N}.m3d");
+        Assert.True(documents.Add(DocumentTypeEnum.ksDocumentPart, true).SaveAs(file));
+        var assembly = documents.Add(DocumentTypeEnum.ksDocumentAssembly, true).To<IKompasDocument3D>().GetTopPart();
+        var inserted = assembly.GetParts().AddFromFile(file, true, true);
+
+        var points = new List<double> { 10, 20, 30, 40, 50, 60 };
+        Assert.True(assembly.TransformPoints(ref points, inserted));
+        Assert.Equal(new List<double> { 10, 20, 30, 40, 50, 60 }, points);
+        double x = 1, y = 2, z = 3;
+        Assert.True(assembly.TransformPoint(ref x, ref y, ref z, inserted));
+        Assert.Equal((1.0, 2.0, 3.0), (x, y, z));
+        app.Quit();
+        File.Delete(file);
+    }
+
+    [Fact]
     public void PartWithAnExtrudedSketchIsInsertedIntoAnAssemblyAndMated()
     {
         using var app = Host.Start();

@@ -27,6 +27,10 @@ void *IPart_GetDefaultObject(void *app, void *self, int32_t objectType)
     return obj;
 }
 
+/* Parts have no placement here: each part's coordinate system is the assembly's, so a transform leaves the coordinates as they are. */
+bool IPart_TransformPoint(void *app, void *self, double *x, double *y, double *z, void *part) { (void)app; (void)self; (void)x; (void)y; (void)z; (void)part; return true; }
+bool IPart_TransformPoints(void *app, void *self, void *points_, void *part) { (void)app; (void)self; (void)points_; (void)part; return true; }
+
 /* Model objects */
 void IModelObject_SetName(void *app, void *self, const wchar_t *name) { (void)app; ks_set_str(self, "Name", name); }
 wchar_t *IModelObject_GetName(void *app, void *self) { (void)app; return ks_get_str(self, "Name"); }

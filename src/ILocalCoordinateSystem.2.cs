@@ -164,9 +164,9 @@ namespace ksapi
         /// <param name="y">Координата по оси 'Y' точки.</param>
         /// <param name="z">Координата по оси 'Z' точки.</param>
         /// <param name="otherCS">Базовая локальная система координат, в которой заданы координаты точки.</param>
-        public bool TransformPointFromLocalCS(out double x, out double y, out double z, IModelObject otherCS)
+        public bool TransformPointFromLocalCS(ref double x, ref double y, ref double z, IModelObject otherCS)
         {
-            return KsApiLink.ILocalCoordinateSystem_TransformPointFromLocalCS(_kompasApp.GetReference(), _self, out x, out y, out z, otherCS._self);
+            return KsApiLink.ILocalCoordinateSystem_TransformPointFromLocalCS(_kompasApp.GetReference(), _self, ref x, ref y, ref z, otherCS._self);
         }
 
         /// <summary>
@@ -174,10 +174,10 @@ namespace ksapi
         /// </summary>
         /// <param name="points">Координаты массива точек.</param>
         /// <param name="otherCS">Базовая локальная система координат, в которой заданы координаты точек.</param>
-        public bool TransformPointsFromLocalCS(out List<double> points, IModelObject otherCS)
+        public bool TransformPointsFromLocalCS(ref List<double> points, IModelObject otherCS)
         {
-            IntPtr _points;
-            bool res = KsApiLink.ILocalCoordinateSystem_TransformPointsFromLocalCS(_kompasApp.GetReference(), _self, out _points, otherCS._self);
+            IntPtr _points = VectorConversion.ToDoubleVector(points);
+            bool res = KsApiLink.ILocalCoordinateSystem_TransformPointsFromLocalCS(_kompasApp.GetReference(), _self, _points, otherCS._self);
             points = VectorConversion.FromDoubleVector(_points);
             KsApiLink.DoubleVector_Delete(_points);
             return res;
@@ -190,9 +190,9 @@ namespace ksapi
         /// <param name="y">Координата по оси 'Y' точки.</param>
         /// <param name="z">Координата по оси 'Z' точки.</param>
         /// <param name="otherCS">Базовая локальная система координат, в которой необходимо получить координаты точки.</param>
-        public bool TransformPointToLocalCS(out double x, out double y, out double z, IModelObject otherCS)
+        public bool TransformPointToLocalCS(ref double x, ref double y, ref double z, IModelObject otherCS)
         {
-            return KsApiLink.ILocalCoordinateSystem_TransformPointToLocalCS(_kompasApp.GetReference(), _self, out x, out y, out z, otherCS._self);
+            return KsApiLink.ILocalCoordinateSystem_TransformPointToLocalCS(_kompasApp.GetReference(), _self, ref x, ref y, ref z, otherCS._self);
         }
 
         /// <summary>
@@ -200,10 +200,10 @@ namespace ksapi
         /// </summary>
         /// <param name="points">Координаты массива точек.</param>
         /// <param name="otherCS">Базовая локальная система координат, в которой необходимо получить координаты точки.</param>
-        public bool TransformPointsToLocalCS(out List<double> points, IModelObject otherCS)
+        public bool TransformPointsToLocalCS(ref List<double> points, IModelObject otherCS)
         {
-            IntPtr _points;
-            bool res = KsApiLink.ILocalCoordinateSystem_TransformPointsToLocalCS(_kompasApp.GetReference(), _self, out _points, otherCS._self);
+            IntPtr _points = VectorConversion.ToDoubleVector(points);
+            bool res = KsApiLink.ILocalCoordinateSystem_TransformPointsToLocalCS(_kompasApp.GetReference(), _self, _points, otherCS._self);
             points = VectorConversion.FromDoubleVector(_points);
             KsApiLink.DoubleVector_Delete(_points);
             return res;

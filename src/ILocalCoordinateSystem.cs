@@ -115,21 +115,22 @@ namespace ksapi
         }
 
         /// <summary>
-        /// The x, y and z values are out-only on the C# side, so no input point is passed through
-        /// them; otherCS must be non-null because its _self is read.
+        /// x, y and z carry the caller's point in and the transformed point back; otherCS must be
+        /// non-null because its _self is read.
         /// </summary>
-        public bool TransformPointFromLocalCS(out double x, out double y, out double z, IModelObject otherCS)
+        public bool TransformPointFromLocalCS(ref double x, ref double y, ref double z, IModelObject otherCS)
         {
-            return KsApiLink.ILocalCoordinateSystem_TransformPointFromLocalCS(_kompasApp.GetReference(), _self, out x, out y, out z, otherCS._self);
+            return KsApiLink.ILocalCoordinateSystem_TransformPointFromLocalCS(_kompasApp.GetReference(), _self, ref x, ref y, ref z, otherCS._self);
         }
 
         /// <summary>
-        /// Builds an empty native vector that the call is expected to fill. The vector is then
-        /// copied into points and deleted, so points is set even when the result is false.
+        /// Builds a native vector from the caller's points that the call transforms. The vector is
+        /// then copied back into points and deleted, so points is replaced even when the result is
+        /// false.
         /// </summary>
-        public bool TransformPointsFromLocalCS(out List<double> points, IModelObject otherCS)
+        public bool TransformPointsFromLocalCS(ref List<double> points, IModelObject otherCS)
         {
-            IntPtr dblVector = KsApiLink.DoubleVector_Create(0);
+            IntPtr dblVector = VectorConversion.ToDoubleVector(points);
             bool result = KsApiLink.ILocalCoordinateSystem_TransformPointsFromLocalCS(_kompasApp.GetReference(), _self, dblVector, otherCS._self);
             points = VectorConversion.FromDoubleVector(dblVector);
             KsApiLink.DoubleVector_Delete(dblVector);
@@ -137,21 +138,21 @@ namespace ksapi
         }
 
         /// <summary>
-        /// Mirror of TransformPointFromLocalCS in the opposite direction, with the same out-only
+        /// Mirror of TransformPointFromLocalCS in the opposite direction, with the same in-and-out
         /// coordinates and non-null otherCS requirement.
         /// </summary>
-        public bool TransformPointToLocalCS(out double x, out double y, out double z, IModelObject otherCS)
+        public bool TransformPointToLocalCS(ref double x, ref double y, ref double z, IModelObject otherCS)
         {
-            return KsApiLink.ILocalCoordinateSystem_TransformPointToLocalCS(_kompasApp.GetReference(), _self, out x, out y, out z, otherCS._self);
+            return KsApiLink.ILocalCoordinateSystem_TransformPointToLocalCS(_kompasApp.GetReference(), _self, ref x, ref y, ref z, otherCS._self);
         }
 
         /// <summary>
-        /// Same empty-vector, fill, copy and delete sequence as TransformPointsFromLocalCS,
+        /// Same build, transform, copy and delete sequence as TransformPointsFromLocalCS,
         /// transforming toward this local system.
         /// </summary>
-        public bool TransformPointsToLocalCS(out List<double> points, IModelObject otherCS)
+        public bool TransformPointsToLocalCS(ref List<double> points, IModelObject otherCS)
         {
-            IntPtr dblVector = KsApiLink.DoubleVector_Create(0);
+            IntPtr dblVector = VectorConversion.ToDoubleVector(points);
             bool result = KsApiLink.ILocalCoordinateSystem_TransformPointsToLocalCS(_kompasApp.GetReference(), _self, dblVector, otherCS._self);
             points = VectorConversion.FromDoubleVector(dblVector);
             KsApiLink.DoubleVector_Delete(dblVector);

@@ -20,6 +20,6 @@ public class ILocalCoordinateSystem2D : IKompasAPIObject {
     public bool Delete() => KsApiLink.ILocalCoordinateSystem2D_Delete(_kompasApp.GetReference(), _self);
     public bool TransformPointIntoView(double x, double y, out double xn, out double yn) => KsApiLink.ILocalCoordinateSystem2D_TransformPointIntoView(_kompasApp.GetReference(), _self, x, y, out xn, out yn);
     public bool TransformPointFromView(double x, double y, out double xn, out double yn) => KsApiLink.ILocalCoordinateSystem2D_TransformPointFromView(_kompasApp.GetReference(), _self, x, y, out xn, out yn);
-    public bool TransformAngleIntoView(out double angle) => KsApiLink.ILocalCoordinateSystem2D_TransformAngleIntoView(_kompasApp.GetReference(), _self, out angle);
-    public bool TransformAngleFromView(out double angle) => KsApiLink.ILocalCoordinateSystem2D_TransformAngleFromView(_kompasApp.GetReference(), _self, out angle);
+    public bool TransformAngleIntoView(ref double angle) => KsApiLink.ILocalCoordinateSystem2D_TransformAngleIntoView(_kompasApp.GetReference(), _self, ref angle);
+    public bool TransformAngleFromView(ref double angle) => KsApiLink.ILocalCoordinateSystem2D_TransformAngleFromView(_kompasApp.GetReference(), _self, ref angle);
 }

@@ -112,17 +112,17 @@ namespace ksapi
 		}
 
 		/// <summary>
-		/// No input angle is taken. angle is set by the native call, and the bool result is
+		/// angle carries the caller's angle in and the converted angle back, and the bool result is
 		/// returned as is.
 		/// </summary>
-		public bool TransformAngleIntoView(out double angle)
+		public bool TransformAngleIntoView(ref double angle)
 		{
-			return KsApiLink.ILocalCoordinateSystem2D_TransformAngleIntoView(_kompasApp.GetReference(), _self, out angle);
+			return KsApiLink.ILocalCoordinateSystem2D_TransformAngleIntoView(_kompasApp.GetReference(), _self, ref angle);
 		}
 
-		public bool TransformAngleFromView(out double angle)
+		public bool TransformAngleFromView(ref double angle)
 		{
-			return KsApiLink.ILocalCoordinateSystem2D_TransformAngleFromView(_kompasApp.GetReference(), _self, out angle);
+			return KsApiLink.ILocalCoordinateSystem2D_TransformAngleFromView(_kompasApp.GetReference(), _self, ref angle);
 		}
 	}
 }

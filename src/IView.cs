@@ -230,34 +230,34 @@ public List<IDrawingObject> SelectObjects(ksRegionTypeEnum regionType, double mi
     return result;
 }
 
-public bool TransformPointToSheet(out double x, out double y)
+public bool TransformPointToSheet(ref double x, ref double y)
 {
-    return KsApiLink.IView_TransformPointToSheet(_kompasApp.GetReference(), _self, out x, out y);
+    return KsApiLink.IView_TransformPointToSheet(_kompasApp.GetReference(), _self, ref x, ref y);
 }
 
-public bool TransformPointFromSheet(out double x, out double y)
+public bool TransformPointFromSheet(ref double x, ref double y)
 {
-    return KsApiLink.IView_TransformPointFromSheet(_kompasApp.GetReference(), _self, out x, out y);
+    return KsApiLink.IView_TransformPointFromSheet(_kompasApp.GetReference(), _self, ref x, ref y);
 }
 
-public bool TransformAngleToSheet(out double angle)
+public bool TransformAngleToSheet(ref double angle)
 {
-    return KsApiLink.IView_TransformAngleToSheet(_kompasApp.GetReference(), _self, out angle);
+    return KsApiLink.IView_TransformAngleToSheet(_kompasApp.GetReference(), _self, ref angle);
 }
 
-public bool TransformAngleFromSheet(out double angle)
+public bool TransformAngleFromSheet(ref double angle)
 {
-    return KsApiLink.IView_TransformAngleFromSheet(_kompasApp.GetReference(), _self, out angle);
+    return KsApiLink.IView_TransformAngleFromSheet(_kompasApp.GetReference(), _self, ref angle);
 }
 
-public bool TransformBreakViewPointToView(out double x, out double y)
+public bool TransformBreakViewPointToView(ref double x, ref double y)
 {
-    return KsApiLink.IView_TransformBreakViewPointToView(_kompasApp.GetReference(), _self, out x, out y);
+    return KsApiLink.IView_TransformBreakViewPointToView(_kompasApp.GetReference(), _self, ref x, ref y);
 }
 
-public bool TransformViewPointToBreakView(out double x, out double y)
+public bool TransformViewPointToBreakView(ref double x, ref double y)
 {
-    return KsApiLink.IView_TransformViewPointToBreakView(_kompasApp.GetReference(), _self, out x, out y);
+    return KsApiLink.IView_TransformViewPointToBreakView(_kompasApp.GetReference(), _self, ref x, ref y);
 }
 
 public bool IsViewPointInBreakView(double x, double y)

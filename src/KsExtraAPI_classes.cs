@@ -456,21 +456,21 @@ namespace ksapi
         {
             return KsApiLink.IMacroObject_GetLabel(_kompasApp.GetReference(), _self);
         }
-        public bool TransformPointToView(out double x, out double y)
+        public bool TransformPointToView(ref double x, ref double y)
         {
-            return KsApiLink.IMacroObject_TransformPointToView(_kompasApp.GetReference(), _self, out x, out y);
+            return KsApiLink.IMacroObject_TransformPointToView(_kompasApp.GetReference(), _self, ref x, ref y);
         }
-        public bool TransformPointFromView(out double x, out double y)
+        public bool TransformPointFromView(ref double x, ref double y)
         {
-            return KsApiLink.IMacroObject_TransformPointFromView(_kompasApp.GetReference(), _self, out x, out y);
+            return KsApiLink.IMacroObject_TransformPointFromView(_kompasApp.GetReference(), _self, ref x, ref y);
         }
-        public bool TransformAngleToView(out double angle)
+        public bool TransformAngleToView(ref double angle)
         {
-            return KsApiLink.IMacroObject_TransformAngleToView(_kompasApp.GetReference(), _self, out angle);
+            return KsApiLink.IMacroObject_TransformAngleToView(_kompasApp.GetReference(), _self, ref angle);
         }
-        public bool TransformAngleFromView(out double angle)
+        public bool TransformAngleFromView(ref double angle)
         {
-            return KsApiLink.IMacroObject_TransformAngleFromView(_kompasApp.GetReference(), _self, out angle);
+            return KsApiLink.IMacroObject_TransformAngleFromView(_kompasApp.GetReference(), _self, ref angle);
         }
     }
     public class IDrawingGroup : IKompasAPIObject

@@ -82,10 +82,10 @@ namespace ksapi
 
 		}
 
-		public bool MovePoint(out double x, out double y, double length, bool direction, bool ext)
+		public bool MovePoint(ref double x, ref double y, double length, bool direction, bool ext)
 		{
 
-            return KsApiLink.ICurve2D_MovePoint(_kompasApp.GetReference(), _self, out x, out y, length, direction, ext);
+            return KsApiLink.ICurve2D_MovePoint(_kompasApp.GetReference(), _self, ref x, ref y, length, direction, ext);
 
 		}
 

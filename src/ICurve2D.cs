@@ -89,11 +89,11 @@ namespace ksapi
             return points;
         }
 
-        public bool MovePoint(out double x, out double y, double length, bool direction, bool ext)
+        public bool MovePoint(ref double x, ref double y, double length, bool direction, bool ext)
         {
-            // x and y are out-only, so the caller passes no starting point and the moved point
-            // comes back through them.
-            return KsApiLink.ICurve2D_MovePoint(_kompasApp.GetReference(), _self, out x, out y, length, direction, ext);
+            // x and y carry the caller's starting point in, and the moved point comes back
+            // through them.
+            return KsApiLink.ICurve2D_MovePoint(_kompasApp.GetReference(), _self, ref x, ref y, length, direction, ext);
         }
 
         public double GetLength()

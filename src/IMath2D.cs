@@ -190,9 +190,9 @@ public class IMath2D : IKompasAPIObject
     /// <param name="y">Ордината точки.</param>
     /// <param name="curve">Кривая, относительно которой ищется симметричная точка.</param>
     /// <returns></returns>
-    public bool Symmetry(out double x, out double y, ICurve2D curve)
+    public bool Symmetry(ref double x, ref double y, ICurve2D curve)
     {
-        return KsApiLink.IMath2D_Symmetry(_kompasApp.GetReference(), _self, out x, out y, curve._self);
+        return KsApiLink.IMath2D_Symmetry(_kompasApp.GetReference(), _self, ref x, ref y, curve._self);
     }
 
     /// <summary>
@@ -204,9 +204,9 @@ public class IMath2D : IKompasAPIObject
     /// <param name="yc">Ордината центра поворота.</param>
     /// <param name="angle">Угол поворота.</param>
     /// <returns></returns>
-    public bool Rotate(out double x, out double y, double xc, double yc, double angle)
+    public bool Rotate(ref double x, ref double y, double xc, double yc, double angle)
     {
-        return KsApiLink.IMath2D_Rotate(_kompasApp.GetReference(), _self, out x, out y, xc, yc, angle);
+        return KsApiLink.IMath2D_Rotate(_kompasApp.GetReference(), _self, ref x, ref y, xc, yc, angle);
     }
 
     /// <summary>
@@ -217,9 +217,9 @@ public class IMath2D : IKompasAPIObject
     /// <param name="angle">Угол наклона вектора смещения.</param>
     /// <param name="len">Длина вектора смещения.</param>
     /// <returns></returns>
-    public bool MovePoint(out double x, out double y, double angle, double len)
+    public bool MovePoint(ref double x, ref double y, double angle, double len)
     {
-        return KsApiLink.IMath2D_MovePoint(_kompasApp.GetReference(), _self, out x, out y, angle, len);
+        return KsApiLink.IMath2D_MovePoint(_kompasApp.GetReference(), _self, ref x, ref y, angle, len);
     }
 
     /// <summary>

@@ -2156,7 +2156,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial nint ICurve2D_Intersect(nint app, nint self, nint otherCurve);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ICurve2D_IsClosed(nint app, nint self);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ICurve2D_IsSelfIntersect(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ICurve2D_MovePoint(nint app, nint self, out double x, out double y, double length, [MarshalAs(UnmanagedType.U1)] bool direction, [MarshalAs(UnmanagedType.U1)] bool ext);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ICurve2D_MovePoint(nint app, nint self, ref double x, ref double y, double length, [MarshalAs(UnmanagedType.U1)] bool direction, [MarshalAs(UnmanagedType.U1)] bool ext);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ICurve2D_PointOn(nint app, nint self, double t, out double x, out double y);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ICurve2D_PointProjection(nint app, nint self, double x, double y, out double kx, out double ky, out double t, out double angle);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ICurve2D_Tangent(nint app, nint self, nint otherCurve, nint curve1Points_ptr, nint curve2Points_ptr);
@@ -4915,11 +4915,11 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IMath2D_IsEqualPointsWithEpsilon(nint app, nint self, double x1, double y1, double x2, double y2, double epsilon);
         [LibraryImport(Globals.CLibName)] internal static partial nint IMath2D_Line(nint app, nint self, double x, double y, double angle);
         [LibraryImport(Globals.CLibName)] internal static partial nint IMath2D_LineSeg(nint app, nint self, double x1, double y1, double x2, double y2);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IMath2D_MovePoint(nint app, nint self, out double x, out double y, double angle, double len);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IMath2D_MovePoint(nint app, nint self, ref double x, ref double y, double angle, double len);
         [LibraryImport(Globals.CLibName)] internal static partial nint IMath2D_Nurbs(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool closed, int degree, nint cPoints, nint cWeights, nint cKnots);
         [LibraryImport(Globals.CLibName)] internal static partial nint IMath2D_PolyLine(nint app, nint self, nint cPoints, [MarshalAs(UnmanagedType.U1)] bool closed);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IMath2D_Rotate(nint app, nint self, out double x, out double y, double xc, double yc, double angle);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IMath2D_Symmetry(nint app, nint self, out double x, out double y, nint curve);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IMath2D_Rotate(nint app, nint self, ref double x, ref double y, double xc, double yc, double angle);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IMath2D_Symmetry(nint app, nint self, ref double x, ref double y, nint curve);
         [LibraryImport(Globals.CLibName)] internal static partial nint IMathCurve3D_CalculatePolygon(nint app, nint self, double sag);
         [LibraryImport(Globals.CLibName)] internal static partial int IMathCurve3D_GetBaseCurve2DType(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial int IMathCurve3D_GetBaseCurveType(nint app, nint self);

@@ -82,10 +82,10 @@ public IModelObject GetDepthObject(bool normal) =>
 /// <summary>
 /// Получить все параметры одного из краевых направлений формообразующего элемента.
 /// </summary>
-public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out double draftValue, out bool draftOutward, out float depthObject) {
-	int e_; float f_;
+public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out double draftValue, out bool draftOutward, out IModelObject depthObject) {
+	int e_; nint f_;
 	var r = KsApiLink.IExtrusion_GetSideParameters(_kompasApp.GetReference(), _self, normal, out e_, out depth, out draftValue, out draftOutward, out f_);
-	extrusionType = (ksEndTypeEnum)e_; depthObject = f_;
+	extrusionType = (ksEndTypeEnum)e_; depthObject = new IModelObject(f_, _kompasApp);
 	return r;
 }
 

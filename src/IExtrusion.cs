@@ -142,19 +142,19 @@ namespace ksapi
         /// Gets extruded body building parameters in a certain direction.
         /// </summary>   
         /// <param name="normal">Direction (Forward/Reverse).</param>
-        public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out double draftValue, out bool draftOutward, out float depthObject)
+        public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out double draftValue, out bool draftOutward, out IModelObject depthObject)
         {
-			// The native call reports the end type as an int and the depth object as a float, so
+			// The native call reports the end type as an int and the depth object as a handle, so
 			// both are received into temporaries first.
 			int tmp;
-			float tmpDepthObject;
+			IntPtr tmpDepthObject;
 			var result = KsApiLink.IExtrusion_GetSideParameters (_kompasApp.GetReference (), _self, normal, out tmp, out depth, out draftValue, out draftOutward, out tmpDepthObject);
 			// The int is cast without validation. For example, a native value of 7 becomes
 			// (ksEndTypeEnum)7 even if no member is numbered 7.
 			extrusionType = (ksEndTypeEnum)tmp;
 			// All out parameters are assigned before the return, as C# requires, whatever result
 			// the native call reports.
-			depthObject = tmpDepthObject;
+			depthObject = new IModelObject(tmpDepthObject, _kompasApp);
 			return result;
         }
         /// <summary>

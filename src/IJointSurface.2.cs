@@ -197,13 +197,13 @@ namespace ksapi
             return KsApiLink.IJointSurface_SetEdgePointParam(_kompasApp.GetReference(), _self, edgeIndex, startPoint, x, y, z, t, associateVertex._self);
         }
         
-        public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out float associateVertex)
+        public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out IModelObject associateVertex)
         {
-            float _associateVertex;
+            System.IntPtr _associateVertex;
     
             bool ret = KsApiLink.IJointSurface_GetEdgePointParam(_kompasApp.GetReference(), _self, edgeIndex, startPoint, out x, out y, out z, out t, out _associateVertex);
             
-            associateVertex = _associateVertex;
+            associateVertex = new IModelObject(_associateVertex, _kompasApp);
             return ret;
         }
         

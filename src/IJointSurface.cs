@@ -383,13 +383,13 @@ namespace ksapi
 	    /// <param name="z">Координата z.</param>
 	    /// <param name="t">Параметр t.</param>
 	    /// <param name="associateVertex">Ассоциированная вершина.</param>
-	    public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out float associateVertex)
+	    public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out IModelObject associateVertex)
 	    {
-	        // associateVertex comes back as a float, not an object wrapper, and is written through
-	        // a local before the out parameter is assigned.
-	        float associateVertexFloat;
+	        // associateVertex comes back as a native handle, written through a local and then
+	        // wrapped into the out parameter.
+	        IntPtr associateVertexFloat;
 	        bool result = KsApiLink.IJointSurface_GetEdgePointParam(_kompasApp.GetReference(), _self, edgeIndex, startPoint, out x, out y, out z, out t, out associateVertexFloat);
-	        associateVertex = associateVertexFloat;
+	        associateVertex = new IModelObject(associateVertexFloat, _kompasApp);
 
 	        return result;
 	    }

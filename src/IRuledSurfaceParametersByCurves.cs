@@ -172,15 +172,15 @@ namespace ksapi
         /// <param name="segment">объект, определяющий положение точки</param>
         /// <param name="associateVertex">промежуточная вершина</param>
         /// <returns>установлены ли параметры точек</returns>
-        public  bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out float segment, out float associateVertex)
+        public  bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out IModelObject segment, out IModelObject associateVertex)
         {
-            // The native call writes the two object outputs into these locals, which are then
-            // copied into the out parameters; x, y, z and t are written directly by the native
+            // The native call writes the two object handles into these locals, which are then
+            // wrapped into the out parameters; x, y, z and t are written directly by the native
             // call.
-            float _segment, _associateVertex;
+            IntPtr _segment, _associateVertex;
             bool res = KsApiLink.IRuledSurfaceParametersByCurves_GetEdgePointParam(_kompasApp.GetReference(),_self, edgeIndex, startPoint, out x, out y, out z, out t, out _segment, out _associateVertex);
-            segment = _segment;
-            associateVertex = _associateVertex;
+            segment = new IModelObject(_segment, _kompasApp);
+            associateVertex = new IModelObject(_associateVertex, _kompasApp);
             // The out values are assigned whether or not res is true, so check res before using
             // them.
             return res;

@@ -166,10 +166,10 @@ public IModelObject GetDepthObject(bool normal) =>
 /// <summary>
 /// Получить все параметры одного из краевых направлений формообразующего элемента.
 /// </summary>
-public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out float depthObject) {
-	int e_; float f_;
+public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out IModelObject depthObject) {
+	int e_; nint f_;
 	var r = KsApiLink.ISheetMetalBody_GetSideParameters(_kompasApp.GetReference(), _self, normal, out e_, out depth, out f_);
-	extrusionType = (ksEndTypeEnum)e_; depthObject = f_;
+	extrusionType = (ksEndTypeEnum)e_; depthObject = new IModelObject(f_, _kompasApp);
 	return r;
 }
 

@@ -251,11 +251,11 @@ namespace ksapi
         ///  <param name="extrusionType">Building type (ksEndTypeEnum).</param>
         ///  <param name="depth">extrusionType == ksEndTypeEnum.etBlind: part depth.</param>
         ///  <param name="depthObject">extrusionType == ksEndTypeEnum.etCurrentFaceImitation or ksEndTypeEnum.etNextFaceImitation : maximum depth object.</param>
-        public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out float depthObject)
+        public bool GetSideParameters(bool normal, out ksEndTypeEnum extrusionType, out double depth, out IModelObject depthObject)
         {
 			int tmp;
-			float tmpDepthObject;
-			// The end type and depth object arrive as an int and a float, so both go through
+			IntPtr tmpDepthObject;
+			// The end type and depth object arrive as an int and a handle, so both go through
 			// temporaries first.
 			var result = KsApiLink.ISheetMetalBody_GetSideParameters (_kompasApp.GetReference (), _self, normal, out tmp, out depth, out tmpDepthObject);
 			// The cast does not validate the value. For example, a native 7 becomes
@@ -263,7 +263,7 @@ namespace ksapi
 			extrusionType = (ksEndTypeEnum)tmp;
 			// Every out parameter is set before the return, whatever result the native call
 			// reports.
-			depthObject = tmpDepthObject;
+			depthObject = new IModelObject(tmpDepthObject, _kompasApp);
 			return result;
         }
         /// <summary>

@@ -252,9 +252,9 @@ namespace ksapi
 		/// <param name="t">значение параметра, связывающего образующие в точках</param>
 		/// <param name="associateVertex">Связанная вершина топологии. Если NULL - значит не связанная.</param>
 		/// <returns>Результат выполнения метода true - метод выполнен успешно false - в случае ошибки</returns>
-		public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out float associateVertex)
+		public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out IModelObject associateVertex)
 		{
-			return KsApiLink.ISheetMetalLinearRuledShell_GetEdgePointParam(
+			var ksApiResult = KsApiLink.ISheetMetalLinearRuledShell_GetEdgePointParam(
 				_kompasApp.GetReference(),
 				_self,
 				edgeIndex,
@@ -263,7 +263,9 @@ namespace ksapi
 				out y,
 				out z,
 				out t,
-				out associateVertex);
+				out var associateVertexRef);
+			associateVertex = new IModelObject(associateVertexRef, _kompasApp);
+			return ksApiResult;
 		}
 
 		/// <summary>

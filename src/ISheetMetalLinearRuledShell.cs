@@ -141,11 +141,11 @@ public class ISheetMetalLinearRuledShell : IAPIObject
 			_kompasApp.GetReference(), _self, edgeIndex, startPoint, x, y, z, t, associateVertex?._self ?? IntPtr.Zero);
 	}
 	
-	public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out float associateVertex)
+	public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out IModelObject associateVertex)
 	{
 		var res = KsApiLink.ISheetMetalLinearRuledShell_GetEdgePointParam(
 			_kompasApp.GetReference(), _self, edgeIndex, startPoint, out x, out y, out z, out t, out var associateVertexTmp);
-		associateVertex = associateVertexTmp;
+		associateVertex = new IModelObject(associateVertexTmp, _kompasApp);
 		return res;
 	}
 	

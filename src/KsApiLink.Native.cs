@@ -3277,7 +3277,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial int IExtrusion_GetExtrusionType(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool normal);
         [LibraryImport(Globals.CLibName)] internal static partial int IExtrusion_GetOperationResult(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IExtrusion_GetProfiles(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IExtrusion_GetSideParameters(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool normal, out int tmp, out double depth, out double draftValue, [MarshalAs(UnmanagedType.U1)] out bool draftOutward, out float tmpDepthObject);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IExtrusion_GetSideParameters(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool normal, out int tmp, out double depth, out double draftValue, [MarshalAs(UnmanagedType.U1)] out bool draftOutward, out nint tmpDepthObject);
         [LibraryImport(Globals.CLibName)] internal static partial nint IExtrusion_GetVector3D(nint app, nint self);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IExtrusion_IsCutOffByPoint(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool normal);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IExtrusion_IsDraftOutward(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool normal);
@@ -3887,7 +3887,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_DeleteEdge(nint app, nint self, int index);
         [LibraryImport(Globals.CLibName)] internal static partial nint IJointSurface_GetCurves1(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IJointSurface_GetCurves2(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out float associateVertexFloat);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out nint associateVertexFloat);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_GetEdgePointParams(nint app, nint self, nint pointsPtr1, nint tVectorPtr1, nint associateVertexes1Ptr, nint pointsPtr2, nint tVectorPtr2, nint associateVertexes2Ptr);
         [LibraryImport(Globals.CLibName)] internal static partial int IJointSurface_GetEdgesCount(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IJointSurface_GetFace1(nint app, nint self);
@@ -7487,7 +7487,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IRuledSurfaceParametersByCurves_DeleteEdge(nint app, nint self, int index);
         [LibraryImport(Globals.CLibName)] internal static partial nint IRuledSurfaceParametersByCurves_GetCurves1(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IRuledSurfaceParametersByCurves_GetCurves2(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IRuledSurfaceParametersByCurves_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out float segment, out float associateVertex);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IRuledSurfaceParametersByCurves_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out nint segment, out nint associateVertex);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IRuledSurfaceParametersByCurves_GetEdgePointParams(nint app, nint self, nint points1, nint t1, nint segments1, nint associateVertexes1, nint points2, nint t2, nint segments2, nint associateVertexes2);
         [LibraryImport(Globals.CLibName)] internal static partial int IRuledSurfaceParametersByCurves_GetEdgesCount(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial int IRuledSurfaceParametersByCurves_GetSectionAlignmentType(nint app, nint self);
@@ -7729,7 +7729,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial int ISheetMetalBody_GetOperationResult(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint ISheetMetalBody_GetProfile(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial double ISheetMetalBody_GetRadius(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ISheetMetalBody_GetSideParameters(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool normal, out int e_, out double depth, out float f_);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ISheetMetalBody_GetSideParameters(nint app, nint self, [MarshalAs(UnmanagedType.U1)] bool normal, out int e_, out double depth, out nint f_);
         [LibraryImport(Globals.CLibName)] internal static partial double ISheetMetalBody_GetThickness(nint app, nint self);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ISheetMetalBody_GetThicknessDirection(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial int ISheetMetalBody_GetUnfoldType(nint app, nint self);
@@ -7902,7 +7902,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] internal static partial double ISheetMetalLinearRuledShell_GetCurveSegmentationSplitValue(nint app, nint self, int curveIndex);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ISheetMetalLinearRuledShell_GetCurveUseSegmentation(nint app, nint self, int curveIndex);
         [LibraryImport(Globals.CLibName)] internal static partial int ISheetMetalLinearRuledShell_GetCurvesCount(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ISheetMetalLinearRuledShell_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out float associateVertex);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ISheetMetalLinearRuledShell_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out nint associateVertex);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool ISheetMetalLinearRuledShell_GetEdgePointParams(nint app, nint self, out nint points1Temp, out nint t1Temp, out nint associateVertices1Temp, out nint points2Temp, out nint t2Temp, out nint associateVertices2Temp);
         [LibraryImport(Globals.CLibName)] internal static partial int ISheetMetalLinearRuledShell_GetEdgesCount(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint ISheetMetalLinearRuledShell_GetSketch2(nint app, nint self);

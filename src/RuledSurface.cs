@@ -117,11 +117,11 @@ namespace ksapi
         {
             return KsApiLink.IRuledSurfaceParametersByCurves_SetEdgePointParam(_kompasApp.GetReference(), _self, edgeIndex, startPoint, x, y, z, t, segment._self, associateVertex._self);
         }
-        public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out float segment, out float associateVertex)
+        public bool GetEdgePointParam(int edgeIndex, bool startPoint, out double x, out double y, out double z, out double t, out IModelObject segment, out IModelObject associateVertex)
         {
-            float _segment, _associateVertex;
+            IntPtr _segment, _associateVertex;
             var result = KsApiLink.IRuledSurfaceParametersByCurves_GetEdgePointParam(_kompasApp.GetReference(), _self, edgeIndex, startPoint, out x, out y, out z, out t, out _segment, out _associateVertex);
-            segment = _segment; associateVertex = _associateVertex;
+            segment = new IModelObject(_segment, _kompasApp); associateVertex = new IModelObject(_associateVertex, _kompasApp);
             return result;
         }
         public bool GetEdgePointParams(out List<double> points1, out List<double> t1, out List<IModelObject> segments1, out List<IModelObject> associateVertexes1, out List<double> points2, out List<double> t2, out List<IModelObject> segments2, out List<IModelObject> associateVertexes2)

@@ -61,4 +61,31 @@ public class ModelTests
         app.Quit();
         File.Delete(file);
     }
+
+    [Fact]
+    public void ObjectsSetOnSurfaceEdgePointsAndExtrusionSidesAreReadBack()
+    {
+        using var app = Host.Start();
+        var part = app.GetDocuments().Add(DocumentTypeEnum.ksDocumentPart, true).To<IKompasDocument3D>().GetTopPart();
+        var plane = part.GetDefaultObject((ksObj3dTypeEnum)1);
+        var axis = part.GetDefaultObject((ksObj3dTypeEnum)2);
+        plane.SetName("Plane");
+        axis.SetName("Axis");
+
+        IRuledSurfaceParametersByCurves ruled = ((ISurfaceContainer)part).GetRuledSurfaces().Add();
+        Assert.True(ruled.SetEdgePointParam(0, true, 1, 2, 3, 0.5, plane, axis));
+        Assert.True(ruled.GetEdgePointParam(0, true, out _, out _, out _, out _, out var segment, out var vertex));
+        Assert.Equal(("Plane", "Axis"), (segment.GetName(), vertex.GetName()));
+
+        var joint = ((ISurfaceContainer)part).GetJointSurfaces().Add();
+        Assert.True(joint.SetEdgePointParam(1, false, 1, 2, 3, 0.5, axis));
+        Assert.True(joint.GetEdgePointParam(1, false, out _, out _, out _, out _, out var jointVertex));
+        Assert.Equal("Axis", jointVertex.GetName());
+
+        var extrusion = part.GetModelContainer().GetExtrusions().Add((ksObj3dTypeEnum)2);
+        Assert.True(extrusion.SetSideParameters(true, ksEndTypeEnum.etBlind, 10, 0, false, plane));
+        Assert.True(extrusion.GetSideParameters(true, out _, out _, out _, out _, out var depthObject));
+        Assert.Equal("Plane", depthObject.GetName());
+        app.Quit();
+    }
 }

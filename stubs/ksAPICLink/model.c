@@ -123,3 +123,68 @@ int32_t IMateConstraint3D_GetConstraintType(void *app, void *self) { (void)app; 
 void IMateConstraint3D_SetBaseObject1(void *app, void *self, void *object_) { (void)app; ks_set_obj(self, "BaseObject1", object_); }
 void IMateConstraint3D_SetBaseObject2(void *app, void *self, void *object_) { (void)app; ks_set_obj(self, "BaseObject2", object_); }
 void *IMateConstraint3D_GetBaseObject2(void *app, void *self) { (void)app; return ks_get_obj(self, "BaseObject2"); }
+
+/* Surfaces: the part is its own surface container. A point of a ruled or joint surface edge is kept
+ * for each (edge index, start or end), with its coordinates, t and objects. */
+void *ISurfaceContainer_GetRuledSurfaces(void *app, void *self) { (void)app; return ks_sub(self, "RuledSurfaces", "IRuledSurfaces"); }
+void *IRuledSurfaces_Add(void *app, void *self) { (void)app; return ks_new("IRuledSurface", self); }
+void *ISurfaceContainer_GetJointSurfaces(void *app, void *self) { (void)app; return ks_sub(self, "JointSurfaces", "IJointSurfaces"); }
+void *IJointSurfaces_Add(void *app, void *self) { (void)app; return ks_new("IJointSurface", self); }
+
+static void edge_point_slot(char *name, size_t size, int32_t edgeIndex, bool startPoint, const char *value)
+{
+    snprintf(name, size, "EdgePoint%d%s%s", edgeIndex, startPoint ? "Start" : "End", value);
+}
+
+static void set_edge_point(void *self, int32_t edgeIndex, bool startPoint, double x, double y, double z, double t, void *segment, void *associateVertex)
+{
+    char name[64];
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "X"); ks_set_dbl(self, name, x);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Y"); ks_set_dbl(self, name, y);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Z"); ks_set_dbl(self, name, z);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "T"); ks_set_dbl(self, name, t);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Segment"); ks_set_obj(self, name, segment);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "AssociateVertex"); ks_set_obj(self, name, associateVertex);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, ""); ks_set_int(self, name, 1);
+}
+
+/* A point that was never set is not found. */
+static bool get_edge_point(void *self, int32_t edgeIndex, bool startPoint, double *x, double *y, double *z, double *t, void **segment, void **associateVertex)
+{
+    char name[64];
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "X"); *x = ks_get_dbl(self, name);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Y"); *y = ks_get_dbl(self, name);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Z"); *z = ks_get_dbl(self, name);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "T"); *t = ks_get_dbl(self, name);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Segment"); if (segment) *segment = ks_get_obj(self, name);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "AssociateVertex"); *associateVertex = ks_get_obj(self, name);
+    edge_point_slot(name, sizeof name, edgeIndex, startPoint, ""); return ks_get_int(self, name) != 0;
+}
+
+bool IRuledSurfaceParametersByCurves_SetEdgePointParam(void *app, void *self, int32_t edgeIndex, bool startPoint, double x, double y, double z, double t, void *segment, void *associateVertex) { (void)app; set_edge_point(self, edgeIndex, startPoint, x, y, z, t, segment, associateVertex); return true; }
+bool IRuledSurfaceParametersByCurves_GetEdgePointParam(void *app, void *self, int32_t edgeIndex, bool startPoint, double *x, double *y, double *z, double *t, void **segment, void **associateVertex) { (void)app; return get_edge_point(self, edgeIndex, startPoint, x, y, z, t, segment, associateVertex); }
+bool IJointSurface_SetEdgePointParam(void *app, void *self, int32_t edgeIndex, bool startPoint, double x, double y, double z, double t, void *associateVertex) { (void)app; set_edge_point(self, edgeIndex, startPoint, x, y, z, t, NULL, associateVertex); return true; }
+bool IJointSurface_GetEdgePointParam(void *app, void *self, int32_t edgeIndex, bool startPoint, double *x, double *y, double *z, double *t, void **associateVertex) { (void)app; return get_edge_point(self, edgeIndex, startPoint, x, y, z, t, NULL, associateVertex); }
+
+/* An extrusion side's parameters at once; the depth is the one SetDepth and GetDepth keep. */
+bool IExtrusion_SetSideParameters(void *app, void *self, bool normal, int32_t extrusionType, double depth, double draftValue, bool draftOutward, void *depthObject)
+{
+    (void)app;
+    ks_set_int(self, normal ? "EndTypeNormal" : "EndTypeReverse", extrusionType);
+    ks_set_dbl(self, normal ? "DepthNormal" : "DepthReverse", depth);
+    ks_set_dbl(self, normal ? "DraftValueNormal" : "DraftValueReverse", draftValue);
+    ks_set_int(self, normal ? "DraftOutwardNormal" : "DraftOutwardReverse", draftOutward);
+    ks_set_obj(self, normal ? "DepthObjectNormal" : "DepthObjectReverse", depthObject);
+    return true;
+}
+
+bool IExtrusion_GetSideParameters(void *app, void *self, bool normal, int32_t *extrusionType, double *depth, double *draftValue, bool *draftOutward, void **depthObject)
+{
+    (void)app;
+    *extrusionType = (int32_t)ks_get_int(self, normal ? "EndTypeNormal" : "EndTypeReverse");
+    *depth = ks_get_dbl(self, normal ? "DepthNormal" : "DepthReverse");
+    *draftValue = ks_get_dbl(self, normal ? "DraftValueNormal" : "DraftValueReverse");
+    *draftOutward = ks_get_int(self, normal ? "DraftOutwardNormal" : "DraftOutwardReverse") != 0;
+    *depthObject = ks_get_obj(self, normal ? "DepthObjectNormal" : "DepthObjectReverse");
+    return true;
+}

@@ -387,9 +387,9 @@ namespace ksapi
 	    {
 	        // associateVertex comes back as a native handle, written through a local and then
 	        // wrapped into the out parameter.
-	        IntPtr associateVertexFloat;
-	        bool result = KsApiLink.IJointSurface_GetEdgePointParam(_kompasApp.GetReference(), _self, edgeIndex, startPoint, out x, out y, out z, out t, out associateVertexFloat);
-	        associateVertex = new IModelObject(associateVertexFloat, _kompasApp);
+	        IntPtr associateVertexRef;
+	        bool result = KsApiLink.IJointSurface_GetEdgePointParam(_kompasApp.GetReference(), _self, edgeIndex, startPoint, out x, out y, out z, out t, out associateVertexRef);
+	        associateVertex = new IModelObject(associateVertexRef, _kompasApp);
 
 	        return result;
 	    }

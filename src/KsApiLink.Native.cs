@@ -3887,7 +3887,7 @@ namespace ksapi
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_DeleteEdge(nint app, nint self, int index);
         [LibraryImport(Globals.CLibName)] internal static partial nint IJointSurface_GetCurves1(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IJointSurface_GetCurves2(nint app, nint self);
-        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out nint associateVertexFloat);
+        [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_GetEdgePointParam(nint app, nint self, int edgeIndex, [MarshalAs(UnmanagedType.U1)] bool startPoint, out double x, out double y, out double z, out double t, out nint associateVertexRef);
         [LibraryImport(Globals.CLibName)] [return: MarshalAs(UnmanagedType.U1)] internal static partial bool IJointSurface_GetEdgePointParams(nint app, nint self, nint pointsPtr1, nint tVectorPtr1, nint associateVertexes1Ptr, nint pointsPtr2, nint tVectorPtr2, nint associateVertexes2Ptr);
         [LibraryImport(Globals.CLibName)] internal static partial int IJointSurface_GetEdgesCount(nint app, nint self);
         [LibraryImport(Globals.CLibName)] internal static partial nint IJointSurface_GetFace1(nint app, nint self);

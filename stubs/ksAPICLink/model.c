@@ -131,34 +131,37 @@ void *IRuledSurfaces_Add(void *app, void *self) { (void)app; return ks_new("IRul
 void *ISurfaceContainer_GetJointSurfaces(void *app, void *self) { (void)app; return ks_sub(self, "JointSurfaces", "IJointSurfaces"); }
 void *IJointSurfaces_Add(void *app, void *self) { (void)app; return ks_new("IJointSurface", self); }
 
-static void edge_point_slot(char *name, size_t size, int32_t edgeIndex, bool startPoint, const char *value)
+/* The point kept for (edge index, start or end), a sub-object of the surface. */
+static void *edge_point(void *self, int32_t edgeIndex, bool startPoint)
 {
-    snprintf(name, size, "EdgePoint%d%s%s", edgeIndex, startPoint ? "Start" : "End", value);
+    char slot[48];
+    snprintf(slot, sizeof slot, "EdgePoint%d%s", edgeIndex, startPoint ? "Start" : "End");
+    return ks_sub(self, slot, "EdgePoint");
 }
 
 static void set_edge_point(void *self, int32_t edgeIndex, bool startPoint, double x, double y, double z, double t, void *segment, void *associateVertex)
 {
-    char name[64];
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "X"); ks_set_dbl(self, name, x);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Y"); ks_set_dbl(self, name, y);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Z"); ks_set_dbl(self, name, z);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "T"); ks_set_dbl(self, name, t);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Segment"); ks_set_obj(self, name, segment);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "AssociateVertex"); ks_set_obj(self, name, associateVertex);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, ""); ks_set_int(self, name, 1);
+    void *point = edge_point(self, edgeIndex, startPoint);
+    ks_set_dbl(point, "X", x);
+    ks_set_dbl(point, "Y", y);
+    ks_set_dbl(point, "Z", z);
+    ks_set_dbl(point, "T", t);
+    ks_set_obj(point, "Segment", segment);
+    ks_set_obj(point, "AssociateVertex", associateVertex);
+    ks_set_int(point, "Set", 1);
 }
 
 /* A point that was never set is not found. */
 static bool get_edge_point(void *self, int32_t edgeIndex, bool startPoint, double *x, double *y, double *z, double *t, void **segment, void **associateVertex)
 {
-    char name[64];
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "X"); *x = ks_get_dbl(self, name);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Y"); *y = ks_get_dbl(self, name);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Z"); *z = ks_get_dbl(self, name);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "T"); *t = ks_get_dbl(self, name);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "Segment"); if (segment) *segment = ks_get_obj(self, name);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, "AssociateVertex"); *associateVertex = ks_get_obj(self, name);
-    edge_point_slot(name, sizeof name, edgeIndex, startPoint, ""); return ks_get_int(self, name) != 0;
+    void *point = edge_point(self, edgeIndex, startPoint);
+    *x = ks_get_dbl(point, "X");
+    *y = ks_get_dbl(point, "Y");
+    *z = ks_get_dbl(point, "Z");
+    *t = ks_get_dbl(point, "T");
+    if (segment) *segment = ks_get_obj(point, "Segment");
+    *associateVertex = ks_get_obj(point, "AssociateVertex");
+    return ks_get_int(point, "Set") != 0;
 }
 
 bool IRuledSurfaceParametersByCurves_SetEdgePointParam(void *app, void *self, int32_t edgeIndex, bool startPoint, double x, double y, double z, double t, void *segment, void *associateVertex) { (void)app; set_edge_point(self, edgeIndex, startPoint, x, y, z, t, segment, associateVertex); return true; }
